@@ -14,7 +14,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Application = System.Windows.Forms.Application;
-using Excel = Microsoft.Office.Interop.Excel;
 using Point = System.Drawing.Point;
 
 namespace SYVITOR

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using SYVITOR.API;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace SYVITOR
 {

@@ -13,12 +13,7 @@ using System.Resources;
 using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Data.OleDb;
-using SYVITOR.POS;
 using Newtonsoft.Json;
-using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Common;
-using SQLDMO;
-using EsmsWebService.webservice.mt;
 using System.Management;
 using SYVITOR.Properties;
 

@@ -1,0 +1,6 @@
+#!/bin/sh
+# Builds the program and runs its tests on a fresh database.
+set -e
+cd "$(dirname "$0")"
+sh stubs/services.sh --fresh
+MONO_IOMAP=all xvfb-run -a dotnet test tests/SYVITOR.Tests

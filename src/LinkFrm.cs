@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+
+namespace SYVITOR
+{
+    // Declared with the constructor and members its callers use; the screen itself is still to be written.
+    public partial class LinkFrm : Form
+    {
+        public event EventHandler refreshData;
+        public LinkFrm(int a0, string a1, string a2, string a3)
+        {
+        }
+    }
+}

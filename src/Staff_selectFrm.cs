@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+
+namespace SYVITOR
+{
+    // Declared with the constructor and members its callers use; the screen itself is still to be written.
+    public partial class Staff_selectFrm : Form
+    {
+        public string id = "", name = "";
+        public Staff_selectFrm(int a0)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+#!/bin/sh
+# Installs what the program and its tests need on a new Debian machine (only what is missing) and starts the
+# stand-ins: PostgreSQL in place of SQL Server, the CUPS PDF printer and the update server.
+set -e
+here=$(cd "$(dirname "$0")" && pwd)
+need=""
+for p in mono-complete libgdiplus xvfb xauth postgresql cups cups-client printer-driver-cups-pdf fonts-wqy-microhei python3; do
+  dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
+done
+if [ -n "$need" ]; then
+  apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
+fi
+sh "$here/sqlserver/start.sh" "$@"

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SYVITOR.Tests
+{
+    /// <summary>
+    /// Drives the program's windows: records and answers each message box, hands each new window to the test.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly string Settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sys.XML");
+        static readonly byte[] Pristine = File.ReadAllBytes(Settings);
+
+        /// <summary>The answer given to the next message boxes (OK, Yes, Cancel...).</summary>
+        public static DialogResult Answer = DialogResult.OK;
+
+        /// <summary>Puts Sys.XML back as shipped and works in the program's folder.</summary>
+        public static void Reset()
+        {
+            File.WriteAllBytes(Settings, Pristine);
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            Answer = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// Runs the action; returns the text of each message box shown meanwhile. Each other window that opens
+        /// is handed to onWindow, which may drive and close it.
+        /// </summary>
+        public static List<string> Run(Action action, Action<Form> onWindow = null)
+        {
+            var messages = new List<string>();
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!f.Visible || !seen.Add(f)) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = Answer;
+                    }
+                    else if (onWindow != null) onWindow(f);
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>Finds a control of the window by name.</summary>
+        public static T Find<T>(Control window, string name) where T : Control
+        {
+            return (T)window.Controls.Find(name, true).First();
+        }
+
+        /// <summary>Calls a handler of the window as its control's event would.</summary>
+        public static void Call(object window, string handler, object sender = null, EventArgs e = null)
+        {
+            window.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Invoke(window, new[] { sender, e ?? EventArgs.Empty });
+        }
+    }
+}
