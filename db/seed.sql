@@ -9,9 +9,11 @@ values (1, '示例商贸有限公司', 'RDHMAmeVSGY=', '127.0.0.1', 'syvitor', '
 insert into x_sys (s_id, s_allot, s_linkawoke, s_saleawoke, s_kcorpbigamount, s_gr, s_smsuid, s_smspwd, s_company)
 values (1, 1, 1, 1, 500, 1, '', '', '示例商贸有限公司');
 
--- 系统管理员: every permission, whole company (the one role 系统初始化 keeps).
-insert into x_setrole (s_id, s_name, s_sort) values (1, '系统管理员', 1), (2, '部门经理', 2), (3, '业务员', 3);
-update x_setrole set
+-- 系统管理员: every permission, whole company (the one role 系统初始化 keeps). The roles are made in
+-- a scratch table, so they are stored in id order (the login list reads them without an order by).
+create temp table r (like x_setrole including defaults);
+insert into r (s_id, s_name, s_sort) values (1, '系统管理员', 1), (2, '部门经理', 2), (3, '业务员', 3);
+update r set
   s_viewkcorp=1, s_addkcorp=1, s_updatekcorp=1, s_delkcorp=1, s_printkcorp=1, s_allotkcorp=1, s_viewlink=1,
   s_addlink=1, s_updatelink=1, s_dellink=1, s_printlink=1, s_viewchance=1, s_addchance=1, s_updatechance=1,
   s_delchance=1, s_printchance=1, s_viewquote=1, s_addquote=1, s_updatequote=1, s_delquote=1, s_printquote=1,
@@ -25,14 +27,16 @@ update x_setrole set
   s_saleprice=1, s_tallyproxq=1, s_proly=1, s_lc=1
   where s_id = 1;
 -- 部门经理 (own department and those under it) and 业务员 (own records): sales work only.
-update x_setrole set
+update r set
   s_viewkcorp=1, s_addkcorp=1, s_updatekcorp=1, s_printkcorp=1, s_viewlink=1, s_addlink=1, s_updatelink=1,
   s_printlink=1, s_viewchance=1, s_addchance=1, s_updatechance=1, s_printchance=1, s_viewquote=1,
   s_addquote=1, s_updatequote=1, s_printquote=1, s_viewsale=1, s_addsale=1, s_updatesale=1, s_printsale=1,
   s_task=1, s_kcorpcontact=1
   where s_id in (2, 3);
-update x_setrole set s_delkcorp=1, s_allotkcorp=1, s_dellink=1, s_delchance=1, s_delquote=1, s_delsale=1,
+update r set s_delkcorp=1, s_allotkcorp=1, s_dellink=1, s_delchance=1, s_delquote=1, s_delsale=1,
   s_kcorprpt=1, s_salerpt=1 where s_id = 2;
+insert into x_setrole select * from r order by s_id;
+drop table r;
 
 insert into x_dept (id, pid, name) values (1, 0, '总公司'), (2, 1, '销售部');
 

@@ -1,4 +1,5 @@
 using System;             
+using System.Collections.Generic;
 using System.Drawing;             
 using System.Drawing.Drawing2D;             
 using System.Net.Security;             
@@ -22,6 +23,786 @@ namespace SYVITOR
 {
 	public partial class Kcorp_listFrm
 	{
+		Cache memoryCache;
+		protected OleDbConnection objConn;
+		DataBaseConn con = new DataBaseConn();
+		string sql = "";
+		string strsql = "";
+		string code = "";
+		/// <summary>
+		/// Customer code passed in by the opener; when set, the list shows only that customer.
+		/// </summary>
+		string scode = "";
+		public Kcorp_listFrm(string kcorp_code)
+		{
+			scode = kcorp_code;
+			InitializeComponent();
+			dv_grid.RowTemplate.Height = 30;
+			dv_grid.ColumnHeadersHeight = 30;
+			dv_grid.AutoGenerateColumns = false;
+			dv_gridlinkman.AutoGenerateColumns = false;
+			dv_gridlink.AutoGenerateColumns = false;
+			dv_gridchance.AutoGenerateColumns = false;
+			dv_gridsale.AutoGenerateColumns = false;
+			dv_gridservice.AutoGenerateColumns = false;
+		}
+		#region 客户列表
+		void Kcorp_listFrm_Load(object sender, EventArgs e)
+		{
+			checkrole();
+			getColumnsText();
+			Bindtree(tree.Nodes["tn_sort"], "select ksort_id,ksort_name from x_ksort");
+			Bindtree(tree.Nodes["tn_source"], "select source_id,source_name from x_source");
+			Bindtree(tree.Nodes["tn_industry"], "select industry_id,industry_name from x_industry");
+			Bindtree(tree.Nodes["tn_area"], "select area_id,area_name from x_area");
+			Bindtree(tree.Nodes["tn_state"], "select kstate_id,kstate_name from x_kstate");
+			Bindtime();
+			// 所有时间: a customer list shows every customer until a period is chosen. Setting the
+			// index runs ddltime_SelectedIndexChanged, which loads the grid.
+			ddltime.SelectedIndex = 8;
+		}
+		/// <summary>
+		/// 权限: items the role may not use are disabled; without the edit right 修改 becomes 查看.
+		/// </summary>
+		void checkrole()
+		{
+			if (Login.s_addkcorp != "1")
+			{
+				tm_add.Enabled = false;
+				tm_in.Enabled = false;
+			}
+			if (Login.s_updatekcorp != "1")
+			{
+				tm_update.Text = "查看(E)";
+				cm_update.Text = "查看(E)";
+			}
+			if (Login.s_delkcorp != "1")
+			{
+				tm_del.Enabled = false;
+				cm_del.Enabled = false;
+			}
+			if (Login.s_printkcorp != "1")
+			{
+				tm_export.Enabled = false;
+				tm_print.Enabled = false;
+			}
+			if (Login.s_allotkcorp != "1")
+			{
+				tm_allot.Enabled = false;
+				cm_allot.Enabled = false;
+			}
+			if (Login.s_sms != "1")
+			{
+				tm_sms.Enabled = false;
+				cm_sms.Enabled = false;
+			}
+		}
+		/// <summary>
+		/// Row i of x_df (df_sort 'kcorp') names custom column kcorp_diy(i+1), grid column 15+i, and
+		/// shows it only when df_yes is "1", as kcorpnolink_listFrm does.
+		/// </summary>
+		void getColumnsText()
+		{
+			DataTable dt = con.getDT("select df_name,df_yes from x_df where df_sort='kcorp'");
+			for (int i = 0; i < dt.Rows.Count && i < 6; i++)
+			{
+				dv_grid.Columns[15 + i].HeaderText = dt.Rows[i]["df_name"].ToString();
+				dv_grid.Columns[15 + i].Visible = dt.Rows[i]["df_yes"].ToString() == "1";
+			}
+		}
+		/// <summary>
+		/// Lists the rows of a look-up table (id, name) under one of the five tree roots; each
+		/// child keeps its id in Tag.
+		/// </summary>
+		void Bindtree(TreeNode node, string sqltext)
+		{
+			node.Nodes.Clear();
+			DataTable dt = con.getDT(sqltext);
+			foreach (DataRow dr in dt.Rows)
+			{
+				TreeNode tn = new TreeNode(dr[1].ToString(), 1, 1);
+				tn.Tag = dr[0].ToString();
+				node.Nodes.Add(tn);
+			}
+		}
+		/// <summary>
+		/// The same periods, in the same order, as KCorpserchFrm: btn_gjsearch_Click selects the
+		/// entry by the index that dialog returns.
+		/// </summary>
+		void Bindtime()
+		{
+			List<ListItem> list = new List<ListItem>();
+			list.Add(new ListItem("1", "今日新增"));
+			list.Add(new ListItem("2", "昨日新增"));
+			list.Add(new ListItem("3", "本周新增"));
+			list.Add(new ListItem("4", "上周新增"));
+			list.Add(new ListItem("5", "本月新增"));
+			list.Add(new ListItem("6", "上月新增"));
+			list.Add(new ListItem("7", "本年新增"));
+			list.Add(new ListItem("8", "去年新增"));
+			list.Add(new ListItem("9", "所有时间"));
+			ddltime.DisplayMember = "Text";
+			ddltime.ValueMember = "Value";
+			ddltime.DataSource = list;
+		}
+		/// <summary>
+		/// " and col='value'" for a tree/search filter; "0" (or empty) means no filter.
+		/// </summary>
+		static string Filter(string col, string value)
+		{
+			return value == "0" || value == "" ? "" : " and " + col + "='" + value.Replace("'", "''") + "'";
+		}
+		/// <summary>
+		/// 绑定客户: the grid runs in virtual mode, so the rows are read a page at a time through
+		/// DataRetriever/Cache (see dv_grid_CellValueNeeded). DataRetriever takes its condition
+		/// as text, so text values are put in with their quotes doubled.
+		/// </summary>
+		void BindData()
+		{
+			dv_grid.SummaryColumns = new string[] { };
+			dv_grid.Rows.Clear();
+			string where = "";
+			switch (Login.Rolesort)
+			{
+				case "2": where = " and (a.kcorp_man in(" + Login.MainUids + ") or a.kcorp_man=0)"; break;
+				case "3": where = " and (a.kcorp_man='" + Login.MainUid + "' or a.kcorp_man=0)"; break;
+			}
+			if (scode != "")
+			{
+				where = where + Filter("a.kcorp_code", scode);
+			}
+			else
+			{
+				if (cb.Checked)
+				{
+					where = where + " and a.kcorp_man='" + Login.MainUid + "'";
+				}
+				where = where + Filter("a.kcorp_sort", txtsort.Text) + Filter("a.kcorp_source", txtsource.Text) + Filter("a.kcorp_industry", txtindustry.Text)
+					+ Filter("a.kcorp_area", txtarea.Text) + Filter("a.kcorp_city", txtcity.Text) + Filter("a.kcorp_state", txtstate.Text);
+				string skey = txtkey.Text.Trim();
+				if (skey != "" && skey != "名称/电话/联系人/自定义列/业务员/备注查询")
+				{
+					skey = skey.Replace("'", "''");
+					string[] cols = { "a.kcorp_code", "a.kcorp_name", "a.kcorp_tel", "a.kcorp_mobile", "a.kcorp_linkman", "a.kcorp_diy1", "a.kcorp_diy2", "a.kcorp_diy3", "a.kcorp_diy4", "a.kcorp_diy5", "a.kcorp_diy6", "a.kcorp_remark", "(select staff_name from x_staff where staff_id=a.kcorp_man)" };
+					where = where + " and (1=0";
+					foreach (string col in cols)
+					{
+						where = where + " or " + col + " like '%" + skey + "%'";
+					}
+					where = where + ")";
+				}
+				// The end day counts whole: anything added before the next midnight is in.
+				where = where + " and a.kcorp_addtime>='" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and a.kcorp_addtime<'" + txtendtime.Value.AddDays(1).ToString("yyyy-MM-dd") + "'";
+			}
+			string colname = "a.*,(select ksort_name from x_ksort where ksort_id=a.kcorp_sort)as sort_name,(select source_name from x_source where source_id=a.kcorp_source)as source_name,(select industry_name from x_industry where industry_id=a.kcorp_industry)as industry_name,(select kstate_name from x_kstate where kstate_id=a.kcorp_state)as state_name,(select staff_name from x_staff where staff_id=a.kcorp_man)as man_name,(isnull((select area_name from x_area where area_id=a.kcorp_area),'') + isnull((select city_name from x_city where city_id=a.kcorp_city),''))as area_name";
+			DataRetriever retriever = new DataRetriever("x_kcorp a", colname, "a.kcorp_id", where, "a.kcorp_id desc");
+			memoryCache = new Cache(retriever, 50);
+			dv_grid.RowCount = retriever.RowCount;
+			lbsum.Text = "共" + retriever.RowCount + "条记录";
+			dv_grid_CellClick(null, null);
+		}
+		void dv_grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+		{
+			if (memoryCache == null || e.RowIndex == dv_grid.RowCount)
+			{
+				return;
+			}
+			// The 操作 column has no field: RetrieveElement gives null and CellPainting draws 查看.
+			e.Value = memoryCache.RetrieveElement(e.RowIndex, dv_grid.Columns[e.ColumnIndex].DataPropertyName);
+		}
+		/// <summary>
+		/// Makes the clicked (or, after a reload, the first) customer the one the tabs show.
+		/// </summary>
+		void dv_grid_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			DataGridViewRow row = dv_grid.CurrentRow;
+			if (row == null && dv_grid.RowCount > 0)
+			{
+				row = dv_grid.Rows[0];
+			}
+			if (row == null)
+			{
+				txtunid.Text = "0";
+				return;
+			}
+			txtunid.Text = Convert.ToString(row.Cells["kcorp_id"].Value);
+			txtunname.Text = Convert.ToString(row.Cells["kcorp_name"].Value);
+			txtunlinkman.Text = Convert.ToString(row.Cells["kcorp_linkman"].Value);
+			txtunmobile.Text = Convert.ToString(row.Cells["kcorp_mobile"].Value);
+			txtunadd.Text = Convert.ToString(row.Cells["kcorp_add"].Value);
+			customTabControl1_Selected(null, null);
+		}
+		/// <summary>
+		/// Loads the selected tab for the current customer.
+		/// </summary>
+		void customTabControl1_Selected(object sender, TabControlEventArgs e)
+		{
+			TabPage tab = mytab.SelectedTab;
+			if (tab == tablinkman)
+			{
+				BindData_linkman();
+			}
+			else if (tab == tablinkrecord)
+			{
+				BindData_link();
+			}
+			else if (tab == tabchance)
+			{
+				BindData_chance();
+			}
+			else if (tab == tabsale)
+			{
+				BindData_sale();
+				dv_gridsale_CellClick(null, null);
+			}
+			else if (tab == tabservice)
+			{
+				BindData_service();
+			}
+		}
+		void BindData_linkman()
+		{
+			if (dv_grid.RowCount <= 0)
+			{
+				return;
+			}
+			sql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.linkman_kcorp)as linkmankcorp from x_linkman a";
+			sql = sql + " where a.linkman_kcorp='" + this.txtunid.Text.Trim().Replace("'", "''") + "' order by a.linkman_id desc";
+			this.dv_gridlinkman.DataSource = con.getDT(sql);
+		}
+		/// <summary>
+		/// Tree 按类型/按来源/按级别/按地区/按状态: a child node filters by its id (Tag), a root node
+		/// clears the tree filters.
+		/// </summary>
+		void tree_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+		{
+			txtsort.Text = "0";
+			txtsource.Text = "0";
+			txtindustry.Text = "0";
+			txtarea.Text = "0";
+			txtcity.Text = "0";
+			txtstate.Text = "0";
+			if (e.Node.Parent != null)
+			{
+				string id = Convert.ToString(e.Node.Tag);
+				switch (e.Node.Parent.Name)
+				{
+					case "tn_sort": txtsort.Text = id; break;
+					case "tn_source": txtsource.Text = id; break;
+					case "tn_industry": txtindustry.Text = id; break;
+					case "tn_area": txtarea.Text = id; break;
+					case "tn_state": txtstate.Text = id; break;
+				}
+			}
+			BindData();
+		}
+		void tree_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			// Filtering is done on click (tree_NodeMouseClick), which also catches a click on the
+			// node that is already selected.
+		}
+		void btn_search_Click(object sender, EventArgs e)
+		{
+			BindData();
+			txtkey.Focus();
+		}
+		void cb_CheckedChanged(object sender, EventArgs e)
+		{
+			BindData();
+		}
+		void txtkey_Enter(object sender, EventArgs e)
+		{
+			if (txtkey.Text == "名称/电话/联系人/自定义列/业务员/备注查询")
+			{
+				txtkey.Clear();
+			}
+		}
+		void ddltime_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			string stime = ddltime.SelectedValue == null ? "9" : ddltime.SelectedValue.ToString();
+			DateTime now = DateTime.Now;
+			switch (stime)
+			{
+				case "1":
+					txtbegintime.Value = now.Date;
+					txtendtime.Value = now.Date;
+					break;
+				case "2":
+					txtbegintime.Value = now.Date.AddDays(-1);
+					txtendtime.Value = now.Date.AddDays(-1);
+					break;
+				case "3":
+					txtbegintime.Value = now.Date.AddDays(-(int)now.DayOfWeek);
+					txtendtime.Value = txtbegintime.Value.AddDays(6);
+					break;
+				case "4":
+					txtbegintime.Value = now.Date.AddDays(-(int)now.DayOfWeek - 7);
+					txtendtime.Value = txtbegintime.Value.AddDays(6);
+					break;
+				case "5":
+					txtbegintime.Value = now.Date.AddDays(1 - now.Day);
+					txtendtime.Value = txtbegintime.Value.AddMonths(1).AddDays(-1);
+					break;
+				case "6":
+					txtbegintime.Value = now.Date.AddDays(1 - now.Day).AddMonths(-1);
+					txtendtime.Value = now.Date.AddDays(-now.Day);
+					break;
+				case "7":
+					txtbegintime.Value = new DateTime(now.Year, 1, 1);
+					txtendtime.Value = new DateTime(now.Year, 12, 31);
+					break;
+				case "8":
+					txtbegintime.Value = new DateTime(now.Year - 1, 1, 1);
+					txtendtime.Value = new DateTime(now.Year - 1, 12, 31);
+					break;
+				default:
+					txtbegintime.Value = new DateTime(1900, 1, 1);
+					txtendtime.Value = now.Date;
+					break;
+			}
+			BindData();
+		}
+		void Kcorp_listFrm_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (!e.Control)
+			{
+				return;
+			}
+			switch (e.KeyCode)
+			{
+				case Keys.N: if (tm_add.Enabled) tm_add_Click(null, null); break;
+				case Keys.E: tm_update_Click(null, null); break;
+				case Keys.D: if (tm_del.Enabled) tm_del_Click(null, null); break;
+				case Keys.R: if (tm_in.Enabled) tm_in_Click(null, null); break;
+				case Keys.F: if (tm_allot.Enabled) tm_allot_Click(null, null); break;
+				case Keys.M: if (tm_sms.Enabled) tm_sms_Click(null, null); break;
+				case Keys.I: if (tm_export.Enabled) tm_export_Click(null, null); break;
+				case Keys.P: if (tm_print.Enabled) tm_print_Click(null, null); break;
+			}
+		}
+		void dv_grid_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			// A right click selects the row under the pointer before the context menu opens.
+			if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
+			{
+				dv_grid.ClearSelection();
+				dv_grid.Rows[e.RowIndex].Selected = true;
+				dv_grid.CurrentCell = dv_grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+			}
+		}
+		void dv_grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+		{
+			// The 操作 column shows an underlined 查看 that opens the customer (dv_grid_CellMouseClick).
+			if (e.ColumnIndex >= 0 && e.RowIndex >= 0 && dv_grid.Columns[e.ColumnIndex].Name == "oper")
+			{
+				StringFormat format = new StringFormat();
+				format.Alignment = StringAlignment.Center;
+				format.LineAlignment = StringAlignment.Center;
+				e.PaintBackground(e.CellBounds, false);
+				using (Font font = new Font("微软雅黑", 9, FontStyle.Underline, GraphicsUnit.Point, 0x86))
+				{
+					e.Graphics.DrawString("查看", font, Brushes.Black, e.CellBounds, format);
+				}
+				e.Handled = true;
+			}
+		}
+		void dv_grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0 && e.RowIndex >= 0 && dv_grid.Columns[e.ColumnIndex].Name == "oper")
+			{
+				tm_update_Click(null, null);
+			}
+		}
+		void dv_grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.RowIndex >= 0)
+			{
+				tm_update_Click(null, null);
+			}
+		}
+		#endregion
+		#region 客户操作
+		void tm_add_Click(object sender, EventArgs e)
+		{
+			KcorpFrm f = new KcorpFrm(0);
+			if (f.ShowDialog() == DialogResult.OK)
+			{
+				BindData();
+			}
+		}
+		void tm_update_Click(object sender, EventArgs e)
+		{
+			if (dv_grid.CurrentRow == null)
+			{
+				return;
+			}
+			// KcorpFrm opens read-only itself when the role lacks s_updatekcorp (menu text 查看).
+			int id = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells["kcorp_id"].Value));
+			KcorpFrm f = new KcorpFrm(id);
+			if (f.ShowDialog() == DialogResult.OK)
+			{
+				BindData();
+			}
+		}
+		/// <summary>
+		/// 删除客户: refused while follow-ups, opportunities, quotes or orders refer to the customer;
+		/// otherwise its contacts, its opening receivable (x_finance 'kcorp') and the customer go
+		/// in one transaction.
+		/// </summary>
+		void tm_del_Click(object sender, EventArgs e)
+		{
+			if (dv_grid.CurrentRow == null || DialogResult.OK != MessageBox.Show("确认要删除此数据吗？", "确认删除", MessageBoxButtons.OKCancel))
+			{
+				return;
+			}
+			int id = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells["kcorp_id"].Value));
+			objConn = new OleDbConnection(con.GetConnectionString());
+			try
+			{
+				objConn.Open();
+				OleDbCommand cmd = new OleDbCommand("select (select count(*) from x_link where link_corp=?)+(select count(*) from x_chance where chance_kcorp=?)+(select count(*) from x_quote where quote_kcorp=?)+(select count(*) from x_sale where sale_kcorp=?)", objConn);
+				for (int i = 0; i < 4; i++)
+				{
+					cmd.Parameters.AddWithValue("?", id);
+				}
+				DataTable dt = new DataTable();
+				new OleDbDataAdapter(cmd).Fill(dt);
+				if (Convert.ToInt32(dt.Rows[0][0]) > 0)
+				{
+					MessageBox.Show("此客户已有跟进、商机、报价或订单，不能直接删除!");
+					return;
+				}
+				cmd.Transaction = objConn.BeginTransaction();
+				try
+				{
+					foreach (string s in new string[] { "delete from x_linkman where linkman_kcorp=?", "delete from x_finance where finance_sort='kcorp' and finance_corp=?", "delete from x_kcorp where kcorp_id=?" })
+					{
+						cmd.CommandText = s;
+						cmd.Parameters.Clear();
+						cmd.Parameters.AddWithValue("?", id);
+						cmd.ExecuteNonQuery();
+					}
+					cmd.Transaction.Commit();
+				}
+				catch
+				{
+					cmd.Transaction.Rollback();
+					throw;
+				}
+				MessageBox.Show("操作成功!");
+				BindData();
+			}
+			catch
+			{
+				MessageBox.Show("删除数据出现错误!");
+			}
+			finally
+			{
+				objConn.Close();
+			}
+		}
+		/// <summary>
+		/// 导入: reads an .xls laid out as 导出 writes it (row 0 = column titles of the grid) and adds
+		/// each row with a 客户名称 not yet in x_kcorp. A title maps to the x_kcorp column of the grid
+		/// column that shows it; the importing user becomes salesman and operator.
+		/// </summary>
+		void tm_in_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog dialog = new OpenFileDialog();
+			dialog.Filter = "Excel文件(*.xls)|*.xls";
+			if (dialog.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			int added = 0;
+			objConn = new OleDbConnection(con.GetConnectionString());
+			try
+			{
+				NPOI.SS.UserModel.ISheet sheet;
+				using (System.IO.FileStream file = System.IO.File.OpenRead(dialog.FileName))
+				{
+					sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(file).GetSheetAt(0);
+				}
+				NPOI.SS.UserModel.IRow head = sheet.GetRow(0);
+				List<string> cols = new List<string>();
+				List<int> cells = new List<int>();
+				for (int c = 0; head != null && c < head.LastCellNum; c++)
+				{
+					string title = Convert.ToString(head.GetCell(c)).Trim();
+					foreach (DataGridViewColumn col in dv_grid.Columns)
+					{
+						string name = col.DataPropertyName;
+						if (col.Visible && col.HeaderText == title && name.StartsWith("kcorp_") && name != "kcorp_oper" && name != "kcorp_addtime" && !cols.Contains(name))
+						{
+							cols.Add(name);
+							cells.Add(c);
+							break;
+						}
+					}
+				}
+				int nameindex = cols.IndexOf("kcorp_name");
+				if (nameindex < 0)
+				{
+					MessageBox.Show("导入的文件没有“客户名称”列!");
+					return;
+				}
+				objConn.Open();
+				OleDbCommand cmd = new OleDbCommand();
+				cmd.Connection = objConn;
+				cmd.Transaction = objConn.BeginTransaction();
+				try
+				{
+					for (int r = 1; r <= sheet.LastRowNum; r++)
+					{
+						NPOI.SS.UserModel.IRow row = sheet.GetRow(r);
+						string kname = row == null ? "" : Convert.ToString(row.GetCell(cells[nameindex])).Trim();
+						if (kname == "")
+						{
+							continue;
+						}
+						cmd.CommandText = "select count(*) from x_kcorp where kcorp_name=?";
+						cmd.Parameters.Clear();
+						cmd.Parameters.AddWithValue("?", kname);
+						DataTable dt = new DataTable();
+						new OleDbDataAdapter(cmd).Fill(dt);
+						if (Convert.ToInt32(dt.Rows[0][0]) > 0)
+						{
+							continue;
+						}
+						cmd.CommandText = "insert into x_kcorp(" + string.Join(",", cols) + ",kcorp_man,kcorp_oper,kcorp_state,kcorp_addtime) values(" + new string('?', cols.Count).Replace("?", "?,") + "?,?,1,getdate())";
+						cmd.Parameters.Clear();
+						for (int i = 0; i < cols.Count; i++)
+						{
+							cmd.Parameters.AddWithValue("?", Convert.ToString(row.GetCell(cells[i])).Trim());
+						}
+						cmd.Parameters.AddWithValue("?", int.Parse(Login.MainUid));
+						cmd.Parameters.AddWithValue("?", Login.MainUname);
+						cmd.ExecuteNonQuery();
+						added++;
+					}
+					cmd.Transaction.Commit();
+				}
+				catch
+				{
+					cmd.Transaction.Rollback();
+					throw;
+				}
+				MessageBox.Show("成功导入" + added + "个客户!");
+				BindData();
+			}
+			catch
+			{
+				MessageBox.Show("导入失败，请检查文件格式!");
+			}
+			finally
+			{
+				objConn.Close();
+			}
+		}
+		/// <summary>
+		/// kcorp_id of the selected rows as "12,40" (empty when none is selected).
+		/// </summary>
+		string Selectedids(string column)
+		{
+			string ids = "";
+			foreach (DataGridViewRow row in dv_grid.SelectedRows)
+			{
+				string v = Convert.ToString(row.Cells[column].Value).Trim();
+				if (v != "")
+				{
+					ids = ids + (ids == "" ? "" : ",") + v;
+				}
+			}
+			return ids;
+		}
+		void tm_allot_Click(object sender, EventArgs e)
+		{
+			if (Login.s_allotkcorp != "1")
+			{
+				MessageBox.Show("无相关权限!");
+				return;
+			}
+			string ids = Selectedids("kcorp_id");
+			if (ids == "")
+			{
+				MessageBox.Show("请选择!");
+				return;
+			}
+			AllotFrm f = new AllotFrm(ids);
+			if (f.ShowDialog() == DialogResult.OK)
+			{
+				BindData();
+			}
+		}
+		/// <summary>
+		/// 发短信: opens the bulk SMS window with the mobiles of the selected customers.
+		/// </summary>
+		void tm_sms_Click(object sender, EventArgs e)
+		{
+			if (Login.s_sms != "1")
+			{
+				MessageBox.Show("无相关权限!");
+				return;
+			}
+			SmsdiyFrm f = new SmsdiyFrm(Selectedids("kcorp_mobile"));
+			f.ShowDialog();
+		}
+		void tm_export_Click(object sender, EventArgs e)
+		{
+			ExportExcel.GridExcel("客户资料表", this.dv_grid);
+		}
+		void tm_print_Click(object sender, EventArgs e)
+		{
+			if (PrinterSettings.InstalledPrinters.Count <= 0)
+			{
+				MessageBox.Show("没有找到打印机!");
+				return;
+			}
+			DGVPrinter printer = new DGVPrinter();
+			printer.Title = "客户资料表";
+			printer.SubTitle = "";
+			printer.SubTitleFormatFlags = StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
+			printer.PageNumbers = true;
+			printer.ShowTotalPageNumber = true;
+			printer.PageNumberInHeader = false;
+			printer.PorportionalColumns = true;
+			printer.HeaderCellAlignment = StringAlignment.Near;
+			printer.Footer = "";
+			printer.FooterSpacing = 15;
+			printer.PageSeparator = " / ";
+			printer.PageText = "";
+			printer.PrintPreviewDataGridView(dv_grid);
+		}
+		#endregion
+		#region 选项卡操作
+		void tm_addlinkman_Click(object sender, EventArgs e)
+		{
+			if (this.txtunid.Text == "0" || this.txtunid.Text == "")
+			{
+				MessageBox.Show("请选择客户!");
+				return;
+			}
+			LinkmanFrm c = new LinkmanFrm(0, txtunid.Text, txtunname.Text);
+			c.refreshData += new EventHandler(ff_refreshData_linkman);
+			c.ShowDialog();
+		}
+		void tm_jg_Click(object sender, EventArgs e)
+		{
+			if (dv_gridlink.CurrentCell == null)
+			{
+				return;
+			}
+			Int32 id = Int32.Parse(Convert.ToString(dv_gridlink.CurrentRow.Cells[0].Value));
+			LinkjgFrm c = new LinkjgFrm(id);
+			c.refreshData += new EventHandler(ff_refreshData_link);
+			c.ShowDialog();
+		}
+		void tm_tj_Click(object sender, EventArgs e)
+		{
+			if (dv_gridchance.CurrentCell == null)
+			{
+				return;
+			}
+			Int32 id = Int32.Parse(Convert.ToString(dv_gridchance.CurrentRow.Cells[0].Value));
+			phasetj_listFrm f = new phasetj_listFrm(id);
+			if (f.ShowDialog() == DialogResult.OK)
+			{
+				BindData_chance();
+			}
+		}
+		/// <summary>
+		/// Sets the order items from sale_tally (1 未提交, 2 审批中, 3 已同意, 4 已驳回): 提交审批 or
+		/// 撤销提交, 审批 once submitted, 删除 only before submission. The approval items show only
+		/// when an order approval flow (x_lc lc_sort '2') is set up.
+		/// </summary>
+		void dv_gridsale_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (dv_gridsale.CurrentRow == null)
+			{
+				return;
+			}
+			string tally = Convert.ToString(dv_gridsale.CurrentRow.Cells["sale_tally"].Value);
+			bool lc = con.getDT("select top 1 lc_id from x_lc where lc_sort='2'").Rows.Count > 0;
+			tm_tally.Visible = lc && tally != "3";
+			tm_tally.Text = tally == "2" ? "撤销提交" : "提交审批";
+			tm_tallyinfo.Visible = lc && (tally == "2" || tally == "3" || tally == "4");
+			tm_delsale.Enabled = Login.s_delsale == "1" && tally != "2" && tally != "3" && tally != "4";
+		}
+		/// <summary>
+		/// 提交审批 records an x_apply row for the order and sets sale_tally 2; 撤销提交 sets it back
+		/// to 1. Only the order's salesman who also made it may do either (as for quotes).
+		/// </summary>
+		void tm_tally_Click(object sender, EventArgs e)
+		{
+			if (dv_gridsale.CurrentRow == null)
+			{
+				return;
+			}
+			DataGridViewRow row = dv_gridsale.CurrentRow;
+			code = Convert.ToString(row.Cells["sale_code"].Value);
+			if (Login.MainUid != Convert.ToString(row.Cells["sale_man"].Value) || Login.MainUname != Convert.ToString(row.Cells["sale_mademan"].Value))
+			{
+				MessageBox.Show("您不是此单的业务员或制单人，不能操作!");
+				return;
+			}
+			objConn = new OleDbConnection(con.GetConnectionString());
+			try
+			{
+				objConn.Open();
+				OleDbCommand cmd = new OleDbCommand("update x_sale set sale_tally=1 where sale_code=?", objConn);
+				if (tm_tally.Text == "提交审批")
+				{
+					cmd.CommandText = "insert into x_apply(apply_man,apply_lc,apply_tj,apply_chitty,apply_chittycode,apply_title,apply_addtime,apply_oper) values(?,'2',?,'sale',?,'合同订单审批',getdate(),?)";
+					cmd.Parameters.AddWithValue("?", int.Parse(Login.MainUid));
+					decimal money;
+					decimal.TryParse(Convert.ToString(row.Cells["sale_money"].Value), out money);
+					cmd.Parameters.AddWithValue("?", money);
+					cmd.Parameters.AddWithValue("?", code);
+					cmd.Parameters.AddWithValue("?", int.Parse(Login.MainUid));
+					cmd.ExecuteNonQuery();
+					cmd.CommandText = "update x_sale set sale_tally=2 where sale_code=?";
+					cmd.Parameters.Clear();
+				}
+				cmd.Parameters.AddWithValue("?", code);
+				cmd.ExecuteNonQuery();
+				MessageBox.Show("操作成功");
+			}
+			catch
+			{
+				MessageBox.Show("操作失败!");
+			}
+			finally
+			{
+				objConn.Close();
+			}
+			ff_refreshDataupdatesale(null, null);
+			dv_gridsale_CellClick(null, null);
+		}
+		/// <summary>
+		/// 审批: for users whose role is in the order approval flow, opens the approval records of the
+		/// current order.
+		/// </summary>
+		void tm_tallyinfo_Click(object sender, EventArgs e)
+		{
+			if (dv_gridsale.CurrentRow == null)
+			{
+				return;
+			}
+			DataRow[] steps = con.getDT("select lc_role from x_lc where lc_sort='2'").Select();
+			if (Array.Find(steps, r => r["lc_role"].ToString() == Login.Mainrole) == null)
+			{
+				MessageBox.Show("您无权操作审批!");
+				return;
+			}
+			DataGridViewRow row = dv_gridsale.CurrentRow;
+			approveinfo_listFrm f = new approveinfo_listFrm("sale", Convert.ToString(row.Cells["sale_code"].Value), Convert.ToString(row.Cells["man_dept"].Value), Convert.ToString(row.Cells["sale_man"].Value), Convert.ToString(row.Cells["sale_money"].Value));
+			if (f.ShowDialog() == DialogResult.OK)
+			{
+				ff_refreshDataupdatesale(null, null);
+				dv_gridsale_CellClick(null, null);
+			}
+		}
+		#endregion
 		#region 联系人
 		void tm_updatelinkman_Click(object sender, EventArgs e)
 		{

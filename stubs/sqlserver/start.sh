@@ -28,6 +28,9 @@ if ! pg_lsclusters -h | awk '{print $1" "$2}' | grep -qx "$ver main"; then
   pg_createcluster "$ver" main -p "$port" -e UTF8 --locale C.UTF-8 >/dev/null
 fi
 if ! pg_isready -q -h 127.0.0.1 -p "$port"; then
+  # a server that was killed leaves its socket lock behind: drop it if its process is gone
+  lock="/var/run/postgresql/.s.PGSQL.$port.lock"
+  if [ -f "$lock" ] && ! ps -o stat= -p "$(head -n 1 "$lock")" 2>/dev/null | grep -qv Z; then rm -f "$lock"; fi
   pg_ctlcluster "$ver" main start -o "-c port=$port -c listen_addresses=127.0.0.1" \
     || pg_ctlcluster "$ver" main restart -o "-c port=$port -c listen_addresses=127.0.0.1"
 fi
@@ -49,7 +52,7 @@ if [ -z "$exists" ]; then
 select format('create database %I owner %I encoding ''UTF8'' template template0 lc_collate ''C.UTF-8'' lc_ctype ''C.UTF-8''', :'d', :'u') \gexec
 SQL
   if ! { { echo "set role \"${user//\"/\"\"}\";"; cat "$root/db/schema.sql" "$root/db/seed.sql"; } | psql_pg -1 -d "$db" >/dev/null \
-         && { [ ! -f "$here/tsql.sql" ] || psql_pg -1 -d "$db" < "$here/tsql.sql"; } \
+         && { [ ! -f "$here/tsql.sql" ] || psql_pg -1 -d "$db" < "$here/tsql.sql" >/dev/null; } \
          && psql_pg -d "$db" -v u="$user" <<'SQL'
 select format('grant usage on schema %I to %I', nspname, :'u'), format('grant select on all tables in schema %I to %I', nspname, :'u')
   from pg_namespace where nspname !~ '^pg_' and nspname <> 'information_schema' \gexec
