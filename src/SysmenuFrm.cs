@@ -97,10 +97,10 @@ namespace SYVITOR
             // Edition 1's 基础设置 menu has no sale custom columns, 工单类型 or 项目类型.
             if (Login.appversion == 1)
             {
-                tree.Nodes.Remove(jc.Nodes["tn_dfsale"]);
-                tree.Nodes.Remove(jc.Nodes["tn_dfsaleprice"]);
-                tree.Nodes.Remove(jc.Nodes["tn_servicesort"]);
-                tree.Nodes.Remove(jc.Nodes["tn_pmsort"]);
+                jc.Nodes.Remove(jc.Nodes["tn_dfsale"]);
+                jc.Nodes.Remove(jc.Nodes["tn_dfsaleprice"]);
+                jc.Nodes.Remove(jc.Nodes["tn_servicesort"]);
+                jc.Nodes.Remove(jc.Nodes["tn_pmsort"]);
             }
             // The entries MainFrm.checkrole disables on the demo databases.
             if (Login.servicedatabase == "syvitor_sql" || Login.servicedatabase == "syvitor_test" || Login.servicedatabase == "syvitor_test_gj" || Login.servicedatabase == "syvitor_test_jc")

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SYVITOR.API
@@ -44,11 +45,7 @@ namespace SYVITOR.API
         {
             columns.Clear();
             rows.Clear();
-            for (DataGridViewColumn c = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible); c != null;
-                c = grid.Columns.GetNextColumn(c, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
-            {
-                columns.Add(c);
-            }
+            columns.AddRange(grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex));
             int count = grid.AllowUserToAddRows ? grid.RowCount - 1 : grid.RowCount;
             for (int r = 0; r < count; r++)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -25,10 +24,10 @@ namespace SYVITOR.API
             string url = doc.SelectSingleNode("//licenseInfo/main").ChildNodes.Item(8).InnerText.Trim();
 
             XmlDocument manifest = new XmlDocument();
-            using (WebClient wc = new WebClient())
+            WebRequest request = WebRequest.Create(url);
+            using (WebResponse response = request.GetResponse())
             {
-                wc.Encoding = Encoding.UTF8;
-                manifest.LoadXml(wc.DownloadString(url));
+                manifest.Load(response.GetResponseStream());
             }
             // The manifest is <update><version>1.0.0.0</version></update>.
             Version latest = new Version(manifest.SelectSingleNode("/update/version").InnerText.Trim());

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -24,12 +25,7 @@ namespace SYVITOR.API
             {
                 return;
             }
-            List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
-            for (DataGridViewColumn c = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible); c != null;
-                c = grid.Columns.GetNextColumn(c, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
-            {
-                columns.Add(c);
-            }
+            List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             HSSFWorkbook book = new HSSFWorkbook();
             ISheet sheet = book.CreateSheet(title);
             IRow header = sheet.CreateRow(0);
