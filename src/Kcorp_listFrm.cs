@@ -266,9 +266,14 @@ namespace SYVITOR
 			{
 				return;
 			}
-			sql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.linkman_kcorp)as linkmankcorp from x_linkman a";
-			sql = sql + " where a.linkman_kcorp='" + this.txtunid.Text.Trim().Replace("'", "''") + "' order by a.linkman_id desc";
-			this.dv_gridlinkman.DataSource = con.getDT(sql);
+			DataTable dt = new DataTable();
+			using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
+			{
+				OleDbCommand cmd = new OleDbCommand("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.linkman_kcorp)as linkmankcorp from x_linkman a where a.linkman_kcorp=? order by a.linkman_id desc", conn);
+				cmd.Parameters.AddWithValue("?", Convert.ToInt32(txtunid.Text));
+				new OleDbDataAdapter(cmd).Fill(dt);
+			}
+			this.dv_gridlinkman.DataSource = dt;
 		}
 		/// <summary>
 		/// Tree 按类型/按来源/按级别/按地区/按状态: a child node filters by its id (Tag), a root node

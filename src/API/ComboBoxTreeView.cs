@@ -22,7 +22,6 @@ namespace SYVITOR.API
             treeView.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && treeView.SelectedNode != null) SelectNode(treeView.SelectedNode); };
             ToolStripControlHost host = new ToolStripControlHost(treeView);
             host.Margin = Padding.Empty;
-            host.AutoSize = false;
             dropDown.Padding = Padding.Empty;
             dropDown.Items.Add(host);
         }
@@ -40,7 +39,8 @@ namespace SYVITOR.API
         /// </summary>
         public void ShowDropDown()
         {
-            dropDown.Items[0].Size = new Size(Math.Max(Width, 150), 200);
+            treeView.Font = Font;
+            treeView.Size = new Size(Math.Max(Width, 150), 200);
             dropDown.Show(this, 0, Height);
             treeView.Focus();
         }

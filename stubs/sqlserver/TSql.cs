@@ -152,7 +152,7 @@ namespace System.Data.OleDb
                     s.Vars.Add(L(j).TrimStart('@'));
                     if (L(j + 1) == "as") j++;
                     s.Types.Add(L(++j));
-                    if (t[j + 1] == "(") j = Close(j + 1);
+                    if (L(j + 1) == "(") j = Close(j + 1);
                     while (j + 1 < b && t[j + 1] != ",") j++;
                     j++;
                 }
