@@ -3,4 +3,4 @@
 set -e
 cd "$(dirname "$0")"
 sh stubs/services.sh --fresh
-MONO_IOMAP=all xvfb-run -a dotnet test tests/SYVITOR.Tests
+PATH="$(pwd)/stubs/browser/open:$PATH" MONO_IOMAP=all xvfb-run -a dotnet test tests/SYVITOR.Tests
