@@ -32,7 +32,7 @@ namespace System.Data.OleDb
                 Cs = new NpgsqlConnectionStringBuilder
                 {
                     Host = ds[0].Trim(), Port = ds.Length > 1 ? int.Parse(ds[1]) : 5432, Database = Get(b, "Initial Catalog", "Database"),
-                    Username = Get(b, "User ID", "UID"), Password = Get(b, "Password", "PWD")
+                    Username = Get(b, "User ID", "UID"), Password = Get(b, "Password", "PWD"), SearchPath = "public,dbo"
                 };
                 Pg = new NpgsqlConnection(Cs.ConnectionString);
             }
@@ -169,8 +169,8 @@ namespace System.Data.OleDb
                         bool proc = Query("select 1 from pg_proc where prokind='p' and proname='" + s.Sql.Replace("'", "''") + "'", false).Rows.Count > 0;
                         Query((proc ? "call " : "select ") + s.Sql + "(" + s.Arg + ")", false);
                         break;
-                    case "backup": Tool("pg_dump", "--clean --if-exists -f \"" + s.Arg + "\" \"" + s.Sql + "\""); break;
-                    case "restore": Tool("psql", "-q -v ON_ERROR_STOP=1 -f \"" + s.Arg + "\" \"" + s.Sql + "\""); break;
+                    case "backup": Tool("pg_dump", "-Fc -f \"" + s.Arg + "\" \"" + s.Sql + "\""); break;
+                    case "restore": Tool("pg_restore", "--clean --if-exists --single-transaction -d \"" + s.Sql + "\" \"" + s.Arg + "\""); break;
                     case "noop": break;
                     default:
                         if (s.Sql.Length > 0) Query(s.Sql, true);
@@ -197,6 +197,18 @@ namespace System.Data.OleDb
             {
                 foreach (var p in vars.Values)
                     if (sql.Contains("@" + p.ParameterName)) cmd.Parameters.Add(p.Clone());
+                foreach (NpgsqlParameter p in cmd.Parameters)
+                    if ("".Equals(p.Value))
+                    {
+                        // SQL Server 把 '' 转成整数 0、日期 1900-01-01：按语句里参数的类型改值
+                        var d = new NpgsqlCommand(sql, Connection.Pg);
+                        NpgsqlCommandBuilder.DeriveParameters(d);
+                        foreach (NpgsqlParameter q in d.Parameters)
+                            if (cmd.Parameters.Contains(q.ParameterName) && "".Equals(cmd.Parameters[q.ParameterName].Value))
+                                cmd.Parameters[q.ParameterName].Value = q.NpgsqlDbType == NpgsqlDbType.Integer || q.NpgsqlDbType == NpgsqlDbType.Smallint
+                                    || q.NpgsqlDbType == NpgsqlDbType.Bigint ? "0" : q.NpgsqlDbType == NpgsqlDbType.Timestamp ? "1900-01-01" : "";
+                        break;
+                    }
                 using (var r = cmd.ExecuteReader())
                 {
                     do
@@ -229,7 +241,7 @@ namespace System.Data.OleDb
             return first;
         }
 
-        /// <summary>BACKUP / RESTORE DATABASE：用 pg_dump / psql 把数据库写到文件或从文件恢复</summary>
+        /// <summary>BACKUP / RESTORE DATABASE：用 pg_dump / pg_restore 把数据库写到文件或从文件恢复</summary>
         void Tool(string exe, string args)
         {
             var b = Connection.Cs;
