@@ -10,7 +10,7 @@ done
 if [ -n "$need" ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
-sh "$here/sqlserver/start.sh" "$@"
+bash "$here/sqlserver/start.sh" "$@"
 # The update server (stubs/update) on 127.0.0.1:8093, unless it already runs.
 python3 -c "import socket; socket.create_connection(('127.0.0.1', 8093), 1)" 2>/dev/null ||
   (setsid python3 "$here/update/serve.py" >/dev/null 2>&1 &)

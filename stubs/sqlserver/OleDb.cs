@@ -137,7 +137,10 @@ namespace System.Data.OleDb
             affected = -1;
             vars = new Dictionary<string, NpgsqlParameter>();
             for (int i = 0; i < Parameters.Count; i++)
-                vars["_p" + (i + 1)] = Var("_p" + (i + 1), Parameters[i].Value is string || Parameters[i].Value == null || Parameters[i].Value is DBNull ? "" : null, Parameters[i].Value);
+            {
+                object v = Parameters[i].Value;
+                vars["_p" + (i + 1)] = Var("_p" + (i + 1), v is string || v == null || v is DBNull ? "" : null, v);
+            }
             using (var tx = Connection.Tx == null && list.Count > 1 ? Connection.Pg.BeginTransaction() : null)
             {
                 Run(list);
@@ -193,6 +196,8 @@ namespace System.Data.OleDb
         DataTable Query(string sql, bool keep)
         {
             DataTable first = null;
+            // @@IDENTITY：本语句执行之前最后插入的标识值（语句中 serial 列取的新值不算）
+            if (sql.Contains("@_identity")) vars["_identity"] = new NpgsqlParameter("_identity", Query("select lastval()", false).Rows[0][0]);
             using (var cmd = new NpgsqlCommand(sql, Connection.Pg))
             {
                 foreach (var p in vars.Values)
@@ -201,12 +206,14 @@ namespace System.Data.OleDb
                     if ("".Equals(p.Value))
                     {
                         // SQL Server 把 '' 转成整数 0、日期 1900-01-01：按语句里参数的类型改值
-                        var d = new NpgsqlCommand(sql, Connection.Pg);
-                        NpgsqlCommandBuilder.DeriveParameters(d);
-                        foreach (NpgsqlParameter q in d.Parameters)
-                            if (cmd.Parameters.Contains(q.ParameterName) && "".Equals(cmd.Parameters[q.ParameterName].Value))
-                                cmd.Parameters[q.ParameterName].Value = q.NpgsqlDbType == NpgsqlDbType.Integer || q.NpgsqlDbType == NpgsqlDbType.Smallint
-                                    || q.NpgsqlDbType == NpgsqlDbType.Bigint ? "0" : q.NpgsqlDbType == NpgsqlDbType.Timestamp ? "1900-01-01" : "";
+                        using (var d = new NpgsqlCommand(sql, Connection.Pg))
+                        {
+                            NpgsqlCommandBuilder.DeriveParameters(d);
+                            foreach (NpgsqlParameter q in d.Parameters)
+                                if (cmd.Parameters.Contains(q.ParameterName) && "".Equals(cmd.Parameters[q.ParameterName].Value))
+                                    cmd.Parameters[q.ParameterName].Value = q.NpgsqlDbType == NpgsqlDbType.Integer || q.NpgsqlDbType == NpgsqlDbType.Smallint
+                                        || q.NpgsqlDbType == NpgsqlDbType.Bigint ? "0" : q.NpgsqlDbType == NpgsqlDbType.Timestamp ? "1900-01-01" : "";
+                        }
                         break;
                     }
                 using (var r = cmd.ExecuteReader())

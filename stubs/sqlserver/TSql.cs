@@ -23,7 +23,8 @@ namespace System.Data.OleDb
         static readonly HashSet<string> Starts = new HashSet<string> { "select", "insert", "update", "delete", "declare", "set", "if", "begin",
             "exec", "execute", "alter", "create", "drop", "truncate", "backup", "restore", "use", "print" };
         static readonly HashSet<string> ListEnds = new HashSet<string> { "from", "into", "where", "group", "having", "order", "union", "except", "intersect", ";" };
-        static readonly Dictionary<string, string> TypeNames = new Dictionary<string, string> { { "datetime", "timestamp" }, { "smalldatetime", "timestamp" },
+        /// <summary>换成 PostgreSQL 写法的词：类型名，like 不分大小写</summary>
+        static readonly Dictionary<string, string> Words = new Dictionary<string, string> { { "datetime", "timestamp" }, { "smalldatetime", "timestamp" },
             { "datetime2", "timestamp" }, { "nvarchar", "varchar" }, { "nchar", "char" }, { "ntext", "text" }, { "like", "ilike" } };
 
         List<string> t;
@@ -37,7 +38,7 @@ namespace System.Data.OleDb
             for (int i = 0; i < t.Count; i++)
             {
                 if (t[i] == "?") t[i] = "@_p" + (++n);
-                string w = t[i][0] == '[' ? t[i].Substring(1, t[i].Length - 2) : t[i];
+                string w = t[i][0] == '[' || t[i][0] == '"' ? t[i].Trim('[', ']', '"') : t[i];
                 if (w.Length > 0 && (char.IsLetter(w[0]) || w[0] == '_') && !Names.ContainsKey(w.ToLowerInvariant())) Names[w.ToLowerInvariant()] = w;
             }
             int j = 0;
@@ -267,10 +268,10 @@ namespace System.Data.OleDb
                 if (l == "dbo" && nx == ".") { j++; continue; }
                 if (l == "with" && nx.ToLowerInvariant() == "values") { j++; continue; }
                 if (l == "isnull" && nx == "(") w = "coalesce";
-                else if (l == "@@identity") w = "lastval()";
-                else if (w[0] == '[') w = "\"" + l.Substring(1, l.Length - 2) + "\"";
+                else if (l == "@@identity") w = "@_identity";
+                else if (w[0] == '[' || w[0] == '"') w = "\"" + l.Substring(1, l.Length - 2) + "\"";
                 else if (l == "as" && nx.StartsWith("'")) { Add(sb, "as"); w = "\"" + nx.Substring(1, nx.Length - 2) + "\""; j++; }
-                else if (TypeNames.TryGetValue(l, out m)) w = m;
+                else if (Words.TryGetValue(l, out m)) w = m;
                 else if (w[0] == '@') w = l;
                 Add(sb, w);
             }

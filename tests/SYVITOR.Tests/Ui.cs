@@ -15,8 +15,9 @@ namespace SYVITOR.Tests
     /// </summary>
     public static class Ui
     {
-        static readonly string Settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sys.XML");
-        static readonly byte[] Pristine = File.ReadAllBytes(Settings);
+        // The program reads Sys.XML from the folder of the process that runs it: under the test host, the host's.
+        static readonly string Settings = Path.Combine(Application.StartupPath, "Sys.XML");
+        static readonly byte[] Pristine = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sys.XML"));
 
         /// <summary>The answer given to the next message boxes (OK, Yes, Cancel...).</summary>
         public static DialogResult Answer = DialogResult.OK;
@@ -54,6 +55,31 @@ namespace SYVITOR.Tests
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>
+        /// Opens the login window as the program does, types the account and logs in; while the main window is
+        /// open, inside runs on it, then the main window is closed. Returns the messages shown.
+        /// </summary>
+        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false)
+        {
+            var login = new Login();
+            login.Show();
+            Find<TextBox>(login, "txtUserName").Text = user;
+            Find<TextBox>(login, "txtPwd").Text = pwd;
+            Find<CheckBox>(login, "cb").Checked = remember;
+            bool opened = false;
+            var messages = Run(() => Call(login, "btnLogin_Click"), w =>
+            {
+                var main = w as MainFrm;
+                if (main == null) return;
+                opened = true;
+                inside?.Invoke(main);
+                main.Close();
+            });
+            if (!login.IsDisposed) login.Close();
+            if (opened) messages.Add("main window");
             return messages;
         }
 
