@@ -19,25 +19,31 @@ namespace SYVITOR.Tests
         static readonly string Settings = Path.Combine(Application.StartupPath, "Sys.XML");
         static readonly byte[] Pristine = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sys.XML"));
 
-        /// <summary>The answer given to the next message boxes (OK, Yes, Cancel...).</summary>
-        public static DialogResult Answer = DialogResult.OK;
+        /// <summary>The answer given to message boxes; None gives the first button (OK or Yes).</summary>
+        public static DialogResult Answer = DialogResult.None;
 
         /// <summary>Puts Sys.XML back as shipped and works in the program's folder.</summary>
         public static void Reset()
         {
             File.WriteAllBytes(Settings, Pristine);
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            Answer = DialogResult.OK;
+            Answer = DialogResult.None;
         }
 
         /// <summary>
         /// Runs the action; returns the text of each message box shown meanwhile. Each other window that opens
-        /// is handed to onWindow, which may drive and close it.
+        /// is handed to onWindow, which may drive and close it (modal windows it opens are watched in turn).
         /// </summary>
         public static List<string> Run(Action action, Action<Form> onWindow = null)
         {
             var messages = new List<string>();
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Watch(action, onWindow, messages, seen);
+            return messages;
+        }
+
+        static void Watch(Action action, Action<Form> onWindow, List<string> messages, HashSet<Form> seen)
+        {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -46,16 +52,27 @@ namespace SYVITOR.Tests
                     if (!f.Visible || !seen.Add(f)) continue;
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.DialogResult = Answer;
+                        messages.Add((string)Field(f, "msgbox_text"));
+                        var buttons = (MessageBoxButtons)Field(f, "msgbox_buttons");
+                        f.DialogResult = Answer != DialogResult.None ? Answer
+                            : buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
                     }
-                    else if (onWindow != null) onWindow(f);
+                    else if (onWindow != null)
+                    {
+                        timer.Stop();
+                        Watch(() => onWindow(f), onWindow, messages, seen);
+                        timer.Start();
+                    }
                 }
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
-            return messages;
+        }
+
+        static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         /// <summary>
