@@ -119,7 +119,7 @@ namespace SYVITOR
             {
                 for (int i = 0; i < dt1_1.Rows.Count; i++)
                 {
-                    dv_grid.Columns[1 + i].Width = int.Parse(dt1_1.Rows[i]["co_weight"].ToString());
+                    dv_grid.Columns[1 + i].Width = Math.Max(int.Parse(dt1_1.Rows[i]["co_weight"].ToString()), dv_grid.Columns[1 + i].MinimumWidth);
                     if (dt1_1.Rows[i]["co_yes"].ToString() == "true")
                     {
                         dv_grid.Columns[1 + i].Visible = true;

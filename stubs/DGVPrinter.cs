@@ -1,6 +1,8 @@
 // Stand-in for the DGVPrinter grid printer (outside code, not served by NuGet): the members the program
 // calls, written here: a print preview of a DataGridView (title, subtitle, column headers, rows over as many
-// pages as needed, footer, page numbers) from which the user can print.
+// pages as needed, footer, page numbers) from which the user can print. The preview is a window of its own
+// because Mono's PrintPreviewDialog does not print from its print button; pages are drawn in points because
+// Mono's printer surface places text in points whatever the page unit.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -60,12 +62,21 @@ namespace SYVITOR.API
             font = grid.DefaultCellStyle.Font ?? grid.Font;
             headerFont = grid.ColumnHeadersDefaultCellStyle.Font ?? font;
             using (PrintDocument doc = new PrintDocument())
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+            using (Form dialog = new Form())
             {
                 doc.DocumentName = Title;
                 doc.BeginPrint += delegate { nextRow = 0; page = 0; };
                 doc.PrintPage += PrintPage;
-                dialog.Document = doc;
+                PrintPreviewControl preview = new PrintPreviewControl { Document = doc, Dock = DockStyle.Fill };
+                ToolStrip bar = new ToolStrip();
+                bar.Items.Add("打印", null, delegate { doc.PrintController = new StandardPrintController(); doc.Print(); });
+                bar.Items.Add("上一页", null, delegate { preview.StartPage = Math.Max(0, preview.StartPage - 1); });
+                bar.Items.Add("下一页", null, delegate { preview.StartPage++; });
+                bar.Items.Add("关闭", null, delegate { dialog.Close(); });
+                dialog.Text = "打印预览";
+                dialog.Size = new Size(800, 600);
+                dialog.Controls.Add(preview);
+                dialog.Controls.Add(bar);
                 dialog.ShowDialog();
             }
         }
@@ -73,7 +84,9 @@ namespace SYVITOR.API
         private void PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            Rectangle m = e.MarginBounds;
+            // 页边距以 1/100 英寸计，换算成磅（1/72 英寸）
+            g.PageUnit = GraphicsUnit.Point;
+            Rectangle m = Rectangle.Round(new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f));
             page++;
             using (Font titleFont = new Font(font.FontFamily, 14, FontStyle.Bold))
             using (Font subFont = new Font(font.FontFamily, 10))

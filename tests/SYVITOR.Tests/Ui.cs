@@ -106,6 +106,13 @@ namespace SYVITOR.Tests
             return (T)window.Controls.Find(name, true).First();
         }
 
+        /// <summary>Types the path into the file name box of a save dialog's window and saves.</summary>
+        public static void SaveAs(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        }
+
         /// <summary>Calls a handler of the window as its control's event would.</summary>
         public static void Call(object window, string handler, object sender = null, EventArgs e = null)
         {
