@@ -4,7 +4,7 @@ set -e
 cd "$(dirname "$0")"
 sh stubs/services.sh
 dotnet build src -o build
-export PATH="$(cd .. && pwd)/stubs/browser/open:$PATH"
+export PATH="$(pwd)/stubs/browser/open:$PATH"
 cd build
 if [ -n "$DISPLAY" ]; then exec env MONO_IOMAP=all mono SYVITOR.exe; fi
 exec env MONO_IOMAP=all xvfb-run -a mono SYVITOR.exe

@@ -259,7 +259,7 @@ namespace SYVITOR
                             // split the form fields.
                             var sData = "CorpID=" + WebUtility.UrlEncode(uid) + "&Pwd=" + WebUtility.UrlEncode(pwd) + "&Mobile=" + WebUtility.UrlEncode(mobile) + "&Content=" + WebUtility.UrlEncode(content);
                             byte[] data = Encoding.GetEncoding("UTF-8").GetBytes(sData);
-                            string Url = "http://203.0.113.10:8082/SendMT/SendMessage";
+                            string Url = "http://" + Login.serviceip + ":8082/SendMT/SendMessage";
                             WebClient wc = new WebClient();
                             wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
                             // A failed request throws here, which ends the loop: later selected

@@ -2464,7 +2464,8 @@ namespace SYVITOR
         {
             // Any close that reaches this handler asks for confirmation; answering No cancels the
             // close. The menu restart and exit paths dispose the form first and do not come
-            // through here.
+            // through here; a runtime that still raises the event for a disposed form asks nothing.
+            if (this.IsDisposed) return;
             if (MessageBox.Show("确实要退出系统？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 return;

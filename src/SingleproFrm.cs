@@ -749,7 +749,7 @@ namespace SYVITOR
                 // file name. The request runs synchronously on the UI thread during Load.
                 if (data.Rows[0]["pro_pic"] != DBNull.Value && id != 0)
                 {
-                    string picurl = "http://203.0.113.10/clientweb/SYVITOR/" + Login.serviceuser + "/" + Login.MainLoginname + "/" + data.Rows[0]["pro_pic"];
+                    string picurl = "http://" + Login.serviceip + "/clientweb/SYVITOR/" + Login.serviceuser + "/" + Login.MainLoginname + "/" + data.Rows[0]["pro_pic"];
 
                     HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(picurl);
 

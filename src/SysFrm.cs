@@ -155,7 +155,7 @@ namespace SYVITOR
 
             string data = "username=" + Uri.EscapeDataString(uid ?? "") + "&password=" + Uri.EscapeDataString(pwd2 ?? "");
             byte[] bytes = System.Text.Encoding.GetEncoding("UTF-8").GetBytes(data);
-            string url = "http://203.0.113.10:8082/SendMT/SearchStatus";
+            string url = "http://" + Login.serviceip + ":8082/SendMT/SearchStatus";
             WebClient wc = new WebClient();
             wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
             byte[] response = wc.UploadData(url, "POST", bytes);

@@ -11,9 +11,11 @@ if [ -n "$need" ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
 bash "$here/sqlserver/start.sh" "$@"
-# The update server (stubs/update) on 127.0.0.1:8093, unless it already runs.
-python3 -c "import socket; socket.create_connection(('127.0.0.1', 8093), 1)" 2>/dev/null ||
-  (setsid python3 "$here/update/serve.py" >/dev/null 2>&1 &)
+# The update server (stubs/update, 127.0.0.1:8093) and the SMS gateway (stubs/sms, :8082), unless they run.
+for s in update:8093 sms:8082; do
+  python3 -c "import socket; socket.create_connection(('127.0.0.1', ${s#*:}), 1)" 2>/dev/null ||
+    (setsid python3 "$here/${s%:*}/serve.py" >/dev/null 2>&1 &)
+done
 # CUPS with Debian's cups-pdf as the default printer "PDF" (prints to PDF files).
 if ! lpstat -r 2>/dev/null | grep -q "is running"; then (cupsd || service cups start) >/dev/null 2>&1; sleep 2; fi
 lpstat -p PDF >/dev/null 2>&1 || { lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E && lpadmin -d PDF; }

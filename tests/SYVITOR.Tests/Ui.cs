@@ -77,9 +77,9 @@ namespace SYVITOR.Tests
 
         /// <summary>
         /// Opens the login window as the program does, types the account and logs in; while the main window is
-        /// open, inside runs on it, then the main window is closed. Returns the messages shown.
+        /// open, inside runs on it, then the main window is closed; other windows go to onWindow. Returns the messages shown.
         /// </summary>
-        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false)
+        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false, Action<Form> onWindow = null)
         {
             var login = new Login();
             login.Show();
@@ -90,7 +90,7 @@ namespace SYVITOR.Tests
             var messages = Run(() => Call(login, "btnLogin_Click"), w =>
             {
                 var main = w as MainFrm;
-                if (main == null) return;
+                if (main == null) { onWindow?.Invoke(w); return; }
                 opened = true;
                 inside?.Invoke(main);
                 main.Close();
