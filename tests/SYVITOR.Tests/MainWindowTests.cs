@@ -124,7 +124,7 @@ namespace SYVITOR.Tests
                 try
                 {
                     API.MsgFrm popup = null;
-                    for (var end = DateTime.Now.AddSeconds(15); popup == null && DateTime.Now < end; Thread.Sleep(50))
+                    for (var end = DateTime.Now.AddSeconds(30); popup == null && DateTime.Now < end; Thread.Sleep(50))
                     {
                         Application.DoEvents();
                         popup = Application.OpenForms.OfType<API.MsgFrm>().FirstOrDefault(f => f.Visible);

@@ -45,6 +45,7 @@ namespace SYVITOR.Tests
         static void Watch(Action action, Action<Form> onWindow, List<string> messages, HashSet<Form> seen)
         {
             var timer = new Timer { Interval = 100 };
+            Exception failure = null;
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
@@ -60,7 +61,8 @@ namespace SYVITOR.Tests
                     else if (onWindow != null)
                     {
                         timer.Stop();
-                        Watch(() => onWindow(f), onWindow, messages, seen);
+                        try { Watch(() => onWindow(f), onWindow, messages, seen); }
+                        catch (Exception x) { failure = failure ?? x; f.Dispose(); } // a failed step closes its window
                         timer.Start();
                     }
                 }
@@ -68,6 +70,7 @@ namespace SYVITOR.Tests
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) throw failure;
         }
 
         static object Field(object o, string name)
