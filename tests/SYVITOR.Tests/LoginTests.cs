@@ -47,6 +47,27 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
+        public void EndedTrialOrMissingKeyBarsTheLogin()
+        {
+            Ui.Setting(6, API.DESDecrypt.Encrypt(System.DateTime.Today.AddDays(-16).ToString("yyyy-MM-dd"), "12345678"));
+            Login login = null;
+            bool registration = false;
+            var messages = Ui.Run(() => { login = new Login(); login.Show(); }, w => { if (w is wxFrm) { registration = true; w.Close(); } });
+            Assert.Equal(new[] { "软件试用期已经结束，现在要注册吗？" }, messages);
+            Assert.True(registration);
+            Assert.False(Ui.Find<Button>(login, "btnLogin").Enabled);
+            login.Close();
+
+            Ui.Reset();
+            Ui.Setting(7, "KEY12345"); // a dongle edition: the key is looked for and not found
+            login = new Login();
+            login.Show();
+            Assert.Equal("打开加密狗失败！", Ui.Find<Control>(login, "lb_info").Text);
+            Assert.False(Ui.Find<Button>(login, "btnLogin").Enabled);
+            login.Close();
+        }
+
+        [Fact]
         public void ConnectionSettingsAreUsedByTheNextStart()
         {
             var login = new Login();

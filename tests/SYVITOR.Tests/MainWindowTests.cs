@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml;
 using Npgsql;
 using VUI.NavigationPane;
 using Xunit;
@@ -143,10 +142,7 @@ namespace SYVITOR.Tests
         public void UpdateCheckAsksTheUpdateServer()
         {
             Assert.Equal("当前已是最新版本!", Ui.LogIn("admin", "123456", m => Menu(m, "tmupdate").PerformClick())[0]);
-            var doc = new XmlDocument();
-            doc.Load(Path.Combine(Application.StartupPath, "Sys.XML"));
-            doc.SelectSingleNode("//licenseInfo/main").ChildNodes[8].InnerText = "http://127.0.0.1:8093/missing.xml";
-            doc.Save(Path.Combine(Application.StartupPath, "Sys.XML"));
+            Ui.Setting(8, "http://127.0.0.1:8093/missing.xml");
             Assert.StartsWith("无法找到指定资源", Ui.LogIn("admin", "123456", m => Menu(m, "tmupdate").PerformClick())[0]);
         }
 

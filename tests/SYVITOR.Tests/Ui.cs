@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -28,6 +29,15 @@ namespace SYVITOR.Tests
             File.WriteAllBytes(Settings, Pristine);
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Answer = DialogResult.None;
+        }
+
+        /// <summary>Sets the Sys.XML item at the position the program reads it from.</summary>
+        public static void Setting(int index, string value)
+        {
+            var doc = new XmlDocument();
+            doc.Load(Settings);
+            doc.SelectSingleNode("//licenseInfo/main").ChildNodes[index].InnerText = value;
+            doc.Save(Settings);
         }
 
         /// <summary>
