@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using SYVITOR.API;
@@ -16,39 +15,36 @@ namespace SYVITOR.Tests
     /// </summary>
     public class ListTests : IDisposable
     {
-        static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");
-        readonly DataBaseConn con = new DataBaseConn();
-        readonly string edition;
+        readonly object edition;
 
         public ListTests()
         {
             Ui.Reset();
-            edition = con.getDT("select c_version from x_company").Rows[0][0].ToString();
-            con.getExec("update x_company set c_version=3");
+            edition = Ui.Sql("select c_version from x_company where c_id=1");
+            Ui.Sql("update x_company set c_version=3 where c_id=1");
         }
 
         public void Dispose()
         {
-            con.getExec("delete from x_buy where buy_code like 'LT-%';delete from x_chance where chance_title like 'LT-%';"
+            Ui.Sql("delete from x_buy where buy_code like 'LT-%';delete from x_chance where chance_title like 'LT-%';"
                 + "delete from x_quote where quote_code like 'LT-%';delete from x_sale where sale_code like 'LT-%';"
-                + "delete from x_saleout where saleout_code like 'LT-%';update x_company set c_version=" + edition);
+                + "delete from x_saleout where saleout_code like 'LT-%';update x_company set c_version=@p0 where c_id=1", edition);
         }
 
         [Fact]
         public void EachListScreenOpensFromTheMenuWithItsRows()
         {
-            string end = DateTime.Now.AddDays(3).ToString("yyyy-MM-dd");
-            con.getExec("insert into x_buy(buy_code,buy_money,buy_addtime) values('LT-B','1','" + Today + "');"
-                + "insert into x_chance(chance_title,chance_addtime) values('LT-C','" + Today + "');"
-                + "insert into x_quote(quote_code,quote_addtime) values('LT-Q','" + Today + "');"
-                + "insert into x_sale(sale_code,sale_tally,sale_fhaz,sale_endtime,sale_addtime) values('LT-S',3,2,'" + end + "','" + Today + "');"
-                + "insert into x_saleout(saleout_code,saleout_addtime) values('LT-O','" + Today + "')");
+            Ui.Sql("insert into x_buy(buy_code,buy_money,buy_addtime) values('LT-B',1,@p0);"
+                + "insert into x_chance(chance_title,chance_addtime) values('LT-C',@p0);"
+                + "insert into x_quote(quote_code,quote_addtime) values('LT-Q',@p0);"
+                + "insert into x_sale(sale_code,sale_tally,sale_fhaz,sale_endtime,sale_addtime) values('LT-S',3,2,@p1,@p0);"
+                + "insert into x_saleout(saleout_code,saleout_addtime) values('LT-O',@p0)", DateTime.Today, DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"));
             var screens = new[] { "tmbuy buy_code LT-B", "tmchance chance_title LT-C", "tmquotelist quote_code LT-Q",
                 "tmsaleaz sale_code LT-S", "tmasleout saleout_code LT-O", "tmsaleawoke sale_code LT-S" };
             foreach (var s in screens.Select(s => s.Split(' ')))
             {
                 bool shown = false;
-                Assert.Empty(Open(s[0], (list, grid) => shown = Wait(() => Column(grid, s[1]).Contains(s[2]))));
+                Assert.Empty(Open(s[0], (list, grid) => shown = Ui.Wait(() => Column(grid, s[1]).Contains(s[2]))));
                 Assert.True(shown, s[0]);
             }
         }
@@ -74,7 +70,7 @@ namespace SYVITOR.Tests
             {
                 Search(list);
                 var field = typeof(DataGridViewSummary).GetField("totals", BindingFlags.NonPublic | BindingFlags.Instance);
-                Assert.True(Wait(() => field.GetValue(grid) != null));
+                Assert.True(Ui.Wait(() => field.GetValue(grid) != null));
                 int money = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "buy_money").Index;
                 Assert.Equal(Enumerable.Range(0, 60).Sum(i => i + 0.25m), ((decimal[])field.GetValue(grid))[money]);
             });
@@ -121,7 +117,7 @@ namespace SYVITOR.Tests
                 });
             });
             Assert.True(preview);
-            Assert.True(Wait(() => { pdfs.Refresh(); return pdfs.Exists && pdfs.GetFiles("*.pdf").Length > before; }, 30));
+            Assert.True(Ui.Wait(() => { pdfs.Refresh(); return pdfs.Exists && pdfs.GetFiles("*.pdf").Length > before; }, 30));
         }
 
         [Fact]
@@ -138,8 +134,8 @@ namespace SYVITOR.Tests
 
         void SeedBuys()
         {
-            con.getExec(string.Concat(Enumerable.Range(0, 60).Select(i =>
-                "insert into x_buy(buy_code,buy_money,buy_addtime) values('LT-B" + i.ToString("00") + "','" + (i + 0.25m) + "','" + Today + "');")));
+            Ui.Sql("insert into x_buy(buy_code,buy_money,buy_addtime) select 'LT-B' || to_char(i, 'FM00'), i + 0.25, @p0 from generate_series(0, 59) i",
+                DateTime.Today);
         }
 
         /// <summary>Logs in, opens the screen from the menu item and hands it and its grid to use; returns the messages.</summary>
@@ -147,7 +143,7 @@ namespace SYVITOR.Tests
         {
             return Ui.LogIn("admin", "123456", main =>
             {
-                var menu = (ToolStripItem)typeof(MainFrm).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                var menu = Ui.Menu(main, item);
                 Form list = null;
                 Ui.Run(menu.PerformClick, w => { if (list == null) { list = w; use(w, Ui.Find<DataGridView>(w, "dv_grid")); w.Close(); } });
                 if (list == null)
@@ -168,12 +164,6 @@ namespace SYVITOR.Tests
         {
             int c = grid.Columns.Cast<DataGridViewColumn>().First(x => x.DataPropertyName == name).Index;
             return Enumerable.Range(0, grid.RowCount).Select(r => Convert.ToString(grid[c, r].Value)).ToArray();
-        }
-
-        static bool Wait(Func<bool> done, int seconds = 10)
-        {
-            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; Thread.Sleep(50)) Application.DoEvents();
-            return done();
         }
     }
 }

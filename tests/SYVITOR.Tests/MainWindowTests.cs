@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Npgsql;
 using VUI.NavigationPane;
 using Xunit;
 
@@ -35,24 +31,6 @@ namespace SYVITOR.Tests
             return Ui.Find<Control>(main, "Panelm").Controls.Cast<Control>().Last().GetType().Name;
         }
 
-        static ToolStripMenuItem Menu(MainFrm main, string name)
-        {
-            return (ToolStripMenuItem)typeof(MainFrm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-        }
-
-        static object Sql(string sql, params object[] values)
-        {
-            var cs = new DbConnectionStringBuilder { ConnectionString = new API.DataBaseConn().GetConnectionString() };
-            using (var conn = new NpgsqlConnection(string.Format("Host={0};Database={1};Username={2};Password={3}",
-                cs["Data Source"], cs["Initial Catalog"], cs["User ID"], cs["Password"])))
-            {
-                conn.Open();
-                var cmd = new NpgsqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
         [Fact]
         public void EachPaneOpensItsScreens()
         {
@@ -74,9 +52,9 @@ namespace SYVITOR.Tests
         public void GoodsPaneOpensItsScreensInTheAdvancedEdition()
         {
             string shown = null;
-            Sql("update x_company set c_version=@p0 where c_id=1", 3);
+            Ui.Sql("update x_company set c_version=@p0 where c_id=1", 3);
             try { Ui.LogIn("admin", "123456", m => { Click(m, "商品管理", "tn_buy"); shown = Shown(m); }); }
-            finally { Sql("update x_company set c_version=@p0 where c_id=1", 1); }
+            finally { Ui.Sql("update x_company set c_version=@p0 where c_id=1", 1); }
             Assert.Equal("Buy_listFrm", shown);
         }
 
@@ -97,7 +75,7 @@ namespace SYVITOR.Tests
         public void LockScreenOpensOnlyWithThePassword()
         {
             bool stayed = false;
-            var messages = Ui.LogIn("admin", "123456", m => Menu(m, "tmlock").PerformClick(), onWindow: w =>
+            var messages = Ui.LogIn("admin", "123456", m => Ui.Menu(m, "tmlock").PerformClick(), onWindow: w =>
             {
                 if (!(w is LockFrm)) return;
                 w.Close(); // refused while locked
@@ -118,21 +96,17 @@ namespace SYVITOR.Tests
             object state = null;
             Ui.LogIn("admin", "123456", m =>
             {
-                Sql("insert into x_insms (insms_toman, insms_fromman, insms_title, insms_time) values (@p0, @p0, @p1, @p2)",
+                Ui.Sql("insert into x_insms (insms_toman, insms_fromman, insms_title, insms_time) values (@p0, @p0, @p1, @p2)",
                     int.Parse(Login.MainUid), title, DateTime.Now);
                 try
                 {
                     API.MsgFrm popup = null;
-                    for (var end = DateTime.Now.AddSeconds(30); popup == null && DateTime.Now < end; Thread.Sleep(50))
-                    {
-                        Application.DoEvents();
-                        popup = Application.OpenForms.OfType<API.MsgFrm>().FirstOrDefault(f => f.Visible);
-                    }
+                    Ui.Wait(() => (popup = Application.OpenForms.OfType<API.MsgFrm>().FirstOrDefault(f => f.Visible)) != null, 30);
                     shown = Ui.Find<Control>(popup, "lb_title").Text;
                     Ui.Call(popup, "lb_view_LinkClicked");
-                    state = Sql("select insms_state from x_insms where insms_title=@p0", title);
+                    state = Ui.Sql("select insms_state from x_insms where insms_title=@p0", title);
                 }
-                finally { Sql("delete from x_insms where insms_title=@p0", title); }
+                finally { Ui.Sql("delete from x_insms where insms_title=@p0", title); }
             }, onWindow: w => { if (w is InsmsFrm) w.Close(); });
             Assert.Equal(title, shown);
             Assert.Equal(2, state);
@@ -141,9 +115,9 @@ namespace SYVITOR.Tests
         [Fact]
         public void UpdateCheckAsksTheUpdateServer()
         {
-            Assert.Equal("当前已是最新版本!", Ui.LogIn("admin", "123456", m => Menu(m, "tmupdate").PerformClick())[0]);
+            Assert.Equal("当前已是最新版本!", Ui.LogIn("admin", "123456", m => Ui.Menu(m, "tmupdate").PerformClick())[0]);
             Ui.Setting(8, "http://127.0.0.1:8093/missing.xml");
-            Assert.StartsWith("无法找到指定资源", Ui.LogIn("admin", "123456", m => Menu(m, "tmupdate").PerformClick())[0]);
+            Assert.StartsWith("无法找到指定资源", Ui.LogIn("admin", "123456", m => Ui.Menu(m, "tmupdate").PerformClick())[0]);
         }
 
         // OK would dispose the window and call Application.Restart, which under Mono closes every window and starts
@@ -155,7 +129,7 @@ namespace SYVITOR.Tests
             Ui.Answer = DialogResult.Cancel;
             var messages = Ui.LogIn("admin", "123456", m =>
             {
-                Menu(m, "tmlogin").PerformClick();
+                Ui.Menu(m, "tmlogin").PerformClick();
                 Click(m, "系统设置", "tn_login");
                 open = !m.IsDisposed;
                 Ui.Answer = DialogResult.None;
@@ -169,8 +143,8 @@ namespace SYVITOR.Tests
         {
             string log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("BROWSER_LOG", log);
-            Ui.LogIn("admin", "123456", m => Menu(m, "tmhelp").PerformClick());
-            for (int i = 0; i < 50 && new FileInfo(log).Length == 0; i++) Thread.Sleep(100);
+            Ui.LogIn("admin", "123456", m => Ui.Menu(m, "tmhelp").PerformClick());
+            Ui.Wait(() => new FileInfo(log).Length > 0, 5);
             string opened = File.ReadAllText(log).Trim();
             File.Delete(log);
             Assert.Equal("http://www.help-center.example/article/helplist1.html?appversion=1", opened);

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
+using Npgsql;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -111,6 +113,36 @@ namespace SYVITOR.Tests
             if (!login.IsDisposed) login.Close();
             if (opened) messages.Add("main window");
             return messages;
+        }
+
+        /// <summary>The main window's menu item of that name.</summary>
+        public static ToolStripMenuItem Menu(MainFrm main, string name)
+        {
+            return (ToolStripMenuItem)typeof(MainFrm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        /// <summary>Lets the windows work until done holds or the seconds have passed; returns done.</summary>
+        public static bool Wait(Func<bool> done, int seconds = 10)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+            return done();
+        }
+
+        /// <summary>
+        /// Runs SQL with values @p0, @p1... on the program's database (straight through Npgsql: the program's OleDb
+        /// stand-in can't be named beside System.Data's); returns the first value.
+        /// </summary>
+        public static object Sql(string sql, params object[] values)
+        {
+            var cs = new DbConnectionStringBuilder { ConnectionString = new API.DataBaseConn().GetConnectionString() };
+            using (var conn = new NpgsqlConnection(string.Format("Host={0};Database={1};Username={2};Password={3}",
+                cs["Data Source"], cs["Initial Catalog"], cs["User ID"], cs["Password"])))
+            {
+                conn.Open();
+                var cmd = new NpgsqlCommand(sql, conn);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
         }
 
         /// <summary>Finds a control of the window by name.</summary>
