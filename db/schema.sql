@@ -265,7 +265,10 @@ create table x_sms (
 create table x_smsmb (smsmb_id serial primary key, smsmb_content varchar(500));
 
 create table x_plan (plan_id serial primary key, plan_zd int default 0);
-create table x_unusual (unusual_id serial primary key, unusual_time timestamp);
+-- 商品调整: unusual_amount above 0 raises the stock, below 0 lowers it
+create table x_unusual (
+  unusual_id serial primary key, unusual_code varchar(50), unusual_pro int, unusual_sort int,
+  unusual_amount numeric(18,2), unusual_remark varchar(500), unusual_oper varchar(50), unusual_time timestamp);
 
 -- tables the code names only in 系统初始化's deletes
 create table x_affair (affair_id serial primary key);
@@ -288,7 +291,9 @@ create table x_plansort (plansort_id serial primary key, plansort_name varchar(5
 create table x_pmsort (pmsort_id serial primary key, pmsort_name varchar(50));
 create table x_printbarcode (printbarcode_id serial primary key);
 create table x_salebuyitem (item_id serial primary key);
-create table x_taskitem (item_id serial primary key);
+-- 任务的物料需求: item_task = task_code
+create table x_taskitem (
+  item_id serial primary key, item_task varchar(50), item_pro int, item_amount numeric(18,2), item_remark varchar(200));
 create table x_taskjs (taskjs_id serial primary key);
 create table x_taskpy (taskpy_id serial primary key);
 create table x_tc (tc_id serial primary key);

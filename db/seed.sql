@@ -46,6 +46,9 @@ values (1, '管理员', 1, '0001', 'admin', '123456', '1', 1);
 
 insert into x_prosort (id, pid, name) values (1, 0, '全部分类');
 
+-- 商品调整的类型
+insert into x_unusualsort (unusualsort_name) values ('报损'), ('报溢'), ('其他');
+
 -- 商品编号: prefix P, year and month, '-', four digits
 insert into x_chittysort (sort_id, sort_code, sort_name, sort_qz, sort_date, sort_ljfh, sort_lsws, sort_sample)
 values (1, 'pro', '商品编号', 'P', 1, '-', 4, 'P202401-0001');
