@@ -55,6 +55,21 @@ namespace SYVITOR.API
         }
 
         /// <summary>
+        /// 查询，语句中的 ? 依次取 values 的值
+        /// </summary>
+        public DataTable getDT(string sql, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
+            {
+                OleDbCommand cmd = new OleDbCommand(sql, conn);
+                foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
+                new OleDbDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
+        }
+
+        /// <summary>
         /// 查询，结果表放入 DataSet
         /// </summary>
         public DataSet getDS(string sql)
@@ -85,6 +100,20 @@ namespace SYVITOR.API
             {
                 conn.Open();
                 new OleDbCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 执行语句，语句中的 ? 依次取 values 的值
+        /// </summary>
+        public void getExec(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
+            {
+                conn.Open();
+                OleDbCommand cmd = new OleDbCommand(sql, conn);
+                foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
+                cmd.ExecuteNonQuery();
             }
         }
 
