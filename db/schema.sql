@@ -282,7 +282,10 @@ create table x_handle (handle_id serial primary key);
 create table x_income (income_id serial primary key);
 create table x_kcorptag (kcorptag_id serial primary key, kcorptag_name varchar(50));
 create table x_payout (payout_id serial primary key);
-create table x_phasetj (phasetj_id serial primary key);
+-- 商机推进: one row per phase an opportunity was advanced to
+create table x_phasetj (
+  phasetj_id serial primary key, phasetj_chance int, phasetj_phase int, phasetj_remark varchar(500),
+  phasetj_man int, phasetj_addtime timestamp);
 create table x_planpy (planpy_id serial primary key);
 create table x_plansort (plansort_id serial primary key, plansort_name varchar(50));
 create table x_pmsort (pmsort_id serial primary key, pmsort_name varchar(50));
