@@ -68,6 +68,8 @@ create table x_unit (unit_id serial primary key, unit_name varchar(50));
 create table x_pm (pm_id serial primary key, pm_name varchar(100));
 create table x_linktitle (linktitle_id serial primary key, linktitle_name varchar(100));
 create table x_phase (phase_id serial primary key, phase_name varchar(50), phase_auto int);
+-- 联系人标签 (客户标签 are x_kcorptag; tag_listFrm("linkman"))
+create table x_linkmantag (linkmantag_id serial primary key, linkmantag_name varchar(50));
 create table x_processitem (
   item_id serial primary key, item_process varchar(50), item_name varchar(50), item_man varchar(50));
 

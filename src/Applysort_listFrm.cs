@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Applysort_listFrm : Form
+    /// <summary>
+    /// 申请类型：x_applysort 的新增、修改、删除。
+    /// </summary>
+    public class Applysort_listFrm : Basedata_listFrm
     {
         public Applysort_listFrm()
+            : base("x_applysort", "申请类型")
         {
         }
     }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Area_listFrm : Form
+    /// <summary>
+    /// 区域设置：x_area 的新增、修改、删除。
+    /// </summary>
+    public class Area_listFrm : Basedata_listFrm
     {
         public Area_listFrm()
+            : base("x_area", "区域")
         {
         }
     }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class City_listFrm : Form
+    /// <summary>
+    /// 二级区域设置：x_city 的新增、修改、删除。
+    /// </summary>
+    public class City_listFrm : Basedata_listFrm
     {
         public City_listFrm()
+            : base("x_city", "二级区域")
         {
         }
     }

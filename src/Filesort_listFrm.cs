@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Filesort_listFrm : Form
+    /// <summary>
+    /// 文档类型：x_filesort 的新增、修改、删除。
+    /// </summary>
+    public class Filesort_listFrm : Basedata_listFrm
     {
         public Filesort_listFrm()
+            : base("x_filesort", "文档类型")
         {
         }
     }

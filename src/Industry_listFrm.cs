@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Industry_listFrm : Form
+    /// <summary>
+    /// 客户级别（所属级别）：x_industry 的新增、修改、删除。
+    /// </summary>
+    public class Industry_listFrm : Basedata_listFrm
     {
         public Industry_listFrm()
+            : base("x_industry", "客户级别")
         {
         }
     }

@@ -1,13 +1,20 @@
-using System;
 using System.Windows.Forms;
 
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Invoice_listFrm : Form
+    /// <summary>
+    /// 开票类型：x_invoicesort 的新增、修改、删除，每一项用 InvoicesortFrm 编辑。
+    /// </summary>
+    public class Invoice_listFrm : Basedata_listFrm
     {
         public Invoice_listFrm()
+            : base("x_invoicesort", "开票类型")
         {
+        }
+
+        protected override Form Editor(int id, int pid)
+        {
+            return new InvoicesortFrm(id);
         }
     }
 }

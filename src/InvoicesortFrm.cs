@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class InvoicesortFrm : Form
+    /// <summary>
+    /// 开票类型的一项：id 为 0 新增，否则改名；保存后返回 OK。
+    /// </summary>
+    public class InvoicesortFrm : BasedataFrm
     {
-        public InvoicesortFrm(int a0)
+        public InvoicesortFrm(int invoicesort_id)
+            : base("x_invoicesort", "开票类型", invoicesort_id)
         {
         }
     }

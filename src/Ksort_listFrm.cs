@@ -1,13 +1,16 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Ksort_listFrm : Form
+    /// <summary>
+    /// 客户类型：x_ksort 的新增、修改、删除。
+    /// </summary>
+    public class Ksort_listFrm : Basedata_listFrm
     {
-        public Ksort_listFrm(int a0)
+        int sort;
+
+        public Ksort_listFrm(int sort)
+            : base("x_ksort", "客户类型")
         {
+            this.sort = sort;
         }
     }
 }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class PMsort_listFrm : Form
+    /// <summary>
+    /// 项目类型：x_pmsort 的新增、修改、删除。
+    /// </summary>
+    public class PMsort_listFrm : Basedata_listFrm
     {
         public PMsort_listFrm()
+            : base("x_pmsort", "项目类型")
         {
         }
     }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Paysort_listFrm : Form
+    /// <summary>
+    /// 支付方式：x_paysort 的新增、修改、删除。
+    /// </summary>
+    public class Paysort_listFrm : Basedata_listFrm
     {
         public Paysort_listFrm()
+            : base("x_paysort", "支付方式")
         {
         }
     }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Phase_listFrm : Form
+    /// <summary>
+    /// 销售阶段设置：x_phase 的新增、修改、删除。
+    /// </summary>
+    public class Phase_listFrm : Basedata_listFrm
     {
         public Phase_listFrm()
+            : base("x_phase", "销售阶段")
         {
         }
     }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Servicesort_listFrm : Form
+    /// <summary>
+    /// 工单类型：x_servicesort 的新增、修改、删除。
+    /// </summary>
+    public class Servicesort_listFrm : Basedata_listFrm
     {
         public Servicesort_listFrm()
+            : base("x_servicesort", "工单类型")
         {
         }
     }

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Source_listFrm : Form
+    /// <summary>
+    /// 客户来源：x_source 的新增、修改、删除。
+    /// </summary>
+    public class Source_listFrm : Basedata_listFrm
     {
         public Source_listFrm()
+            : base("x_source", "客户来源")
         {
         }
     }
