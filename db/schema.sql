@@ -65,7 +65,11 @@ create table x_servicesort (servicesort_id serial primary key, servicesort_name 
 create table x_invoicesort (invoicesort_id serial primary key, invoicesort_name varchar(50));
 create table x_paysort (paysort_id serial primary key, paysort_name varchar(50));
 create table x_unit (unit_id serial primary key, unit_name varchar(50));
-create table x_pm (pm_id serial primary key, pm_name varchar(100));
+-- 项目: pm_fzman 负责人, pm_manids the members as |id|, pm_mans their names, pm_oper 创建人
+create table x_pm (
+  pm_id serial primary key, pm_name varchar(100), pm_sort int, pm_fzman int, pm_manids varchar(500),
+  pm_mans varchar(500), pm_begintime timestamp, pm_endtime timestamp, pm_content varchar(2000), pm_oper int,
+  pm_addtime timestamp);
 create table x_linktitle (linktitle_id serial primary key, linktitle_name varchar(100));
 create table x_phase (phase_id serial primary key, phase_name varchar(50), phase_auto int);
 create table x_processitem (
@@ -264,11 +268,24 @@ create table x_sms (
   sms_content varchar(500), sms_sort int);
 create table x_smsmb (smsmb_id serial primary key, smsmb_content varchar(500));
 
-create table x_plan (plan_id serial primary key, plan_zd int default 0);
+-- 计划: plan_man 计划人, plan_zd 1 = 置顶
+create table x_plan (
+  plan_id serial primary key, plan_title varchar(200), plan_content text, plan_begintime timestamp,
+  plan_endtime timestamp, plan_man int, plan_addtime timestamp, plan_zd int default 0);
 create table x_unusual (unusual_id serial primary key, unusual_time timestamp);
 
+-- 日报: affair_man 填写人, affair_date the day reported
+create table x_affair (
+  affair_id serial primary key, affair_title varchar(200), affair_content text, affair_date timestamp,
+  affair_man int, affair_addtime timestamp);
+
+-- 文档: the file itself in file_content; file_man 上传人, file_manids the staff shared with as |id|
+create table x_file (
+  file_id serial primary key, file_name varchar(200), file_filename varchar(200), file_content bytea,
+  file_size int, file_sort int, file_man int, file_manids varchar(2000), file_mans varchar(2000),
+  file_remark varchar(500), file_addtime timestamp);
+
 -- tables the code names only in 系统初始化's deletes
-create table x_affair (affair_id serial primary key);
 create table x_affairpy (affairpy_id serial primary key);
 create table x_applysort (applysort_id serial primary key, applysort_name varchar(50));
 create table x_approve2 (approve2_id serial primary key);
@@ -276,7 +293,6 @@ create table x_causesort (causesort_id serial primary key, causesort_name varcha
 create table x_chanceitem (item_id serial primary key);
 create table x_chittysh (chittysh_id serial primary key);
 create table x_corpfile (corpfile_id serial primary key);
-create table x_file (file_id serial primary key);
 create table x_filesort (filesort_id serial primary key, filesort_name varchar(50));
 create table x_handle (handle_id serial primary key);
 create table x_income (income_id serial primary key);

@@ -264,7 +264,7 @@ from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id de
             {
                 try
                 {
-                    strsql1 = string.Format("update x_sale where sale_azstate=1 and sale_code='" + SqlText(salecode) + "';delete from x_task where task_id=" + SqlText(id));
+                    strsql1 = string.Format("update x_sale set sale_azstate=1 where sale_code='" + SqlText(salecode) + "';delete from x_task where task_id=" + SqlText(id));
                     con.getExec(strsql1);
 
                     MessageBox.Show("操作成功!");

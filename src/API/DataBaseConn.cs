@@ -55,6 +55,41 @@ namespace SYVITOR.API
         }
 
         /// <summary>
+        /// 查询，语句中的 ? 依次取 values 的值
+        /// </summary>
+        public DataTable getDT(string sql, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
+            {
+                new OleDbDataAdapter(Command(sql, conn, values)).Fill(dt);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 执行语句，语句中的 ? 依次取 values 的值
+        /// </summary>
+        public void getExec(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
+            {
+                conn.Open();
+                Command(sql, conn, values).ExecuteNonQuery();
+            }
+        }
+
+        private static OleDbCommand Command(string sql, OleDbConnection conn, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(sql, conn);
+            foreach (object v in values)
+            {
+                cmd.Parameters.AddWithValue("?", v ?? System.DBNull.Value);
+            }
+            return cmd;
+        }
+
+        /// <summary>
         /// 查询，结果表放入 DataSet
         /// </summary>
         public DataSet getDS(string sql)
