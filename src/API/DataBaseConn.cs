@@ -62,31 +62,11 @@ namespace SYVITOR.API
             DataTable dt = new DataTable();
             using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
             {
-                new OleDbDataAdapter(Command(sql, conn, values)).Fill(dt);
+                OleDbCommand cmd = new OleDbCommand(sql, conn);
+                foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
+                new OleDbDataAdapter(cmd).Fill(dt);
             }
             return dt;
-        }
-
-        /// <summary>
-        /// 执行语句，语句中的 ? 依次取 values 的值
-        /// </summary>
-        public void getExec(string sql, params object[] values)
-        {
-            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
-            {
-                conn.Open();
-                Command(sql, conn, values).ExecuteNonQuery();
-            }
-        }
-
-        private static OleDbCommand Command(string sql, OleDbConnection conn, object[] values)
-        {
-            OleDbCommand cmd = new OleDbCommand(sql, conn);
-            foreach (object v in values)
-            {
-                cmd.Parameters.AddWithValue("?", v ?? System.DBNull.Value);
-            }
-            return cmd;
         }
 
         /// <summary>
@@ -120,6 +100,20 @@ namespace SYVITOR.API
             {
                 conn.Open();
                 new OleDbCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// 执行语句，语句中的 ? 依次取 values 的值
+        /// </summary>
+        public void getExec(string sql, params object[] values)
+        {
+            using (OleDbConnection conn = new OleDbConnection(GetConnectionString()))
+            {
+                conn.Open();
+                OleDbCommand cmd = new OleDbCommand(sql, conn);
+                foreach (object v in values) cmd.Parameters.AddWithValue("?", v);
+                cmd.ExecuteNonQuery();
             }
         }
 
