@@ -5,6 +5,7 @@ using System.IO;
 using System.Data.SqlClient;
 using ComponentFactory.Krypton.Toolkit;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 
 
@@ -58,8 +59,8 @@ namespace SYVITOR
 
 
         /// <summary>
-        /// sort picks which of the four layout files and lists this dialog uses; it must be
-        /// "kcorp", "sale", "saleaz" or "salesend".
+        /// sort picks the layout file column_&lt;sort&gt; next to the program and the list in it, such as
+        /// "kcorp", "sale", "saleaz", "salesend" or "quote".
         /// </summary>
         public ColsetFrm(string sort)
         {
@@ -80,68 +81,10 @@ namespace SYVITOR
         void BindData()
         {         
            
-            // Stays empty when sort matches none of the four names, leaving the read below without
-            // a path.
-            string jsFileName = "";
-            if (sort == "kcorp")
-            {
-                jsFileName = Application.StartupPath + "\\column_kcorp.json"; //读取json文件 跟exe文件统一路径               
-            }
-            else if (sort == "sale")
-            {
-                jsFileName = Application.StartupPath + "\\column_sale.json"; //读取json文件 跟exe文件统一路径               
-            }
-            else if (sort == "saleaz")
-            {
-                jsFileName = Application.StartupPath + "\\column_saleaz.json"; //读取json文件 跟exe文件统一路径               
-            }
-            else if (sort == "salesend")
-            {
-                jsFileName = Application.StartupPath + "\\column_salesend.json"; //读取json文件 跟exe文件统一路径               
-            }      
-            
-            string jsonStr = System.IO.File.ReadAllText(jsFileName);
-            // Only the list named by sort is read; the other lists stay unfilled.
-            Information info = JsonConvert.DeserializeObject<Information>(jsonStr);
-
-            // This local table is separate from the dt field that btn_ok_Click fills.
-            DataTable dt = new DataTable();
-            dt.Columns.Add("co_name");
-            dt.Columns.Add("co_dataname");
-            dt.Columns.Add("co_yes");
-            dt.Columns.Add("co_xh");
-            dt.Columns.Add("co_weight");
-            dt.Columns.Add("co_moren");
-
-            if (sort == "kcorp")
-            {
-                foreach (kcorp b in info.kcorp)
-                { dt.Rows.Add(new object[] { b.co_name, b.co_dataname, b.co_yes, b.co_xh, b.co_weight, b.co_moren }); }
-            }else if (sort == "sale")
-            {
-                foreach (sale b in info.sale)
-                { dt.Rows.Add(new object[] { b.co_name, b.co_dataname, b.co_yes, b.co_xh, b.co_weight, b.co_moren }); }
-                
-            }else if (sort == "saleaz")
-            {
-                foreach (saleaz b in info.saleaz)
-                { dt.Rows.Add(new object[] { b.co_name, b.co_dataname, b.co_yes, b.co_xh, b.co_weight, b.co_moren }); }
-
-            }
-            else if (sort == "salesend")
-            {
-                foreach (salesend b in info.salesend)
-                { dt.Rows.Add(new object[] { b.co_name, b.co_dataname, b.co_yes, b.co_xh, b.co_weight, b.co_moren }); }
-
-            }  
-
-          
-           
-                        
-
-          
-
-           
+            // Any sort names its own file; the list under the key that equals sort, whatever its case.
+            DataTable dt = NewTable();
+            foreach (JToken b in Read(sort))
+            { dt.Rows.Add(new object[] { (string)b["co_name"], (string)b["co_dataname"], (string)b["co_yes"], (string)b["co_xh"], (string)b["co_weight"], (string)b["co_moren"] }); }
 
             dv_grid.DataSource = dt;
 
@@ -184,24 +127,6 @@ namespace SYVITOR
             string co_moren = "";
 
 
-            string jsFileName = "";
-            if (sort == "kcorp")
-            {
-                jsFileName = Application.StartupPath + "\\column_kcorp.json"; //读取json文件 跟exe文件统一路径               
-            }
-            else if (sort == "sale")
-            {
-                jsFileName = Application.StartupPath + "\\column_sale.json"; //读取json文件 跟exe文件统一路径               
-            }
-            else if (sort == "saleaz")
-            {
-                jsFileName = Application.StartupPath + "\\column_saleaz.json"; //读取json文件 跟exe文件统一路径               
-            }
-            else if (sort == "salesend")
-            {
-                jsFileName = Application.StartupPath + "\\column_salesend.json"; //读取json文件 跟exe文件统一路径               
-            }
-
             // The table is filled from the grid cells, so what is saved is what the user edited.
             dt.TableName = "列显示";
             dt.Columns.Add("co_name");
@@ -233,46 +158,69 @@ namespace SYVITOR
 
                 
             }
-            // SerializeObject writes the table as an array of objects keyed by column name, the
-            // shape the row classes read back. The key after Class must equal sort.
-            string text = "";
-            if (sort == "kcorp")
-            {
-                text = "{\n" + "\"Class\":\"列显示\"" + ",\"kcorp\":" +
-                    Newtonsoft.Json.JsonConvert.SerializeObject(dt)    
-                    + "\n" + "}";
-            }
-            else if (sort == "sale")
-            {
-                text = "{\n" + "\"Class\":\"列显示\"" + ",\"sale\":" +
-                   Newtonsoft.Json.JsonConvert.SerializeObject(dt)
-                   + "\n" + "}";
-            }
-            else if (sort == "saleaz")
-            {
-                text = "{\n" + "\"Class\":\"列显示\"" + ",\"saleaz\":" +
-                   Newtonsoft.Json.JsonConvert.SerializeObject(dt)
-                   + "\n" + "}";
-            }
-            else if (sort == "salesend")
-            {
-                // BindData never reads Class.
-                text = "{\n" + "\"Class\":\"88888\"" + ",\"salesend\":" +
-                   Newtonsoft.Json.JsonConvert.SerializeObject(dt)
-                   + "\n" + "}";
-            }
-
-
-            
-
-            // Replaces the whole file; the other three files are left as they are.
-            System.IO.File.WriteAllText(jsFileName, text);
-
-
+            Write(sort, dt);
 
             // On a modal dialog this closes it and returns OK to the caller.
             this.DialogResult = DialogResult.OK;
 
+        }
+
+        static string FileName(string sort)
+        {
+            return Path.Combine(Application.StartupPath, "column_" + sort.ToLower() + ".json");
+        }
+
+        static DataTable NewTable()
+        {
+            DataTable dt = new DataTable();
+            dt.TableName = "列显示";
+            foreach (string c in new string[] { "co_name", "co_dataname", "co_yes", "co_xh", "co_weight", "co_moren" })
+            {
+                dt.Columns.Add(c);
+            }
+            return dt;
+        }
+
+        static JToken Read(string sort)
+        {
+            return JObject.Parse(File.ReadAllText(FileName(sort))).GetValue(sort, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Replaces the whole file with {"Class":"列显示","&lt;sort&gt;":[rows]}; the other files are left as they are.
+        /// </summary>
+        static void Write(string sort, DataTable dt)
+        {
+            File.WriteAllText(FileName(sort), "{\n" + "\"Class\":\"列显示\"" + ",\"" + sort + "\":" + JsonConvert.SerializeObject(dt) + "\n" + "}");
+        }
+
+        /// <summary>
+        /// Lays out the list's grid as column_&lt;sort&gt; says: each row finds its column by co_dataname and
+        /// gives it the width co_weight, shown when co_yes is "true". A missing file is first written
+        /// from the grid's shown columns.
+        /// </summary>
+        public static void Apply(string sort, DataGridView grid)
+        {
+            if (!File.Exists(FileName(sort)))
+            {
+                DataTable dt = NewTable();
+                foreach (DataGridViewColumn c in grid.Columns)
+                {
+                    if (c.Visible) dt.Rows.Add(c.HeaderText, c.DataPropertyName, "true", "0", c.Width.ToString(), "false");
+                }
+                Write(sort, dt);
+            }
+            foreach (JToken b in Read(sort))
+            {
+                foreach (DataGridViewColumn c in grid.Columns)
+                {
+                    if (c.DataPropertyName == (string)b["co_dataname"])
+                    {
+                        c.Width = Math.Max(int.Parse((string)b["co_weight"]), c.MinimumWidth);
+                        c.Visible = (string)b["co_yes"] == "true";
+                    }
+                }
+            }
         }
 
         private void btn_exit_Click(object sender, EventArgs e)

@@ -1,12 +1,12 @@
-using System;
-using System.Windows.Forms;
-
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class CosetFrm : Form
+    /// <summary>
+    /// 设置表格: the older name of the column-layout dialog ColsetFrm, which holds all of its logic;
+    /// sort names the list ("quote", "Buy", "Sale" ...).
+    /// </summary>
+    public class CosetFrm : ColsetFrm
     {
-        public CosetFrm(string a0)
+        public CosetFrm(string sort) : base(sort)
         {
         }
     }

@@ -100,6 +100,8 @@ namespace SYVITOR
             ddltally.SelectedValue = tally;
             getColumnsText2();
             getdf2();
+            // The layout saved in 表格设置 (CosetFrm "quote").
+            ColsetFrm.Apply("quote", dv_grid);
         }
         /// <summary>
         /// 权限
