@@ -252,26 +252,26 @@ namespace SYVITOR
             {
                 try
                 {
-                    string sql = "select count(item_id) from x_lyitem where item_ly='" + del_id.Replace("'", "''") + "'";
+                    string sql = "select a.*,(select pro_code from x_product where pro_id=a.item_pro) as pro_code from x_lyitem a where item_ly='" + del_id.Replace("'", "''") + "'";
                     DataTable pro = con.getDT(sql);
                     string pro_code = "";
+                    string procs = "";
 
-                    for (int m = 0; m < int.Parse(pro.Rows[0][0].ToString()); m++)
+                    for (int m = 0; m < pro.Rows.Count; m++)
                     {
                         pro.Rows[m]["item_pro"].ToString();
                         pro_code = pro.Rows[m]["pro_code"].ToString();
                         pro.Rows[m]["item_amount"].ToString();
                         pro.Rows[m]["item_price"].ToString();
                         
-                        this.sql3 = this.sql3 + "exec updateproinoutitem2'" + pro_code + "','" + DateTime.Now.ToString("yyyy-MM-dd") + "';";
+                        procs = procs + "exec updateproinoutitem2'" + pro_code + "','" + DateTime.Now.ToString("yyyy-MM-dd") + "';";
                     }
                     string sql1 = "delete x_proinoutitem  where chitty_sort='ly' and chitty_code='" + del_id.Replace("'", "''") + "';";
 
-                    this.sql2 = this.sql2 + "exec updateproinoutitem2'" + pro_code + "','" + DateTime.Now.ToString("yyyy-MM-dd") + "';";
-
                     strsql1 = string.Format("delete from x_lyitem where item_ly='" + del_id.Replace("'", "''") + "';delete from x_ly where ly_code='" + del_id.Replace("'", "''") + "'");
 
-                    con.getExec(strsql1);
+                    // 删除明细和出库记录后逐个商品重算库存
+                    con.getExecS(strsql1, sql1, procs, "", "");
                     MessageBox.Show("操作成功!");
 
                     this.BindData();

@@ -67,14 +67,103 @@ namespace SYVITOR.Tests
             File.Delete(pic);
         }
 
+        [Fact]
+        public void PurchaseOrderRaisesStockWhenPostedAndPutsItBackWhenCancelledAndDeleted()
+        {
+            int pro = Product("PT-P1", 0);
+            int corp = Convert.ToInt32(Ui.Sql("insert into x_corp(corp_code,corp_name,corp_linkman) values('GYPT','PT-供','张三') returning corp_id"));
+            var stock = new List<object>();
+            var shown = Screen("tmbuy", list =>
+            {
+                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                {
+                    var corps = Field<ComboBox>(w, "ddlcorp");
+                    corps.SelectedValue = corp;
+                    Ui.Call(w, "ddlcorp_SelectionChangeCommitted");
+                    Assert.Equal("张三", Ui.Find<Control>(w, "txtlinkman").Text);
+                    Ui.Find<Control>(w, "txtremark").Text = "PT-采购";
+                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 5, 12.5m, "");
+                    Ui.Call(w, "btn_save_Click");
+                });
+                var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                grid.CurrentCell = grid[1, 0];
+                foreach (var step in new[] { "lb_tally_LinkClicked", "lb_notally_LinkClicked", "lb_del_Clicked" })
+                {
+                    Ui.Call(list, step);
+                    stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                    if (grid.RowCount > 0) grid.CurrentCell = grid[1, 0];
+                }
+            });
+            Assert.Equal(new[] { "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
+            Assert.Equal(new object[] { 5m, 0m, 0m }, stock);
+            Assert.Equal(0L, Ui.Sql("select count(*) from x_buy where buy_remark='PT-采购'"));
+        }
+
+        [Fact]
+        public void RequisitionForATaskDrawsStockAndItsDeletionPutsItBack()
+        {
+            int pro = Product("PT-P2", 10);
+            Ui.Sql("insert into x_task(task_code,task_title,task_proxq,task_proxqstate) values('PT-T1','PT-任务',2,3)");
+            var stock = new List<object>();
+            try
+            {
+                var shown = Screen("tn_ly", list =>
+                {
+                    Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                    {
+                        if (w is task_selectFrm)
+                        {
+                            var tasks = Ui.Find<DataGridView>(w, "dv_grid");
+                            tasks.CurrentCell = tasks.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_code"].Value == "PT-T1").Cells["task_title"];
+                            Ui.Call(w, "btn_ok_Click");
+                            return;
+                        }
+                        Ui.Call(w, "btn_task_Click");
+                        Assert.Equal("PT-任务", Ui.Find<Control>(w, "txttask").Text);
+                        Ui.Find<Control>(w, "txtremark").Text = "PT-领用";
+                        ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 3, 0);
+                        Ui.Call(w, "btn_save_Click");
+                    });
+                    stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                    var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                    Assert.Equal("PT-任务", grid.Rows[0].Cells["task_name"].Value);
+                    grid.CurrentCell = grid.Rows[0].Cells["ly_code"];
+                    Ui.Call(list, "lb_del_Clicked");
+                    stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                });
+                Assert.Equal(new[] { "保存数据成功!", "确认要删除此数据吗？", "操作成功!" }, shown);
+            }
+            finally { Ui.Sql("delete from x_task where task_code='PT-T1'"); }
+            Assert.Equal(new object[] { 7m, 10m }, stock);
+        }
+
+        /// <summary>A product of that code (named PT-code) with its stock brought in by an opening row; returns its id.</summary>
+        static int Product(string code, decimal stock)
+        {
+            return Convert.ToInt32(Ui.Sql("insert into x_proinoutitem(item_sort,pro_code,pro_amount,pro_price,chitty_sort,chitty_code,chitty_addtime) values(1,@p0,@p1,0,'ingo','',current_date);"
+                + "insert into x_product(pro_code,pro_name,pro_prop,pro_state) values(@p0,'PT-' || @p0,1,2);call updateproinoutitem2(@p0,'');"
+                + "select pro_id from x_product where pro_code=@p0", code, stock));
+        }
+
         /// <summary>Logs in, opens the screen of the menu item in the main area and hands it to use; returns the messages.</summary>
         static List<string> Screen(string item, Action<Form> use)
         {
             return Ui.LogIn("admin", "123456", main =>
             {
-                Ui.Menu(main, item).PerformClick();
+                if (item.StartsWith("tn_")) Node(main, item); else Ui.Menu(main, item).PerformClick();
                 use((Form)Ui.Find<Control>(main, "Panelm").Controls[0]);
             }).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+        }
+
+        /// <summary>Clicks the label of the node in the 商品管理 pane of the navigation bar.</summary>
+        static void Node(MainFrm main, string node)
+        {
+            var bar = Ui.Find<VUI.NavigationPane.NavigateBar>(main, "LeftAV");
+            bar.SelectedButton = bar.NavigateBarButtons.First(b => b.Caption == "商品管理");
+            var menu = bar.SelectedButton.RelatedControl;
+            var n = Ui.Find<TreeView>(menu, "tree").Nodes.Find(node, true).First();
+            n.EnsureVisible();
+            Ui.Call(menu, "tree_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, n.Bounds.X + 2, n.Bounds.Y + 2));
         }
 
         static T Field<T>(object o, string name)

@@ -1,0 +1,247 @@
+namespace SYVITOR
+{
+    partial class BuyFrm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.kryptonPanel1 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.kryptonPanel2 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txtcode = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.kryptonLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlcorp = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.kryptonLabel3 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txttime = new ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker();
+            this.kryptonLabel4 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txtlinkman = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.kryptonLabel5 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txtmobile = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.kryptonLabel6 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txtadd = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.kryptonLabel7 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlpaysort = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.kryptonLabel8 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlinvoice = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.kryptonLabel9 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlman = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.kryptonLabel10 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txtremark = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.lbmoney = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.btn_close = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.btn_save = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.dv_item = new SYVITOR.API.DataGridViewSummary();
+            this.item_pro = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.item_amount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.item_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.item_remark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SuspendLayout();
+            // 
+            // kryptonPanel1
+            // 
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel1);
+            this.kryptonPanel1.Controls.Add(this.txtcode);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel2);
+            this.kryptonPanel1.Controls.Add(this.ddlcorp);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel3);
+            this.kryptonPanel1.Controls.Add(this.txttime);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel4);
+            this.kryptonPanel1.Controls.Add(this.txtlinkman);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel5);
+            this.kryptonPanel1.Controls.Add(this.txtmobile);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel6);
+            this.kryptonPanel1.Controls.Add(this.txtadd);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel7);
+            this.kryptonPanel1.Controls.Add(this.ddlpaysort);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel8);
+            this.kryptonPanel1.Controls.Add(this.ddlinvoice);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel9);
+            this.kryptonPanel1.Controls.Add(this.ddlman);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel10);
+            this.kryptonPanel1.Controls.Add(this.txtremark);
+            this.kryptonPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.kryptonPanel1.Name = "kryptonPanel1";
+            this.kryptonPanel1.Size = new System.Drawing.Size(760, 132);
+            this.kryptonLabel1.Location = new System.Drawing.Point(8, 10);
+            this.kryptonLabel1.Name = "kryptonLabel1";
+            this.kryptonLabel1.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel1.Values.Text = "单号：";
+            this.txtcode.Location = new System.Drawing.Point(88, 8);
+            this.txtcode.Name = "txtcode";
+            this.txtcode.Size = new System.Drawing.Size(160, 20);
+            this.txtcode.ReadOnly = true;
+            this.kryptonLabel2.Location = new System.Drawing.Point(258, 10);
+            this.kryptonLabel2.Name = "kryptonLabel2";
+            this.kryptonLabel2.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel2.Values.Text = "供应商：";
+            this.ddlcorp.Location = new System.Drawing.Point(338, 8);
+            this.ddlcorp.Name = "ddlcorp";
+            this.ddlcorp.Size = new System.Drawing.Size(160, 20);
+            this.ddlcorp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ddlcorp.SelectionChangeCommitted += new System.EventHandler(this.ddlcorp_SelectionChangeCommitted);
+            this.kryptonLabel3.Location = new System.Drawing.Point(508, 10);
+            this.kryptonLabel3.Name = "kryptonLabel3";
+            this.kryptonLabel3.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel3.Values.Text = "采购日期：";
+            this.txttime.Location = new System.Drawing.Point(588, 8);
+            this.txttime.Name = "txttime";
+            this.txttime.Size = new System.Drawing.Size(160, 20);
+            this.txttime.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.kryptonLabel4.Location = new System.Drawing.Point(8, 40);
+            this.kryptonLabel4.Name = "kryptonLabel4";
+            this.kryptonLabel4.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel4.Values.Text = "联系人：";
+            this.txtlinkman.Location = new System.Drawing.Point(88, 38);
+            this.txtlinkman.Name = "txtlinkman";
+            this.txtlinkman.Size = new System.Drawing.Size(160, 20);
+            this.kryptonLabel5.Location = new System.Drawing.Point(258, 40);
+            this.kryptonLabel5.Name = "kryptonLabel5";
+            this.kryptonLabel5.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel5.Values.Text = "手机：";
+            this.txtmobile.Location = new System.Drawing.Point(338, 38);
+            this.txtmobile.Name = "txtmobile";
+            this.txtmobile.Size = new System.Drawing.Size(160, 20);
+            this.kryptonLabel6.Location = new System.Drawing.Point(508, 40);
+            this.kryptonLabel6.Name = "kryptonLabel6";
+            this.kryptonLabel6.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel6.Values.Text = "地址：";
+            this.txtadd.Location = new System.Drawing.Point(588, 38);
+            this.txtadd.Name = "txtadd";
+            this.txtadd.Size = new System.Drawing.Size(160, 20);
+            this.kryptonLabel7.Location = new System.Drawing.Point(8, 70);
+            this.kryptonLabel7.Name = "kryptonLabel7";
+            this.kryptonLabel7.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel7.Values.Text = "支付方式：";
+            this.ddlpaysort.Location = new System.Drawing.Point(88, 68);
+            this.ddlpaysort.Name = "ddlpaysort";
+            this.ddlpaysort.Size = new System.Drawing.Size(160, 20);
+            this.ddlpaysort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.kryptonLabel8.Location = new System.Drawing.Point(258, 70);
+            this.kryptonLabel8.Name = "kryptonLabel8";
+            this.kryptonLabel8.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel8.Values.Text = "发票类型：";
+            this.ddlinvoice.Location = new System.Drawing.Point(338, 68);
+            this.ddlinvoice.Name = "ddlinvoice";
+            this.ddlinvoice.Size = new System.Drawing.Size(160, 20);
+            this.ddlinvoice.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.kryptonLabel9.Location = new System.Drawing.Point(508, 70);
+            this.kryptonLabel9.Name = "kryptonLabel9";
+            this.kryptonLabel9.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel9.Values.Text = "业务员：";
+            this.ddlman.Location = new System.Drawing.Point(588, 68);
+            this.ddlman.Name = "ddlman";
+            this.ddlman.Size = new System.Drawing.Size(160, 20);
+            this.ddlman.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.kryptonLabel10.Location = new System.Drawing.Point(8, 100);
+            this.kryptonLabel10.Name = "kryptonLabel10";
+            this.kryptonLabel10.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel10.Values.Text = "备注：";
+            this.txtremark.Location = new System.Drawing.Point(88, 98);
+            this.txtremark.Name = "txtremark";
+            this.txtremark.Size = new System.Drawing.Size(660, 20);
+            // 
+            // kryptonPanel2
+            // 
+            this.lbmoney.Location = new System.Drawing.Point(8, 8);
+            this.lbmoney.Name = "lbmoney";
+            this.lbmoney.Size = new System.Drawing.Size(300, 20);
+            this.kryptonPanel2.Controls.Add(this.lbmoney);
+            this.btn_close.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btn_close.Location = new System.Drawing.Point(682, 5);
+            this.btn_close.Name = "btn_close";
+            this.btn_close.Size = new System.Drawing.Size(64, 25);
+            this.btn_close.Values.Text = "退 出";
+            this.btn_close.Click += new System.EventHandler(this.btn_close_Click);
+            this.kryptonPanel2.Controls.Add(this.btn_close);
+            this.btn_save.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btn_save.Location = new System.Drawing.Point(612, 5);
+            this.btn_save.Name = "btn_save";
+            this.btn_save.Size = new System.Drawing.Size(64, 25);
+            this.btn_save.Values.Text = "保 存";
+            this.btn_save.Click += new System.EventHandler(this.btn_save_Click);
+            this.kryptonPanel2.Controls.Add(this.btn_save);
+            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.kryptonPanel2.Name = "kryptonPanel2";
+            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
+            // 
+            // dv_item
+            // 
+            this.dv_item.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.item_pro, this.item_amount, this.item_price, this.item_remark });
+            this.dv_item.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dv_item.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dv_item.Name = "dv_item";
+            this.dv_item.SummaryRowVisible = false;
+            this.dv_item.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dv_item_CellEndEdit);
+            this.dv_item.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dv_item_DataError);
+            this.item_pro.DataPropertyName = "item_pro";
+            this.item_pro.HeaderText = "商品";
+            this.item_pro.Name = "item_pro";
+            this.item_pro.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
+            this.item_amount.DataPropertyName = "item_amount";
+            this.item_amount.HeaderText = "数量";
+            this.item_amount.Name = "item_amount";
+            this.item_price.DataPropertyName = "item_price";
+            this.item_price.HeaderText = "单价";
+            this.item_price.Name = "item_price";
+            this.item_remark.DataPropertyName = "item_remark";
+            this.item_remark.HeaderText = "备注";
+            this.item_remark.Name = "item_remark";
+            // 
+            // BuyFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(760, 480);
+            this.Controls.Add(this.dv_item);
+            this.Controls.Add(this.kryptonPanel2);
+            this.Controls.Add(this.kryptonPanel1);
+            this.Name = "BuyFrm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "采购单";
+            this.Load += new System.EventHandler(this.BuyFrm_Load);
+            this.ResumeLayout(false);
+        }
+
+        private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel1;
+        private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel2;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtcode;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel2;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlcorp;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel3;
+        private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker txttime;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel4;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtlinkman;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel5;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtmobile;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel6;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtadd;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel7;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlpaysort;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel8;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlinvoice;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel9;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlman;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel10;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtremark;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel lbmoney;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_close;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_save;
+        private SYVITOR.API.DataGridViewSummary dv_item;
+        private System.Windows.Forms.DataGridViewComboBoxColumn item_pro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn item_amount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn item_price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn item_remark;
+    }
+}
