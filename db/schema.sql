@@ -223,12 +223,12 @@ create table x_approve (
 -- 内部短信: insms_state null = unread, 2 = read
 create table x_insms (
   insms_id serial primary key, insms_sort varchar(20), insms_code varchar(50), insms_toman int,
-  insms_fromman int, insms_title varchar(200), insms_time timestamp, insms_state int);
+  insms_fromman int, insms_title varchar(200), insms_time timestamp, insms_state int, insms_content varchar(2000));
 
 -- 公告: news_manids '' = everyone, else '|id|' list
 create table x_news (
   news_id serial primary key, news_title varchar(200), news_addtime timestamp, news_oper int,
-  news_manids varchar(500));
+  news_manids varchar(500), news_content varchar(4000));
 
 -- 任务/派工/领料申请
 create table x_task (

@@ -802,7 +802,7 @@ namespace SYVITOR
             string ssqlman_dept = Convert.ToString(dv_grid.CurrentRow.Cells["man_dept"].Value);
             approvemans = "";
             // Only the first quote flow row is read, so the loop below runs once.
-            string sql = "select top 1 * from x_lc where lc_sort='quote'";
+            string sql = "select top 1 * from x_lc where lc_sort='1'";
             System.Data.DataTable dt = con.getDT(sql);
             if (dt.Rows.Count > 0)
             {
