@@ -109,6 +109,7 @@ namespace SYVITOR
             this.lb_view.Name = "lb_view";
             this.lb_view.Size = new System.Drawing.Size(67, 20);
             this.lb_view.Text = "发送记录";
+            this.lb_view.Click += new System.EventHandler(this.lb_view_LinkClicked);
             // 
             // pictureBox3
             // 

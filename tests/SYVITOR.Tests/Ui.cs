@@ -93,13 +93,19 @@ namespace SYVITOR.Tests
         /// <summary>
         /// Opens the login window as the program does, types the account and logs in; while the main window is
         /// open, inside runs on it, then the main window is closed; other windows go to onWindow. Returns the messages shown.
+        /// A role (its name) is chosen in the window's role list; else the list keeps its own choice.
         /// </summary>
-        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false, Action<Form> onWindow = null)
+        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false, Action<Form> onWindow = null, string role = null)
         {
             var login = new Login();
             login.Show();
             Find<TextBox>(login, "txtUserName").Text = user;
             Find<TextBox>(login, "txtPwd").Text = pwd;
+            if (role != null)
+            {
+                var roles = Find<ComboBox>(login, "comboxRole");
+                roles.SelectedIndex = roles.FindStringExact(role);
+            }
             Find<CheckBox>(login, "cb").Checked = remember;
             bool opened = false;
             var messages = Run(() => Call(login, "btnLogin_Click"), w =>

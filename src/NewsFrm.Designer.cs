@@ -1,0 +1,154 @@
+namespace SYVITOR
+{
+    partial class NewsFrm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.kryptonGroupBox4 = new ComponentFactory.Krypton.Toolkit.KryptonGroupBox();
+            this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txttitle = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.kryptonLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.txtcontent = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.kryptonLabel3 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.cbldept = new System.Windows.Forms.CheckedListBox();
+            this.lb_info = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.btn_save = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.btn_exit = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox4)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // kryptonGroupBox4
+            // 
+            this.kryptonGroupBox4.Panel.Controls.Add(this.kryptonLabel1);
+            this.kryptonGroupBox4.Panel.Controls.Add(this.txttitle);
+            this.kryptonGroupBox4.Panel.Controls.Add(this.kryptonLabel2);
+            this.kryptonGroupBox4.Panel.Controls.Add(this.txtcontent);
+            this.kryptonGroupBox4.Panel.Controls.Add(this.kryptonLabel3);
+            this.kryptonGroupBox4.Panel.Controls.Add(this.cbldept);
+            this.kryptonGroupBox4.Panel.Controls.Add(this.lb_info);
+            this.kryptonGroupBox4.CaptionStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(2));
+            this.kryptonGroupBox4.GroupBackStyle = ((ComponentFactory.Krypton.Toolkit.PaletteBackStyle)(15));
+            this.kryptonGroupBox4.Location = new System.Drawing.Point(10, 6);
+            this.kryptonGroupBox4.Size = new System.Drawing.Size(438, 350);
+            this.kryptonGroupBox4.StateCommon.Back.Color1 = System.Drawing.Color.White;
+            this.kryptonGroupBox4.StateCommon.Back.Color2 = System.Drawing.Color.FromArgb(239, 243, 255);
+            this.kryptonGroupBox4.StateCommon.Border.Color1 = System.Drawing.Color.FromArgb(177, 192, 214);
+            this.kryptonGroupBox4.StateCommon.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
+            this.kryptonGroupBox4.Values.Heading = "公告";
+            this.kryptonGroupBox4.Name = "kryptonGroupBox4";
+            this.kryptonGroupBox4.TabIndex = 0;
+            // 
+            // kryptonLabel1
+            // 
+            this.kryptonLabel1.Location = new System.Drawing.Point(9, 13);
+            this.kryptonLabel1.Values.Text = "标题(*)：";
+            this.kryptonLabel1.Name = "kryptonLabel1";
+            this.kryptonLabel1.TabIndex = 1;
+            // 
+            // txttitle
+            // 
+            this.txttitle.Location = new System.Drawing.Point(80, 14);
+            this.txttitle.Size = new System.Drawing.Size(330, 20);
+            this.txttitle.Name = "txttitle";
+            this.txttitle.TabIndex = 2;
+            // 
+            // kryptonLabel2
+            // 
+            this.kryptonLabel2.Location = new System.Drawing.Point(9, 43);
+            this.kryptonLabel2.Values.Text = "内容：";
+            this.kryptonLabel2.Name = "kryptonLabel2";
+            this.kryptonLabel2.TabIndex = 3;
+            // 
+            // txtcontent
+            // 
+            this.txtcontent.Location = new System.Drawing.Point(80, 44);
+            this.txtcontent.Size = new System.Drawing.Size(330, 160);
+            this.txtcontent.Multiline = true;
+            this.txtcontent.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtcontent.Name = "txtcontent";
+            this.txtcontent.TabIndex = 4;
+            // 
+            // kryptonLabel3
+            // 
+            this.kryptonLabel3.Location = new System.Drawing.Point(9, 213);
+            this.kryptonLabel3.Values.Text = "发布范围：";
+            this.kryptonLabel3.Name = "kryptonLabel3";
+            this.kryptonLabel3.TabIndex = 5;
+            // 
+            // cbldept
+            // 
+            this.cbldept.CheckOnClick = true;
+            this.cbldept.Location = new System.Drawing.Point(80, 214);
+            this.cbldept.Size = new System.Drawing.Size(330, 80);
+            this.cbldept.Name = "cbldept";
+            this.cbldept.TabIndex = 6;
+            // 
+            // lb_info
+            // 
+            this.lb_info.Location = new System.Drawing.Point(80, 298);
+            this.lb_info.Values.Text = "不选部门时发给全体员工";
+            this.lb_info.Name = "lb_info";
+            this.lb_info.TabIndex = 7;
+            // 
+            // btn_save
+            // 
+            this.btn_save.Location = new System.Drawing.Point(324, 364);
+            this.btn_save.Size = new System.Drawing.Size(60, 25);
+            this.btn_save.Values.Text = "发 布";
+            this.btn_save.Name = "btn_save";
+            this.btn_save.TabIndex = 8;
+            this.btn_save.Click += new System.EventHandler(this.btn_save_Click);
+            // 
+            // btn_exit
+            // 
+            this.btn_exit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btn_exit.Location = new System.Drawing.Point(388, 364);
+            this.btn_exit.Size = new System.Drawing.Size(60, 25);
+            this.btn_exit.Values.Text = "退 出";
+            this.btn_exit.Name = "btn_exit";
+            this.btn_exit.TabIndex = 9;
+            this.btn_exit.Click += new System.EventHandler(this.btn_exit_Click);
+            // 
+            // NewsFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(460, 400);
+            this.Controls.Add(this.kryptonGroupBox4);
+            this.Controls.Add(this.btn_save);
+            this.Controls.Add(this.btn_exit);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "NewsFrm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "内部公告";
+            this.Load += new System.EventHandler(this.NewsFrm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox4)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private ComponentFactory.Krypton.Toolkit.KryptonGroupBox kryptonGroupBox4;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txttitle;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel2;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtcontent;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel3;
+        private System.Windows.Forms.CheckedListBox cbldept;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel lb_info;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_save;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_exit;
+    }
+}
