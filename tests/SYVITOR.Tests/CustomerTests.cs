@@ -21,7 +21,7 @@ namespace SYVITOR.Tests
             Ui.Sql("delete from x_link where link_corp in(select kcorp_id from x_kcorp where kcorp_name like 'CT-%');"
                 + "delete from x_linkman where linkman_name like 'CT-%' or linkman_kcorp in(select kcorp_id from x_kcorp where kcorp_name like 'CT-%');"
                 + "delete from x_finance where finance_sort='kcorp' and finance_corp in(select kcorp_id from x_kcorp where kcorp_name like 'CT-%');"
-                + "delete from x_kcorp where kcorp_name like 'CT-%'");
+                + "delete from x_kcorp where kcorp_name like 'CT-%';delete from x_ksort where ksort_name like 'CT-%';delete from x_source where source_name like 'CT-%'");
         }
 
         static int Customer(string name, int sort = 1)
@@ -46,6 +46,43 @@ namespace SYVITOR.Tests
             });
             Assert.Equal(new[] { id.ToString(), "CT-Pick", "2" }, new[] { "txtcorpid", "txtcorpname", "txtcorpsort" }.Select(n => Ui.Find<Control>(cz, n).Text));
             cz.Close();
+        }
+    
+        /// <summary>Logs in and runs inside on the main window; returns the messages but the closing question.</summary>
+        static List<string> Main(Action<MainFrm> inside, Action<Form> onWindow = null)
+        {
+            return Ui.LogIn("admin", "123456", inside, onWindow: onWindow).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+        }
+
+        /// <summary>Opens 客户管理▸新增客户, lets fill type into the form and saves.</summary>
+        static List<string> AddCustomer(Action<Form> fill)
+        {
+            return Main(main => Ui.Run(Ui.Menu(main, "tmkcorp").PerformClick, w => { fill(w); Ui.Call(w, "btn_save_Click"); if (w.Visible) w.Close(); }));
+        }
+
+        [Fact]
+        public void NewCustomerIsSavedWithItsTypeSourceAndContact()
+        {
+            int sort = Convert.ToInt32(Ui.Sql("insert into x_ksort(ksort_name) values('CT-代理商') returning ksort_id"));
+            int source = Convert.ToInt32(Ui.Sql("insert into x_source(source_name) values('CT-展会') returning source_id"));
+            var shown = AddCustomer(w =>
+            {
+                Ui.Find<Control>(w, "txtname").Text = "CT-新客户";
+                Ui.Find<ComboBox>(w, "ddlsort").SelectedValue = sort.ToString();
+                Ui.Find<ComboBox>(w, "ddlsource").SelectedValue = source.ToString();
+                Ui.Find<Control>(w, "txtlinkman").Text = "CT-张三";
+                Ui.Find<Control>(w, "txtmobile").Text = "13800000001";
+            });
+            Assert.Equal(new[] { "保存数据成功!" }, shown);
+            Assert.Equal(sort + "/" + source + "/CT-张三/13800000001/" + DateTime.Now.ToString("yyyyMMdd"), Ui.Sql("select k.kcorp_sort || '/' || k.kcorp_source || '/' || l.linkman_name || '/' || l.linkman_mobile || '/' || substr(k.kcorp_code,3,8) "
+                + "from x_kcorp k join x_linkman l on l.linkman_kcorp=k.kcorp_id where k.kcorp_name='CT-新客户'"));
+        }
+
+        [Fact]
+        public void CustomerWithoutANameIsRefused()
+        {
+            Assert.Equal(new[] { "请填写客户名称!" }, AddCustomer(w => Ui.Find<Control>(w, "txtlinkman").Text = "CT-无名"));
+            Assert.Equal(0L, Ui.Sql("select count(*) from x_linkman where linkman_name='CT-无名'"));
         }
     }
 }
