@@ -137,6 +137,97 @@ namespace SYVITOR.Tests
             Assert.Equal(new object[] { 7m, 10m }, stock);
         }
 
+        [Fact]
+        public void EmptyProductNameIsRefused()
+        {
+            var shown = Screen("tmpro", list => Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Call(w, "btn_save_Click"); w.Close(); }));
+            Assert.Equal(new[] { "请填写商品名称!" }, shown);
+        }
+
+        [Fact]
+        public void SupplierIsAddedEditedAndFoundInItsList()
+        {
+            var found = new List<string>();
+            var shown = Screen("tmcorp", list =>
+            {
+                var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Find<Control>(w, "txtname").Text = "PT-供应商"; Ui.Call(w, "btn_save_Click"); });
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["corp_name"].Value == "PT-供应商").Cells["corp_name"];
+                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w => { Ui.Find<Control>(w, "txttel").Text = "010-7654321"; Ui.Call(w, "btn_save_Click"); });
+                Ui.Find<Control>(list, "txtkey").Text = "7654321";
+                Ui.Call(list, "btn_search_Click");
+                found.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["corp_name"].Value));
+            });
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, shown);
+            Assert.Equal(new[] { "PT-供应商" }, found);
+        }
+
+        [Fact]
+        public void StockAdjustmentChangesStockAndItsDeletionUndoesIt()
+        {
+            int pro = Product("PT-P3", 10);
+            var stock = new List<object>();
+            var shown = Screen("tmunusual", list =>
+            {
+                Field<ComboBox>(list, "ddlpro").SelectedValue = pro;
+                Ui.Find<Control>(list, "txtamount").Text = "-4";
+                Ui.Find<Control>(list, "txtremark").Text = "PT-报损";
+                Ui.Call(list, "btn_add_Click");
+                stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                Assert.Equal(6m, grid.Rows[0].Cells["pro_stock"].Value);
+                grid.CurrentCell = grid.Rows[0].Cells["unusual_code"];
+                Ui.Call(list, "lb_del_Clicked");
+                stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+            });
+            Assert.Equal(new[] { "操作成功!", "确认要删除此数据吗？", "操作成功!" }, shown);
+            Assert.Equal(new object[] { 6m, 10m }, stock);
+        }
+
+        [Fact]
+        public void StocktakingBooksTheDifferenceBetweenCountedAndBookStock()
+        {
+            int pro = Product("PT-P4", 10);
+            var shown = Screen("tmstocheck", list =>
+            {
+                var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                var row = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["pro_code"].Value == "PT-P4");
+                Assert.Equal(10m, row.Cells["pro_stock"].Value);
+                row.Cells["check_amount"].Value = 8m;
+                Ui.Call(list, "btn_save_Click");
+            });
+            Assert.Equal(new[] { "盘点完成!" }, shown);
+            Assert.Equal(8m, Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+            Assert.Equal("2|2.00", Ui.Sql("select item_sort || '|' || pro_amount from x_proinoutitem where pro_code='PT-P4' and chitty_sort='check'"));
+        }
+
+        [Fact]
+        public void MaterialRequirementIsApprovedFromItsReview()
+        {
+            int pro = Product("PT-P5", 0);
+            Ui.Sql("insert into x_task(task_code,task_title,task_proxq,task_proxqstate,task_state) values('PT-T2','PT-物料',2,1,2);"
+                + "insert into x_taskitem(item_task,item_pro,item_amount) values('PT-T2',@p0,6)", pro);
+            string listed = null;
+            try
+            {
+                var shown = Screen("tmproreq", list =>
+                {
+                    var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                    Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_code"].Value == "PT-T2")));
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_code"].Value == "PT-T2").Cells["task_title"];
+                    Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                    {
+                        listed = (string)Ui.Find<DataGridView>(w, "dv_grid").Rows[0].Cells["pro_name"].Value;
+                        Ui.Call(w, "btn_yes_Click");
+                    });
+                });
+                Assert.Equal(new[] { "操作成功!" }, shown);
+                Assert.Equal("PT-PT-P5", listed);
+                Assert.Equal(3, Ui.Sql("select task_proxqstate from x_task where task_code='PT-T2'"));
+            }
+            finally { Ui.Sql("delete from x_taskitem where item_task='PT-T2';delete from x_task where task_code='PT-T2'"); }
+        }
+
         /// <summary>A product of that code (named PT-code) with its stock brought in by an opening row; returns its id.</summary>
         static int Product(string code, decimal stock)
         {
