@@ -3,11 +3,14 @@ using System.Windows.Forms;
 
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Monthprofit_listFrm : Form
+    /// <summary>
+    /// 月款项统计：同日款项统计，按月份汇总
+    /// </summary>
+    public partial class Monthprofit_listFrm : Dayprofit_listFrm
     {
         public Monthprofit_listFrm()
         {
+            InitializeComponent();
         }
     }
 }

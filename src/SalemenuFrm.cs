@@ -527,18 +527,16 @@ namespace SYVITOR
 
 
 
-                // TreeNodeCollection.Remove calls Remove on the node itself, which takes it out of
-                // its real parent. So a child of tn_rpt can be passed to the top-level collection.
-                // It still has to be looked up through tree.Nodes["tn_rpt"], because the key
-                // indexer only searches one level.
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_kcorpsale"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_mansale"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_prosale"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_dayprofit"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_monthprofit"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_yearprofit"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_saleitem"]);
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_saleoutitem"]);
+                // A child node is removed from its own parent's collection: the key indexer only
+                // searches one level.
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_kcorpsale"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_mansale"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_prosale"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_dayprofit"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_monthprofit"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_yearprofit"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_saleitem"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_saleoutitem"]);
 
 
                 tree.Nodes.Remove(tree.Nodes["tn_kcorpfinanceawoke"]);
@@ -552,11 +550,11 @@ namespace SYVITOR
             {
                 // Edition 2 keeps the 合同订单 node itself and drops only its shipping child, plus the
                 // separate shipping and material entries below.
-                tree.Nodes.Remove(tree.Nodes["tn_sale"].Nodes["tn_salesend"]);
+                tree.Nodes["tn_sale"].Nodes.Remove(tree.Nodes["tn_sale"].Nodes["tn_salesend"]);
                 tree.Nodes.Remove(tree.Nodes["tn_saleoutlist"]);
 
 
-                tree.Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_saleoutitem"]);
+                tree.Nodes["tn_rpt"].Nodes.Remove(tree.Nodes["tn_rpt"].Nodes["tn_saleoutitem"]);
 
                 tree.Nodes.Remove(tree.Nodes["tn_tallyproreq"]);
                 tree.Nodes.Remove(tree.Nodes["tn_ly"]);
@@ -567,7 +565,7 @@ namespace SYVITOR
             // removes only tn_salesend under it, so tn_saleaz is still there to remove. The
             // database match is a case-sensitive substring test on either name.
             if ((Login.servicedatabase.Contains("jiaoyu") || Login.servicedatabase.Contains("fuwu")) && tree.Nodes["tn_sale"] != null)
-                tree.Nodes.Remove(tree.Nodes["tn_sale"].Nodes["tn_saleaz"]);
+                tree.Nodes["tn_sale"].Nodes.Remove(tree.Nodes["tn_sale"].Nodes["tn_saleaz"]);
 
         }
 

@@ -3,11 +3,14 @@ using System.Windows.Forms;
 
 namespace SYVITOR
 {
-    // Declared with the constructor and members its callers use; the screen itself is still to be written.
-    public partial class Yearprofit_listFrm : Form
+    /// <summary>
+    /// 年款项统计：同日款项统计，按年份汇总
+    /// </summary>
+    public partial class Yearprofit_listFrm : Dayprofit_listFrm
     {
         public Yearprofit_listFrm()
         {
+            InitializeComponent();
         }
     }
 }

@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+namespace SYVITOR
+{
+    partial class saleoutitem_listFrm
+    {
+        private void InitializeComponent()
+        {
+            this.dv_grid.Columns.AddRange(new DataGridViewColumn[] {
+                Column("saleout_code", "发货单号"),
+                Column("saleout_time", "发货日期"),
+                Column("kcorp_name", "客户名称"),
+                Column("pro_code", "商品编号"),
+                Column("pro_name", "商品名称"),
+                Column("pro_spec", "规格型号"),
+                Column("unit_name", "单位"),
+                Column("item_amount", "数量", true),
+                Column("item_price", "单价", true),
+                Column("item_money", "金额", true)});
+            this.keytip = "输入单号/客户/商品查询";
+            this.Name = "saleoutitem_listFrm";
+            this.Text = "发货明细表";
+        }
+    }
+}
