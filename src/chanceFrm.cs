@@ -44,7 +44,7 @@ namespace SYVITOR
             ddljl.ValueMember = "Value";
             ddljl.DataSource = jl;
             ddljl.SelectedValue = "3";
-            ddlman.SelectedValue = Login.MainUid;
+            ddlman.SelectedValue = int.Parse(Login.MainUid);
             txtcorpid.Text = corpid;
             txtcorpname.Text = corpname;
             txtlinkman.Text = linkman;

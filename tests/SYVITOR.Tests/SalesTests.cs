@@ -21,12 +21,17 @@ namespace SYVITOR.Tests
             edition = Ui.Sql("select c_version from x_company where c_id=1");
             Ui.Sql("update x_company set c_version=3 where c_id=1");
             corp = Convert.ToInt32(Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_linkman,kcorp_mobile,kcorp_add,kcorp_man) values('ST-客户','张三','13800000000','北京',1) returning kcorp_id"));
-            Ui.Sql("insert into x_phase(phase_name) values('ST-初步接洽'),('ST-方案报价')");
+            Ui.Sql("insert into x_phase(phase_name) values('ST-初步接洽'),('ST-方案报价');"
+                + "insert into x_product(pro_code,pro_name,pro_price,pro_stock) values('ST-P1','ST-甲',100,0),('ST-P2','ST-乙',20,0)");
         }
 
         public void Dispose()
         {
             Ui.Sql("delete from x_phasetj where phasetj_chance in (select chance_id from x_chance where chance_kcorp=@p0);"
+                + "delete from x_quoteitem where item_quote in (select quote_code from x_quote where quote_kcorp=@p0);delete from x_quote where quote_kcorp=@p0;"
+                + "delete from x_saleitem where item_sale in (select sale_code from x_sale where sale_kcorp=@p0);delete from x_finance where finance_corp=@p0;"
+                + "delete from x_apply where apply_chittycode in (select quote_code from x_quote where quote_kcorp=@p0 union select sale_code from x_sale where sale_kcorp=@p0);"
+                + "delete from x_sale where sale_kcorp=@p0;delete from x_product where pro_code like 'ST-%';"
                 + "delete from x_chance where chance_kcorp=@p0;delete from x_phase where phase_name like 'ST-%';"
                 + "delete from x_kcorp where kcorp_id=@p0;update x_company set c_version=@p1 where c_id=1", corp, edition);
         }
@@ -55,6 +60,68 @@ namespace SYVITOR.Tests
             Assert.Equal(Ui.Sql("select phase_id::text from x_phase where phase_name='ST-方案报价'"),
                 Ui.Sql("select chance_phase from x_chance where chance_title='ST-商机'"));
             Assert.Equal(5000m, Ui.Sql("select chance_money from x_chance where chance_title='ST-商机'"));
+        }
+
+        [Fact]
+        public void AQuoteForTheOpportunityWithTwoItemsIsSubmitted()
+        {
+            Ui.Sql("insert into x_chance(chance_title,chance_kcorp,chance_linkman,chance_man,chance_addtime) values('ST-商机',@p0,'李四',1,@p1)", corp, DateTime.Today);
+            var shown = Open("tmquotelist", (list, grid) =>
+            {
+                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                {
+                    if (w is chance_selectFrm)
+                    {
+                        var g = Ui.Find<DataGridView>(w, "dv_grid");
+                        Assert.True(Ui.Wait(() => Column(g, "chance_title").Contains("ST-商机")));
+                        g.CurrentCell = g[1, Array.IndexOf(Column(g, "chance_title"), "ST-商机")];
+                        Ui.Call(w, "btn_ok_Click");
+                        return;
+                    }
+                    Ui.Call(w, "btn_selectchance_Click");
+                    Assert.Equal("ST-客户", Ui.Find<Control>(w, "txtcorpname").Text);
+                    AddItem(w, "ST-甲", "3");
+                    AddItem(w, "ST-乙", "2");
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Assert.True(Ui.Wait(() => Column(grid, "corp_name").Contains("ST-客户")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "corp_name"), "ST-客户")];
+                Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, grid.CurrentCell.RowIndex));
+                Ui.Call(list, "tm_tally_LinkClicked");
+            });
+            Assert.Equal(new[] { "保存数据成功!", "操作成功" }, shown);
+            Assert.Equal(340m, Ui.Sql("select quote_money from x_quote where quote_kcorp=@p0 and quote_chance=(select chance_id from x_chance where chance_title='ST-商机') and quote_tally=2", corp));
+            Assert.Equal(2L, Ui.Sql("select count(*) from x_quoteitem where item_quote=(select quote_code from x_quote where quote_kcorp=@p0)", corp));
+        }
+
+        [Fact]
+        public void AContractIsMadeFromAnApprovedQuote()
+        {
+            Ui.Sql("insert into x_quote(quote_code,quote_kcorp,quote_linkman,quote_money,quote_tally,quote_addtime) values('ST-Q',@p0,'王五',340,3,@p1);"
+                + "insert into x_quoteitem(item_quote,item_pro,item_amount,item_mprice,item_rebate,item_price) select 'ST-Q',pro_id,3,100,1,100 from x_product where pro_code='ST-P1'", corp, DateTime.Today);
+            var shown = Open("tmsale", (list, grid) =>
+            {
+                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                {
+                    Ui.Find<ComboBox>(w, "ddlquote").SelectedValue = "ST-Q";
+                    Assert.Equal("王五", Ui.Find<Control>(w, "txtlinkman").Text);
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Assert.True(Ui.Wait(() => Column(grid, "corp_name").Contains("ST-客户")));
+            });
+            Assert.Equal(new[] { "保存数据成功!" }, shown);
+            Assert.Equal(300m, Ui.Sql("select sale_money from x_sale where sale_kcorp=@p0", corp));
+            Assert.Equal(3m, Ui.Sql("select item_amount from x_saleitem where item_sale=(select sale_code from x_sale where sale_kcorp=@p0)", corp));
+            Assert.Equal(300m, Ui.Sql("select finance_money from x_finance where finance_sort='sale' and finance_corp=@p0", corp));
+        }
+
+        /// <summary>Adds a line of the product to the editor's item grid with that quantity.</summary>
+        static void AddItem(Form editor, string product, string amount)
+        {
+            Ui.Find<ComboBox>(editor, "ddlpro").Text = product;
+            Ui.Call(editor, "btn_addpro_Click");
+            var g = Ui.Find<DataGridView>(editor, "dv_grid");
+            g[g.Columns["item_amount"].Index, g.RowCount - 1].Value = amount;
         }
 
         /// <summary>Logs in, opens the screen from the menu item and hands it and its grid to use; returns the messages.</summary>
