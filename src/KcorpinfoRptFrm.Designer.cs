@@ -17,9 +17,8 @@ namespace SYVITOR
             // ddlsort: 分组方式，放在关键字框的位置
             // 
             this.ddlsort.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ddlsort.Location = new Point(316, 5);
+            this.ddlsort.Bounds = this.txtkey.Bounds;
             this.ddlsort.Name = "ddlsort";
-            this.ddlsort.Size = new Size(100, 21);
             this.kryptonPanel2.Controls.Add(this.ddlsort);
             // 
             // chart1
