@@ -139,7 +139,7 @@ create table x_saleout (
   saleout_id serial primary key, saleout_code varchar(50), saleout_kcorp int, saleout_linkman varchar(50),
   saleout_mobile varchar(50), saleout_add varchar(200), saleout_money numeric(18,2), saleout_man int,
   saleout_mademan varchar(50), saleout_tally int, saleout_qsstate int default 1, saleout_remark varchar(500),
-  saleout_addtime timestamp);
+  saleout_addtime timestamp, saleout_qsman varchar(50), saleout_qstime timestamp);
 create table x_saleoutitem (
   item_id serial primary key, item_saleout varchar(50), item_yitem int, item_pro int,
   item_amount numeric(18,2), item_cost numeric(18,2), item_price numeric(18,2), item_mprice numeric(18,2),

@@ -22,7 +22,9 @@ namespace SYVITOR.Tests
             Ui.Sql("update x_company set c_version=3 where c_id=1");
             corp = Convert.ToInt32(Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_linkman,kcorp_mobile,kcorp_add,kcorp_man) values('ST-客户','张三','13800000000','北京',1) returning kcorp_id"));
             Ui.Sql("insert into x_phase(phase_name) values('ST-初步接洽'),('ST-方案报价');"
-                + "insert into x_product(pro_code,pro_name,pro_price,pro_stock) values('ST-P1','ST-甲',100,0),('ST-P2','ST-乙',20,0)");
+                + "insert into x_product(pro_code,pro_name,pro_price,pro_stock) values('ST-P1','ST-甲',100,0),('ST-P2','ST-乙',20,0);"
+                + "insert into x_proinoutitem(item_sort,pro_code,pro_amount,chitty_sort,chitty_code,chitty_addtime) values(1,'ST-P1',10,'buy','ST-B',@p0);call updateproinoutitem2('ST-P1')",
+                DateTime.Today.AddDays(-1));
         }
 
         public void Dispose()
@@ -31,7 +33,8 @@ namespace SYVITOR.Tests
                 + "delete from x_quoteitem where item_quote in (select quote_code from x_quote where quote_kcorp=@p0);delete from x_quote where quote_kcorp=@p0;"
                 + "delete from x_saleitem where item_sale in (select sale_code from x_sale where sale_kcorp=@p0);delete from x_finance where finance_corp=@p0;"
                 + "delete from x_apply where apply_chittycode in (select quote_code from x_quote where quote_kcorp=@p0 union select sale_code from x_sale where sale_kcorp=@p0);"
-                + "delete from x_sale where sale_kcorp=@p0;delete from x_product where pro_code like 'ST-%';"
+                + "delete from x_saleoutitem where item_saleout in (select saleout_code from x_saleout where saleout_kcorp=@p0);delete from x_saleout where saleout_kcorp=@p0;"
+                + "delete from x_proinoutitem where pro_code like 'ST-%';delete from x_sale where sale_kcorp=@p0;delete from x_product where pro_code like 'ST-%';"
                 + "delete from x_chance where chance_kcorp=@p0;delete from x_phase where phase_name like 'ST-%';"
                 + "delete from x_kcorp where kcorp_id=@p0;update x_company set c_version=@p1 where c_id=1", corp, edition);
         }
@@ -113,6 +116,101 @@ namespace SYVITOR.Tests
             Assert.Equal(300m, Ui.Sql("select sale_money from x_sale where sale_kcorp=@p0", corp));
             Assert.Equal(3m, Ui.Sql("select item_amount from x_saleitem where item_sale=(select sale_code from x_sale where sale_kcorp=@p0)", corp));
             Assert.Equal(300m, Ui.Sql("select finance_money from x_finance where finance_sort='sale' and finance_corp=@p0", corp));
+        }
+
+        [Fact]
+        public void AShippedContractRefusesDeletion()
+        {
+            SeedOrder(1);
+            var shown = Open("tmsale", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Call(list, "lb_del_Clicked");
+            });
+            Assert.Equal(new[] { "确认要删除此数据吗？", "此合同订单已发货，不能直接删除！" }, shown);
+            Assert.Equal(1L, Ui.Sql("select count(*) from x_sale where sale_code='ST-S'"));
+        }
+
+        [Fact]
+        public void AnOrderToShipGoesOutInADeliveryNoteThatLowersStock()
+        {
+            SeedOrder(0);
+            var shown = Open("tm_salex", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Run(() => Ui.Call(list, "tm_send_Click"), w =>
+                {
+                    var g = Ui.Find<DataGridView>(w, "dv_grid");
+                    Assert.Equal("3.00", Convert.ToDecimal(g[g.Columns["item_amount"].Index, 0].Value).ToString("0.00"));
+                    g[g.Columns["item_amount"].Index, 0].Value = "2";
+                    Ui.Call(w, "btn_save_Click");
+                });
+            });
+            Assert.Equal(new[] { "保存数据成功!" }, shown);
+            Assert.Equal(8m, Ui.Sql("select pro_stock from x_product where pro_code='ST-P1'"));
+            Assert.Equal(2m, Ui.Sql("select item_outamount from x_saleitem where item_sale='ST-S'"));
+            Assert.Equal(200m, Ui.Sql("select saleout_money from x_saleout where saleout_kcorp=@p0 and saleout_qsstate=1", corp));
+        }
+
+        [Fact]
+        public void DeletingADeliveryNotePutsItsStockBack()
+        {
+            SeedOrder(0);
+            string note = null;
+            Open("tm_salex", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Run(() => Ui.Call(list, "tm_send_Click"), w => { note = Ui.Find<Control>(w, "txtcode").Text; Ui.Call(w, "btn_save_Click"); });
+            });
+            Assert.Equal(7m, Ui.Sql("select pro_stock from x_product where pro_code='ST-P1'"));
+            var shown = Open("tmasleout", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "saleout_code").Contains(note)));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "saleout_code"), note)];
+                Ui.Call(list, "lb_del_Clicked");
+            });
+            Assert.Equal(new[] { "确认要删除此数据吗？", "操作成功!" }, shown);
+            Assert.Equal(10m, Ui.Sql("select pro_stock from x_product where pro_code='ST-P1'"));
+            Assert.Equal(0m, Ui.Sql("select item_outamount from x_saleitem where item_sale='ST-S'"));
+        }
+
+        [Fact]
+        public void ADeliveryIsSignedOff()
+        {
+            Ui.Sql("insert into x_saleout(saleout_code,saleout_kcorp,saleout_linkman,saleout_qsstate,saleout_addtime) values('ST-O',@p0,'张三',1,@p1)", corp, DateTime.Today);
+            var shown = Open("tmasleout", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "saleout_code").Contains("ST-O")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "saleout_code"), "ST-O")];
+                Ui.Run(() => Ui.Call(list, "tm_qs_Click"), w =>
+                {
+                    Assert.Equal("张三", Ui.Find<Control>(w, "txtman").Text);
+                    Ui.Call(w, "btn_save_Click");
+                });
+            });
+            Assert.Equal(new[] { "操作成功!" }, shown);
+            Assert.Equal("张三", Ui.Sql("select saleout_qsman from x_saleout where saleout_code='ST-O' and saleout_qsstate=2"));
+        }
+
+        [Fact]
+        public void AnOpportunityWithoutATitleIsRefused()
+        {
+            var frm = new chanceFrm(0, corp.ToString(), "ST-客户", "");
+            var shown = Ui.Run(() => { frm.Show(); Ui.Call(frm, "btn_save_Click"); });
+            frm.Close();
+            Assert.Equal(new[] { "请填写商机名称!" }, shown);
+            Assert.Equal(0L, Ui.Sql("select count(*) from x_chance where chance_kcorp=@p0", corp));
+        }
+
+        /// <summary>An approved order ST-S of 3 × ST-甲 at 100 to be shipped, of which shipped is already out.</summary>
+        void SeedOrder(int shipped)
+        {
+            Ui.Sql("insert into x_sale(sale_code,sale_kcorp,sale_linkman,sale_money,sale_tally,sale_fhaz,sale_man,sale_addtime) values('ST-S',@p0,'张三',300,3,1,1,@p1);"
+                + "insert into x_saleitem(item_sale,item_pro,item_amount,item_mprice,item_rebate,item_price,item_outamount) select 'ST-S',pro_id,3,100,1,100,@p2 from x_product where pro_code='ST-P1'",
+                corp, DateTime.Today, shipped);
         }
 
         /// <summary>Adds a line of the product to the editor's item grid with that quantity.</summary>
