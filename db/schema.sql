@@ -278,10 +278,18 @@ create table x_chittysh (chittysh_id serial primary key);
 create table x_corpfile (corpfile_id serial primary key);
 create table x_file (file_id serial primary key);
 create table x_filesort (filesort_id serial primary key, filesort_name varchar(50));
-create table x_handle (handle_id serial primary key);
-create table x_income (income_id serial primary key);
+-- 工单处理记录 (ServicefkFrm): handle_state is the service_state it set
+create table x_handle (
+  handle_id serial primary key, handle_service int, handle_man int, handle_time timestamp,
+  handle_content varchar(1000), handle_state int);
+-- 收入 / 费用支出 (Income_listFrm); *_cause is an x_causesort id, 0 = none
+create table x_income (
+  income_id serial primary key, income_cause int default 0, income_money numeric(18,2), income_time timestamp,
+  income_man int, income_remark varchar(500), income_oper varchar(50));
 create table x_kcorptag (kcorptag_id serial primary key, kcorptag_name varchar(50));
-create table x_payout (payout_id serial primary key);
+create table x_payout (
+  payout_id serial primary key, payout_cause int default 0, payout_money numeric(18,2), payout_time timestamp,
+  payout_man int, payout_remark varchar(500), payout_oper varchar(50));
 create table x_phasetj (phasetj_id serial primary key);
 create table x_planpy (planpy_id serial primary key);
 create table x_plansort (plansort_id serial primary key, plansort_name varchar(50));

@@ -63,6 +63,7 @@ namespace SYVITOR
             treeNode27});
             System.Windows.Forms.TreeNode treeNode29 = new System.Windows.Forms.TreeNode("员工档案管理");
             System.Windows.Forms.TreeNode treeNode30 = new System.Windows.Forms.TreeNode("收入/费用支出");
+            System.Windows.Forms.TreeNode treeNode31 = new System.Windows.Forms.TreeNode("工单处理记录");
             this.tree = new System.Windows.Forms.TreeView();
             this.SuspendLayout();
             // 
@@ -105,6 +106,7 @@ namespace SYVITOR
             treeNode28.Name = "tn_affair";
             treeNode29.Name = "tn_staff";
             treeNode30.Name = "tn_income";
+            treeNode31.Name = "tn_handle";
             this.tree.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode1,
             treeNode2,
@@ -117,7 +119,8 @@ namespace SYVITOR
             treeNode24,
             treeNode28,
             treeNode29,
-            treeNode30});
+            treeNode30,
+            treeNode31});
             this.tree.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.tree.Size = new System.Drawing.Size(135, 437);
             this.tree.TabIndex = 3;

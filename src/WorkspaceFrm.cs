@@ -62,6 +62,7 @@ namespace SYVITOR
                 case "tn_saffair": if (Allowed(Login.s_affair)) OpenForm("affair_list"); break;
                 case "tn_staff": if (Allowed(Login.s_staff)) OpenForm("staff_list"); break;
                 case "tn_income": if (Allowed(Login.s_income)) OpenForm("income_list"); break;
+                case "tn_handle": OpenForm("handle_list"); break;
             }
         }
 
@@ -92,9 +93,11 @@ namespace SYVITOR
         private void WorkspaceFrm_Load(object sender, EventArgs e)
         {
             // Edition 1's 办公自动化 menu has no 项目管理; removing the group removes its children.
+            // Nor has it 工单, so its handling records go too.
             if (Login.appversion == 1)
             {
                 tree.Nodes.Remove(tree.Nodes["tn_pm"]);
+                tree.Nodes.Remove(tree.Nodes["tn_handle"]);
             }
         }
     }
