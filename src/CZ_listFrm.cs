@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -46,7 +45,7 @@ namespace SYVITOR
                 values.Add("%" + skey + "%");
                 values.Add("%" + skey + "%");
             }
-            dv_grid.DataSource = Query(sql + " order by a.cz_id desc", values);
+            dv_grid.DataSource = con.getDT(sql + " order by a.cz_id desc", values.ToArray());
             dv_grid.SummaryColumns = new string[] { "cz_money" };
         }
         #endregion
@@ -114,24 +113,6 @@ namespace SYVITOR
             BindData();
         }
         #endregion
-
-        /// <summary>
-        /// 查询：值按位置绑定到 ? 参数
-        /// </summary>
-        private DataTable Query(string sql, List<object> values)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                foreach (object v in values)
-                {
-                    cmd.Parameters.AddWithValue("?", v);
-                }
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
-        }
 
         #region 搜索 导出 打印
         private void btn_search_Click(object sender, EventArgs e)

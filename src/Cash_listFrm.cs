@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -79,7 +78,7 @@ namespace SYVITOR
                 + "(select invoicesort_name from x_invoicesort where invoicesort_id=a.cash_invoicesort) as invoicesort_name,"
                 + "(case a.cash_sort when 'sale' then (select max(sale_kcorp) from x_sale where sale_code=a.cash_code) when 'buy' then (select max(buy_corp) from x_buy where buy_code=a.cash_code) else a.cash_corp end) as corp_id"
                 + " from x_cash a where a.cash_time>=? and a.cash_time<?) t";
-            sql = "select t.*,(case when t.cash_sort='sale' or t.cash_sort='kcorp' then (select kcorp_name from x_kcorp where kcorp_id=t.corp_id) else (select corp_name from x_corp where corp_id=t.corp_id) end) as corp_name from " + sql;
+            sql = "select t.*,(case when t.cash_sort='sale' or t.cash_sort='kcorp' then (select kcorp_name from x_kcorp where kcorp_id=t.corp_id) else (select corp_name from x_corp where corp_id=t.corp_id) end) as corp_name from (" + sql + ") t";
             sql = "select * from (" + sql + ") c where 1=1";
             if (filter == "xshk")
             {
@@ -104,7 +103,7 @@ namespace SYVITOR
                 values.Add("%" + skey + "%");
                 values.Add("%" + skey + "%");
             }
-            dv_grid.DataSource = Query(sql + " order by c.cash_id desc", values);
+            dv_grid.DataSource = con.getDT(sql + " order by c.cash_id desc", values.ToArray());
             dv_grid.SummaryColumns = new string[] { "cash_money" };
         }
         #endregion
@@ -163,24 +162,6 @@ namespace SYVITOR
             BindData();
         }
         #endregion
-
-        /// <summary>
-        /// 查询：值按位置绑定到 ? 参数
-        /// </summary>
-        private DataTable Query(string sql, List<object> values)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                foreach (object v in values)
-                {
-                    cmd.Parameters.AddWithValue("?", v);
-                }
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
-        }
 
         #region 搜索 导出 打印
         private void btn_search_Click(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -81,7 +80,7 @@ namespace SYVITOR
                 values.Add("%" + skey + "%");
             }
             sql = "select t.*,CONVERT(varchar(100),t.itime,23) as addtime from (" + sql + ") t order by t.itime desc,t.id desc";
-            dv_grid.DataSource = Query(sql, values);
+            dv_grid.DataSource = con.getDT(sql, values.ToArray());
             dv_grid.SummaryColumns = new string[] { "money" };
         }
         #endregion
@@ -102,18 +101,8 @@ namespace SYVITOR
             }
             string table = ddlincome.SelectedValue.ToString() == "2" ? "payout" : "income";
             string sql = string.Format("insert into x_{0}({0}_cause,{0}_money,{0}_time,{0}_man,{0}_remark,{0}_oper) values(?,?,?,?,?,?)", table);
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                conn.Open();
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                cmd.Parameters.AddWithValue("?", Convert.ToInt32(ddlcause.SelectedValue));
-                cmd.Parameters.AddWithValue("?", Convert.ToDecimal(txtmoney.Text.Trim()));
-                cmd.Parameters.AddWithValue("?", txttime.Value.Date);
-                cmd.Parameters.AddWithValue("?", Convert.ToInt32(Login.MainUid));
-                cmd.Parameters.AddWithValue("?", txtremark.Text.Trim());
-                cmd.Parameters.AddWithValue("?", Login.MainUname);
-                cmd.ExecuteNonQuery();
-            }
+            con.getExec(sql, Convert.ToInt32(ddlcause.SelectedValue), Convert.ToDecimal(txtmoney.Text.Trim()), txttime.Value.Date,
+                Convert.ToInt32(Login.MainUid), txtremark.Text.Trim(), Login.MainUname);
             MessageBox.Show("保存数据成功!");
             txtmoney.Text = string.Empty;
             txtremark.Text = string.Empty;
@@ -142,13 +131,7 @@ namespace SYVITOR
             if (DialogResult.OK == MessageBox.Show("确认要删除此数据吗？", "确认删除", MessageBoxButtons.OKCancel))
             {
                 string table = Convert.ToString(dv_grid.CurrentRow.Cells["sort"].Value) == "2" ? "payout" : "income";
-                using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-                {
-                    conn.Open();
-                    OleDbCommand cmd = new OleDbCommand(string.Format("delete from x_{0} where {0}_id=?", table), conn);
-                    cmd.Parameters.AddWithValue("?", Convert.ToInt32(dv_grid.CurrentRow.Cells["id"].Value));
-                    cmd.ExecuteNonQuery();
-                }
+                con.getExec(string.Format("delete from x_{0} where {0}_id=?", table), Convert.ToInt32(dv_grid.CurrentRow.Cells["id"].Value));
                 MessageBox.Show("操作成功!");
                 BindData();
             }
@@ -193,24 +176,6 @@ namespace SYVITOR
         }
         #endregion
 
-        /// <summary>
-        /// 查询：值按位置绑定到 ? 参数
-        /// </summary>
-        private DataTable Query(string sql, List<object> values)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                foreach (object v in values)
-                {
-                    cmd.Parameters.AddWithValue("?", v);
-                }
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
-        }
-
         #region 搜索 导出 打印
         private void btn_search_Click(object sender, EventArgs e)
         {
@@ -228,7 +193,7 @@ namespace SYVITOR
 
         private void lb_export_Clicked(object sender, EventArgs e)
         {
-            ExportExcel.GridExcel(Text + "表", dv_grid);
+            ExportExcel.GridExcel("收入费用支出表", dv_grid);
         }
 
         private void lb_print_Clicked(object sender, EventArgs e)
@@ -239,7 +204,7 @@ namespace SYVITOR
                 return;
             }
             DGVPrinter printer = new DGVPrinter();
-            printer.Title = Text + "表";
+            printer.Title = "收入费用支出表";
             printer.SubTitle = "";
             printer.SubTitleFormatFlags = StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
             printer.PageNumbers = true;

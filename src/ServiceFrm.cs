@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using SYVITOR.API;
 
@@ -58,13 +57,7 @@ namespace SYVITOR
             {
                 return;
             }
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp) as corp_name from x_service a where a.service_id=?", conn);
-                cmd.Parameters.AddWithValue("?", id);
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
+            DataTable dt = con.getDT("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp) as corp_name from x_service a where a.service_id=?", id);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -107,28 +100,24 @@ namespace SYVITOR
             string sql = id == 0
                 ? "insert into x_service(service_corp,service_linkman,service_tel,service_add,service_ycode,service_pro,service_sort,service_style,service_main,service_time,service_remark,service_oper,service_state) values(?,?,?,?,?,?,?,?,?,?,?,?,1)"
                 : "update x_service set service_corp=?,service_linkman=?,service_tel=?,service_add=?,service_ycode=?,service_pro=?,service_sort=?,service_style=?,service_main=?,service_time=?,service_remark=?,service_oper=? where service_id=?";
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
+            List<object> values = new List<object>();
+            values.Add(Convert.ToInt32(corpid));
+            values.Add(txtlinkman.Text.Trim());
+            values.Add(txttel.Text.Trim());
+            values.Add(txtadd.Text.Trim());
+            values.Add(txtycode.Text.Trim());
+            values.Add(txtpro.Text.Trim());
+            values.Add(ddlsort.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt32(ddlsort.SelectedValue));
+            values.Add(Convert.ToInt32(ddlstyle.SelectedValue));
+            values.Add(Convert.ToInt32(ddlmain.SelectedValue));
+            values.Add(txttime.Value.Date);
+            values.Add(txtremark.Text.Trim());
+            values.Add(Login.MainUname);
+            if (id != 0)
             {
-                conn.Open();
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                cmd.Parameters.AddWithValue("?", Convert.ToInt32(corpid));
-                cmd.Parameters.AddWithValue("?", txtlinkman.Text.Trim());
-                cmd.Parameters.AddWithValue("?", txttel.Text.Trim());
-                cmd.Parameters.AddWithValue("?", txtadd.Text.Trim());
-                cmd.Parameters.AddWithValue("?", txtycode.Text.Trim());
-                cmd.Parameters.AddWithValue("?", txtpro.Text.Trim());
-                cmd.Parameters.AddWithValue("?", ddlsort.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt32(ddlsort.SelectedValue));
-                cmd.Parameters.AddWithValue("?", Convert.ToInt32(ddlstyle.SelectedValue));
-                cmd.Parameters.AddWithValue("?", Convert.ToInt32(ddlmain.SelectedValue));
-                cmd.Parameters.AddWithValue("?", txttime.Value.Date);
-                cmd.Parameters.AddWithValue("?", txtremark.Text.Trim());
-                cmd.Parameters.AddWithValue("?", Login.MainUname);
-                if (id != 0)
-                {
-                    cmd.Parameters.AddWithValue("?", id);
-                }
-                cmd.ExecuteNonQuery();
+                values.Add(id);
             }
+            con.getExec(sql, values.ToArray());
             MessageBox.Show("保存数据成功!");
             OnRefreshData();
             DialogResult = DialogResult.OK;

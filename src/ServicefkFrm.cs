@@ -29,16 +29,10 @@ namespace SYVITOR
             ddlstate.DisplayMember = "Text";
             ddlstate.ValueMember = "Value";
             ddlstate.DataSource = list;
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand("select a.service_remark,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp) as corp_name,"
-                    + "(select top 1 task_title+' '+isnull(task_mans,'') from x_task where task_service=a.service_id order by task_id desc) as task,"
-                    + "(select top 1 CONVERT(varchar(100),task_dptime,23) from x_task where task_service=a.service_id order by task_id desc) as dptime"
-                    + " from x_service a where a.service_id=?", conn);
-                cmd.Parameters.AddWithValue("?", id);
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
+            DataTable dt = con.getDT("select a.service_remark,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp) as corp_name,"
+                + "(select top 1 task_title+' '+isnull(task_mans,'') from x_task where task_service=a.service_id order by task_id desc) as task,"
+                + "(select top 1 CONVERT(varchar(100),task_dptime,23) from x_task where task_service=a.service_id order by task_id desc) as dptime"
+                + " from x_service a where a.service_id=?", id);
             if (dt.Rows.Count != 0)
             {
                 lbcorp.Text = dt.Rows[0]["corp_name"].ToString();

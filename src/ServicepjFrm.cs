@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using SYVITOR.API;
 
@@ -33,13 +32,7 @@ namespace SYVITOR
             ddlclass.DisplayMember = "Text";
             ddlclass.ValueMember = "Value";
             ddlclass.DataSource = list;
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand("select a.service_pjclass,a.servcie_pj,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp) as corp_name from x_service a where a.service_id=?", conn);
-                cmd.Parameters.AddWithValue("?", id);
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
+            DataTable dt = con.getDT("select a.service_pjclass,a.servcie_pj,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp) as corp_name from x_service a where a.service_id=?", id);
             if (dt.Rows.Count != 0)
             {
                 lbcorp.Text = dt.Rows[0]["corp_name"].ToString();
@@ -58,15 +51,7 @@ namespace SYVITOR
                 MessageBox.Show("请选择评价等级!");
                 return;
             }
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                conn.Open();
-                OleDbCommand cmd = new OleDbCommand("update x_service set service_pjclass=?,servcie_pj=? where service_id=?", conn);
-                cmd.Parameters.AddWithValue("?", Convert.ToInt32(ddlclass.SelectedValue));
-                cmd.Parameters.AddWithValue("?", txtpj.Text.Trim());
-                cmd.Parameters.AddWithValue("?", id);
-                cmd.ExecuteNonQuery();
-            }
+            con.getExec("update x_service set service_pjclass=?,servcie_pj=? where service_id=?", Convert.ToInt32(ddlclass.SelectedValue), txtpj.Text.Trim(), id);
             MessageBox.Show("保存数据成功!");
             DialogResult = DialogResult.OK;
         }
