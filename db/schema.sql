@@ -65,7 +65,11 @@ create table x_servicesort (servicesort_id serial primary key, servicesort_name 
 create table x_invoicesort (invoicesort_id serial primary key, invoicesort_name varchar(50));
 create table x_paysort (paysort_id serial primary key, paysort_name varchar(50));
 create table x_unit (unit_id serial primary key, unit_name varchar(50));
-create table x_pm (pm_id serial primary key, pm_name varchar(100));
+-- 项目: pm_fzman 负责人, pm_manids the members as |id|, pm_mans their names, pm_oper 创建人
+create table x_pm (
+  pm_id serial primary key, pm_name varchar(100), pm_sort int, pm_fzman int, pm_manids varchar(500),
+  pm_mans varchar(500), pm_begintime timestamp, pm_endtime timestamp, pm_content varchar(2000), pm_oper int,
+  pm_addtime timestamp);
 create table x_linktitle (linktitle_id serial primary key, linktitle_name varchar(100));
 create table x_phase (phase_id serial primary key, phase_name varchar(50), phase_auto int);
 create table x_processitem (
@@ -135,7 +139,7 @@ create table x_saleout (
   saleout_id serial primary key, saleout_code varchar(50), saleout_kcorp int, saleout_linkman varchar(50),
   saleout_mobile varchar(50), saleout_add varchar(200), saleout_money numeric(18,2), saleout_man int,
   saleout_mademan varchar(50), saleout_tally int, saleout_qsstate int default 1, saleout_remark varchar(500),
-  saleout_addtime timestamp);
+  saleout_addtime timestamp, saleout_qsman varchar(50), saleout_qstime timestamp);
 create table x_saleoutitem (
   item_id serial primary key, item_saleout varchar(50), item_yitem int, item_pro int,
   item_amount numeric(18,2), item_cost numeric(18,2), item_price numeric(18,2), item_mprice numeric(18,2),
@@ -223,12 +227,12 @@ create table x_approve (
 -- 内部短信: insms_state null = unread, 2 = read
 create table x_insms (
   insms_id serial primary key, insms_sort varchar(20), insms_code varchar(50), insms_toman int,
-  insms_fromman int, insms_title varchar(200), insms_time timestamp, insms_state int);
+  insms_fromman int, insms_title varchar(200), insms_time timestamp, insms_state int, insms_content varchar(2000));
 
 -- 公告: news_manids '' = everyone, else '|id|' list
 create table x_news (
   news_id serial primary key, news_title varchar(200), news_addtime timestamp, news_oper int,
-  news_manids varchar(500));
+  news_manids varchar(500), news_content varchar(4000));
 
 -- 任务/派工/领料申请
 create table x_task (
@@ -264,14 +268,27 @@ create table x_sms (
   sms_content varchar(500), sms_sort int);
 create table x_smsmb (smsmb_id serial primary key, smsmb_content varchar(500));
 
-create table x_plan (plan_id serial primary key, plan_zd int default 0);
+-- 计划: plan_man 计划人, plan_zd 1 = 置顶
+create table x_plan (
+  plan_id serial primary key, plan_title varchar(200), plan_content text, plan_begintime timestamp,
+  plan_endtime timestamp, plan_man int, plan_addtime timestamp, plan_zd int default 0);
 -- 商品调整: unusual_amount above 0 raises the stock, below 0 lowers it
 create table x_unusual (
   unusual_id serial primary key, unusual_code varchar(50), unusual_pro int, unusual_sort int,
   unusual_amount numeric(18,2), unusual_remark varchar(500), unusual_oper varchar(50), unusual_time timestamp);
 
+-- 日报: affair_man 填写人, affair_date the day reported
+create table x_affair (
+  affair_id serial primary key, affair_title varchar(200), affair_content text, affair_date timestamp,
+  affair_man int, affair_addtime timestamp);
+
+-- 文档: the file itself in file_content; file_man 上传人, file_manids the staff shared with as |id|
+create table x_file (
+  file_id serial primary key, file_name varchar(200), file_filename varchar(200), file_content bytea,
+  file_size int, file_sort int, file_man int, file_manids varchar(2000), file_mans varchar(2000),
+  file_remark varchar(500), file_addtime timestamp);
+
 -- tables the code names only in 系统初始化's deletes
-create table x_affair (affair_id serial primary key);
 create table x_affairpy (affairpy_id serial primary key);
 create table x_applysort (applysort_id serial primary key, applysort_name varchar(50));
 create table x_approve2 (approve2_id serial primary key);
@@ -279,12 +296,19 @@ create table x_causesort (causesort_id serial primary key, causesort_name varcha
 create table x_chanceitem (item_id serial primary key);
 create table x_chittysh (chittysh_id serial primary key);
 create table x_corpfile (corpfile_id serial primary key);
-create table x_file (file_id serial primary key);
 create table x_filesort (filesort_id serial primary key, filesort_name varchar(50));
-create table x_handle (handle_id serial primary key);
-create table x_income (income_id serial primary key);
+-- 工单处理记录 (ServicefkFrm): handle_state is the service_state it set
+create table x_handle (
+  handle_id serial primary key, handle_service int, handle_man int, handle_time timestamp,
+  handle_content varchar(1000), handle_state int);
+-- 收入 / 费用支出 (Income_listFrm); *_cause is an x_causesort id, 0 = none
+create table x_income (
+  income_id serial primary key, income_cause int default 0, income_money numeric(18,2), income_time timestamp,
+  income_man int, income_remark varchar(500), income_oper varchar(50));
 create table x_kcorptag (kcorptag_id serial primary key, kcorptag_name varchar(50));
-create table x_payout (payout_id serial primary key);
+create table x_payout (
+  payout_id serial primary key, payout_cause int default 0, payout_money numeric(18,2), payout_time timestamp,
+  payout_man int, payout_remark varchar(500), payout_oper varchar(50));
 -- 商机推进: one row per phase an opportunity was advanced to
 create table x_phasetj (
   phasetj_id serial primary key, phasetj_chance int, phasetj_phase int, phasetj_remark varchar(500),
