@@ -1,0 +1,125 @@
+namespace SYVITOR
+{
+    partial class kcorpstate
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.kryptonGroupBox1 = new ComponentFactory.Krypton.Toolkit.KryptonGroupBox();
+            this.lbcount = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlstate = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.btn_save = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.btn_close = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox1.Panel)).BeginInit();
+            this.kryptonGroupBox1.Panel.SuspendLayout();
+            this.kryptonGroupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ddlstate)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // kryptonGroupBox1
+            // 
+            this.kryptonGroupBox1.CaptionStyle = (ComponentFactory.Krypton.Toolkit.LabelStyle)2;
+            this.kryptonGroupBox1.Panel.Controls.Add(this.lbcount);
+            this.kryptonGroupBox1.Panel.Controls.Add(this.kryptonLabel1);
+            this.kryptonGroupBox1.Panel.Controls.Add(this.ddlstate);
+            this.kryptonGroupBox1.Location = new System.Drawing.Point(12, 2);
+            this.kryptonGroupBox1.Name = "kryptonGroupBox1";
+            this.kryptonGroupBox1.Size = new System.Drawing.Size(370, 80);
+            this.kryptonGroupBox1.StateCommon.Back.Color1 = System.Drawing.Color.White;
+            this.kryptonGroupBox1.StateCommon.Back.Color2 = System.Drawing.Color.FromArgb(239, 243, 255);
+            this.kryptonGroupBox1.TabIndex = 100;
+            this.kryptonGroupBox1.Text = "客户状态";
+            this.kryptonGroupBox1.Values.Heading = "客户状态";
+            // 
+            // lbcount
+            // 
+            this.lbcount.Location = new System.Drawing.Point(5, 5);
+            this.lbcount.Name = "lbcount";
+            this.lbcount.Size = new System.Drawing.Size(200, 21);
+            this.lbcount.StateCommon.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbcount.TabIndex = 101;
+            this.lbcount.Values.Text = "";
+            // 
+            // kryptonLabel1
+            // 
+            this.kryptonLabel1.Location = new System.Drawing.Point(5, 35);
+            this.kryptonLabel1.Name = "kryptonLabel1";
+            this.kryptonLabel1.Size = new System.Drawing.Size(105, 21);
+            this.kryptonLabel1.StateCommon.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.kryptonLabel1.TabIndex = 102;
+            this.kryptonLabel1.Values.Text = "客户状态(*)：";
+            // 
+            // ddlstate
+            // 
+            this.ddlstate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ddlstate.Location = new System.Drawing.Point(110, 35);
+            this.ddlstate.Name = "ddlstate";
+            this.ddlstate.Size = new System.Drawing.Size(240, 21);
+            this.ddlstate.TabIndex = 103;
+            // 
+            // btn_save
+            // 
+            this.btn_save.Location = new System.Drawing.Point(190, 90);
+            this.btn_save.Name = "btn_save";
+            this.btn_save.Size = new System.Drawing.Size(90, 30);
+            this.btn_save.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_save.TabIndex = 104;
+            this.btn_save.Values.Text = "确 定";
+            this.btn_save.Click += new System.EventHandler(this.btn_save_Click);
+            // 
+            // btn_close
+            // 
+            this.btn_close.Location = new System.Drawing.Point(290, 90);
+            this.btn_close.Name = "btn_close";
+            this.btn_close.Size = new System.Drawing.Size(90, 30);
+            this.btn_close.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btn_close.TabIndex = 105;
+            this.btn_close.Values.Text = "关 闭";
+            this.btn_close.Click += new System.EventHandler(this.btn_close_Click);
+            // 
+            // kcorpstate
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.CancelButton = this.btn_close;
+            this.ClientSize = new System.Drawing.Size(394, 130);
+            this.Controls.Add(this.kryptonGroupBox1);
+            this.Controls.Add(this.btn_save);
+            this.Controls.Add(this.btn_close);
+            this.Name = "kcorpstate";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "批量修改客户状态";
+            this.Load += new System.EventHandler(this.kcorpstate_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.ddlstate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox1.Panel)).EndInit();
+            this.kryptonGroupBox1.Panel.ResumeLayout(false);
+            this.kryptonGroupBox1.Panel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox1)).EndInit();
+            this.kryptonGroupBox1.ResumeLayout(false);
+            this.kryptonGroupBox1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private ComponentFactory.Krypton.Toolkit.KryptonGroupBox kryptonGroupBox1;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel lbcount;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlstate;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_save;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_close;
+    }
+}
