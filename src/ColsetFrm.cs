@@ -196,7 +196,7 @@ namespace SYVITOR
 
         /// <summary>
         /// Lays out the list's grid as column_&lt;sort&gt; says: each row finds its column by co_dataname and
-        /// gives it the width co_weight, shown when co_yes is "true". A missing file is first written
+        /// gives it the width (or fill weight) co_weight, shown when co_yes is "true". A missing file is first written
         /// from the grid's shown columns.
         /// </summary>
         public static void Apply(string sort, DataGridView grid)
@@ -217,6 +217,8 @@ namespace SYVITOR
                     if (c.DataPropertyName == (string)b["co_dataname"])
                     {
                         c.Width = Math.Max(int.Parse((string)b["co_weight"]), c.MinimumWidth);
+                        // A grid that fills its width shares it out by weight.
+                        c.FillWeight = c.Width;
                         c.Visible = (string)b["co_yes"] == "true";
                     }
                 }

@@ -1364,7 +1364,6 @@ namespace SYVITOR
 					foreach (string newstr in str)
 					{
 						objCmd.CommandText = newstr;
-						MessageBox.Show(newstr);
 						objCmd.ExecuteNonQuery();
 					}
 					// The commit runs only when every split command has executed without throwing.

@@ -46,8 +46,16 @@ namespace SYVITOR.Tests
             {
                 Ui.Run(() => Ui.Call(list, "tm_add_Click"), w =>
                 {
+                    if (w is Kcorp_selectFrm)
+                    {
+                        var g = Ui.Find<DataGridView>(w, "dv_grid");
+                        g.CurrentCell = g[g.Columns["kcorp_name"].Index, Array.IndexOf(Column(g, "kcorp_name"), "ST-客户")];
+                        Ui.Call(w, "btn_ok_Click");
+                        return;
+                    }
                     Ui.Find<Control>(w, "txttitle").Text = "ST-商机";
-                    Ui.Find<Control>(w, "txtcorpid").Text = corp.ToString();
+                    Ui.Call(w, "btn_selectcorp_Click");
+                    Assert.Equal("13800000000", Ui.Find<Control>(w, "txtmobile").Text);
                     Ui.Find<Control>(w, "txtmoney").Text = "5000";
                     Ui.Call(w, "btn_save_Click");
                 });
@@ -203,6 +211,61 @@ namespace SYVITOR.Tests
             frm.Close();
             Assert.Equal(new[] { "请填写商机名称!" }, shown);
             Assert.Equal(0L, Ui.Sql("select count(*) from x_chance where chance_kcorp=@p0", corp));
+        }
+
+        [Fact]
+        public void AColumnLayoutSavedInCosetFrmShowsInTheQuoteListNextTime()
+        {
+            string file = System.IO.Path.Combine(Application.StartupPath, "column_quote.json");
+            System.IO.File.Delete(file);
+            try
+            {
+                Open("tmquotelist", (list, grid) => Ui.Run(() => Ui.Call(list, "cm_coset_Click"), w =>
+                {
+                    var g = Ui.Find<DataGridView>(w, "dv_grid");
+                    g[g.Columns["co_yes"].Index, Array.IndexOf(Column(g, "co_dataname"), "quote_remark")].Value = "0";
+                    g[g.Columns["co_weight"].Index, Array.IndexOf(Column(g, "co_dataname"), "corp_name")].Value = "234";
+                    Ui.Find<Button>(w, "btn_ok").PerformClick();
+                }));
+                Open("tmquotelist", (list, grid) =>
+                {
+                    Assert.False(grid.Columns["quote_remark"].Visible);
+                    Assert.Equal(234f, grid.Columns["corp_name"].FillWeight);
+                    Assert.True(grid.Columns["quote_money"].Visible);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void TheContractAndShippingListsFindExportAndPrintTheirRows()
+        {
+            SeedOrder(0);
+            foreach (var item in new[] { "tmsale", "tm_salex" })
+            {
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), item + ".xls");
+                System.IO.File.Delete(path);
+                bool preview = false;
+                var shown = new List<string>();
+                shown.AddRange(Open(item, (list, grid) =>
+                {
+                    Ui.Find<Control>(list, "txtkey").Text = "ST-客户";
+                    Ui.Call(list, "btn_search_Click");
+                    Assert.Equal(new[] { "ST-S" }, Column(grid, "sale_code"));
+                    grid.CurrentCell = grid[1, 0];
+                    shown.AddRange(Ui.Run(() => Ui.Call(list, "lb_export_Clicked"), w => Ui.SaveAs(w, path)));
+                    Ui.Run(() => Ui.Call(list, "lb_print_Clicked"), w => { preview = w.Text == "打印预览"; w.Close(); });
+                }));
+                Assert.Equal(new[] { "导出成功!" }, shown);
+                Assert.True(preview, item);
+                using (var f = System.IO.File.OpenRead(path))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(f).GetSheetAt(0);
+                    Assert.Equal(1, sheet.LastRowNum);
+                    Assert.Contains("ST-S", Enumerable.Range(0, sheet.GetRow(1).LastCellNum).Select(c => Convert.ToString(sheet.GetRow(1).GetCell(c))));
+                }
+                System.IO.File.Delete(path);
+            }
         }
 
         /// <summary>An approved order ST-S of 3 × ST-甲 at 100 to be shipped, of which shipped is already out.</summary>
