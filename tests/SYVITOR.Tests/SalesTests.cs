@@ -20,7 +20,7 @@ namespace SYVITOR.Tests
             Ui.Reset();
             edition = Ui.Sql("select c_version from x_company where c_id=1");
             Ui.Sql("update x_company set c_version=3 where c_id=1");
-            corp = Convert.ToInt32(Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_linkman,kcorp_mobile,kcorp_add,kcorp_man) values('ST-客户','张三','13800000000','北京',1) returning kcorp_id"));
+            corp = Convert.ToInt32(Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_linkman,kcorp_mobile,kcorp_add,kcorp_man,kcorp_addtime) values('ST-客户','张三','13800000000','北京',1,now()) returning kcorp_id"));
             Ui.Sql("insert into x_phase(phase_name) values('ST-初步接洽'),('ST-方案报价');"
                 + "insert into x_product(pro_code,pro_name,pro_price,pro_stock) values('ST-P1','ST-甲',100,0),('ST-P2','ST-乙',20,0);"
                 + "insert into x_proinoutitem(item_sort,pro_code,pro_amount,chitty_sort,chitty_code,chitty_addtime) values(1,'ST-P1',10,'buy','ST-B',@p0);call updateproinoutitem2('ST-P1')",
@@ -266,6 +266,60 @@ namespace SYVITOR.Tests
                 }
                 System.IO.File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void TheCustomerListAddsAnOpportunityAndAContractForItsCustomer()
+        {
+            var shown = Open("tmkcorplist", (list, grid) =>
+            {
+                Ui.Find<Control>(list, "txtkey").Text = "ST-客户";
+                Ui.Call(list, "btn_search_Click");
+                Assert.True(Ui.Wait(() => grid.RowCount == 1));
+                Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+                var tabs = Ui.Find<TabControl>(list, "mytab");
+                tabs.SelectedTab = (TabPage)Ui.Find<Control>(list, "tabchance");
+                Ui.Run(() => Ui.Call(list, "tm_addchance_Click"), w =>
+                {
+                    Assert.Equal("ST-客户", Ui.Find<Control>(w, "txtcorpname").Text);
+                    Ui.Find<Control>(w, "txttitle").Text = "ST-商机";
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Assert.Equal(new[] { "ST-商机" }, Column(Ui.Find<DataGridView>(list, "dv_gridchance"), "chance_title"));
+                tabs.SelectedTab = (TabPage)Ui.Find<Control>(list, "tabsale");
+                Ui.Run(() => Ui.Call(list, "tm_addsale_Click"), w =>
+                {
+                    Assert.False(Ui.Find<Control>(w, "btn_selectcorp").Enabled);
+                    AddItem(w, "ST-乙", "5");
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Assert.Equal(new[] { "100.00" }, Column(Ui.Find<DataGridView>(list, "dv_gridsale"), "sale_money").Select(m => Convert.ToDecimal(m).ToString("0.00")));
+            });
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, shown);
+        }
+
+        [Fact]
+        public void TheRenewalReminderAndTheInstallationListShowTheContract()
+        {
+            SeedOrder(0);
+            Ui.Sql("update x_sale set sale_endtime=@p0,sale_fhaz=2 where sale_code='ST-S'", DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"));
+            var seen = new List<string>();
+            Action<Form> view = w => { seen.Add(Ui.Find<Control>(w, "txtcode").Text + " " + Ui.Find<Control>(w, "txtcorpname").Text + " " + Ui.Find<DataGridView>(w, "dv_grid").RowCount); w.Close(); };
+            Open("tmsaleawoke", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Run(() => Ui.Call(list, "tm_view_Click"), view);
+            });
+            Open("tmsaleaz", (list, grid) =>
+            {
+                Ui.Find<ComboBox>(list, "ddltally").SelectedIndex = 0;
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                int row = Array.IndexOf(Column(grid, "sale_code"), "ST-S"), col = grid.Columns["sale_code"].Index;
+                grid.CurrentCell = grid[col, row];
+                Ui.Run(() => Ui.Call(list, "dv_grid_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(col, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0))), view);
+            });
+            Assert.Equal(new[] { "ST-S ST-客户 1", "ST-S ST-客户 1" }, seen);
         }
 
         /// <summary>An approved order ST-S of 3 × ST-甲 at 100 to be shipped, of which shipped is already out.</summary>
