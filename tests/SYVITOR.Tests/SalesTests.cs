@@ -20,7 +20,7 @@ namespace SYVITOR.Tests
             Ui.Reset();
             edition = Ui.Sql("select c_version from x_company where c_id=1");
             Ui.Sql("update x_company set c_version=3 where c_id=1");
-            corp = Convert.ToInt32(Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_linkman,kcorp_mobile,kcorp_add,kcorp_man) values('ST-客户','张三','13800000000','北京',1) returning kcorp_id"));
+            corp = Convert.ToInt32(Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_linkman,kcorp_mobile,kcorp_add,kcorp_man,kcorp_addtime) values('ST-客户','张三','13800000000','北京',1,now()) returning kcorp_id"));
             Ui.Sql("insert into x_phase(phase_name) values('ST-初步接洽'),('ST-方案报价');"
                 + "insert into x_product(pro_code,pro_name,pro_price,pro_stock) values('ST-P1','ST-甲',100,0),('ST-P2','ST-乙',20,0);"
                 + "insert into x_proinoutitem(item_sort,pro_code,pro_amount,chitty_sort,chitty_code,chitty_addtime) values(1,'ST-P1',10,'buy','ST-B',@p0);call updateproinoutitem2('ST-P1')",
@@ -46,8 +46,16 @@ namespace SYVITOR.Tests
             {
                 Ui.Run(() => Ui.Call(list, "tm_add_Click"), w =>
                 {
+                    if (w is Kcorp_selectFrm)
+                    {
+                        var g = Ui.Find<DataGridView>(w, "dv_grid");
+                        g.CurrentCell = g[g.Columns["kcorp_name"].Index, Array.IndexOf(Column(g, "kcorp_name"), "ST-客户")];
+                        Ui.Call(w, "btn_ok_Click");
+                        return;
+                    }
                     Ui.Find<Control>(w, "txttitle").Text = "ST-商机";
-                    Ui.Find<Control>(w, "txtcorpid").Text = corp.ToString();
+                    Ui.Call(w, "btn_selectcorp_Click");
+                    Assert.Equal("13800000000", Ui.Find<Control>(w, "txtmobile").Text);
                     Ui.Find<Control>(w, "txtmoney").Text = "5000";
                     Ui.Call(w, "btn_save_Click");
                 });
@@ -203,6 +211,115 @@ namespace SYVITOR.Tests
             frm.Close();
             Assert.Equal(new[] { "请填写商机名称!" }, shown);
             Assert.Equal(0L, Ui.Sql("select count(*) from x_chance where chance_kcorp=@p0", corp));
+        }
+
+        [Fact]
+        public void AColumnLayoutSavedInCosetFrmShowsInTheQuoteListNextTime()
+        {
+            string file = System.IO.Path.Combine(Application.StartupPath, "column_quote.json");
+            System.IO.File.Delete(file);
+            try
+            {
+                Open("tmquotelist", (list, grid) => Ui.Run(() => Ui.Call(list, "cm_coset_Click"), w =>
+                {
+                    var g = Ui.Find<DataGridView>(w, "dv_grid");
+                    g[g.Columns["co_yes"].Index, Array.IndexOf(Column(g, "co_dataname"), "quote_remark")].Value = "0";
+                    g[g.Columns["co_weight"].Index, Array.IndexOf(Column(g, "co_dataname"), "corp_name")].Value = "234";
+                    Ui.Find<Button>(w, "btn_ok").PerformClick();
+                }));
+                Open("tmquotelist", (list, grid) =>
+                {
+                    Assert.False(grid.Columns["quote_remark"].Visible);
+                    Assert.Equal(234f, grid.Columns["corp_name"].FillWeight);
+                    Assert.True(grid.Columns["quote_money"].Visible);
+                });
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void TheContractAndShippingListsFindExportAndPrintTheirRows()
+        {
+            SeedOrder(0);
+            foreach (var item in new[] { "tmsale", "tm_salex" })
+            {
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), item + ".xls");
+                System.IO.File.Delete(path);
+                bool preview = false;
+                var shown = new List<string>();
+                shown.AddRange(Open(item, (list, grid) =>
+                {
+                    Ui.Find<Control>(list, "txtkey").Text = "ST-客户";
+                    Ui.Call(list, "btn_search_Click");
+                    Assert.Equal(new[] { "ST-S" }, Column(grid, "sale_code"));
+                    grid.CurrentCell = grid[1, 0];
+                    shown.AddRange(Ui.Run(() => Ui.Call(list, "lb_export_Clicked"), w => Ui.SaveAs(w, path)));
+                    Ui.Run(() => Ui.Call(list, "lb_print_Clicked"), w => { preview = w.Text == "打印预览"; w.Close(); });
+                }));
+                Assert.Equal(new[] { "导出成功!" }, shown);
+                Assert.True(preview, item);
+                using (var f = System.IO.File.OpenRead(path))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(f).GetSheetAt(0);
+                    Assert.Equal(1, sheet.LastRowNum);
+                    Assert.Contains("ST-S", Enumerable.Range(0, sheet.GetRow(1).LastCellNum).Select(c => Convert.ToString(sheet.GetRow(1).GetCell(c))));
+                }
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void TheCustomerListAddsAnOpportunityAndAContractForItsCustomer()
+        {
+            var shown = Open("tmkcorplist", (list, grid) =>
+            {
+                Ui.Find<Control>(list, "txtkey").Text = "ST-客户";
+                Ui.Call(list, "btn_search_Click");
+                Assert.True(Ui.Wait(() => grid.RowCount == 1));
+                Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+                var tabs = Ui.Find<TabControl>(list, "mytab");
+                tabs.SelectedTab = (TabPage)Ui.Find<Control>(list, "tabchance");
+                Ui.Run(() => Ui.Call(list, "tm_addchance_Click"), w =>
+                {
+                    Assert.Equal("ST-客户", Ui.Find<Control>(w, "txtcorpname").Text);
+                    Ui.Find<Control>(w, "txttitle").Text = "ST-商机";
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Assert.Equal(new[] { "ST-商机" }, Column(Ui.Find<DataGridView>(list, "dv_gridchance"), "chance_title"));
+                tabs.SelectedTab = (TabPage)Ui.Find<Control>(list, "tabsale");
+                Ui.Run(() => Ui.Call(list, "tm_addsale_Click"), w =>
+                {
+                    Assert.False(Ui.Find<Control>(w, "btn_selectcorp").Enabled);
+                    AddItem(w, "ST-乙", "5");
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Assert.Equal(new[] { "100.00" }, Column(Ui.Find<DataGridView>(list, "dv_gridsale"), "sale_money").Select(m => Convert.ToDecimal(m).ToString("0.00")));
+            });
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, shown);
+        }
+
+        [Fact]
+        public void TheRenewalReminderAndTheInstallationListShowTheContract()
+        {
+            SeedOrder(0);
+            Ui.Sql("update x_sale set sale_endtime=@p0,sale_fhaz=2 where sale_code='ST-S'", DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"));
+            var seen = new List<string>();
+            Action<Form> view = w => { seen.Add(Ui.Find<Control>(w, "txtcode").Text + " " + Ui.Find<Control>(w, "txtcorpname").Text + " " + Ui.Find<DataGridView>(w, "dv_grid").RowCount); w.Close(); };
+            Open("tmsaleawoke", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Run(() => Ui.Call(list, "tm_view_Click"), view);
+            });
+            Open("tmsaleaz", (list, grid) =>
+            {
+                Ui.Find<ComboBox>(list, "ddltally").SelectedIndex = 0;
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                int row = Array.IndexOf(Column(grid, "sale_code"), "ST-S"), col = grid.Columns["sale_code"].Index;
+                grid.CurrentCell = grid[col, row];
+                Ui.Run(() => Ui.Call(list, "dv_grid_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(col, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0))), view);
+            });
+            Assert.Equal(new[] { "ST-S ST-客户 1", "ST-S ST-客户 1" }, seen);
         }
 
         /// <summary>An approved order ST-S of 3 × ST-甲 at 100 to be shipped, of which shipped is already out.</summary>
