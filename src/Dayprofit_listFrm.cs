@@ -28,7 +28,7 @@ namespace SYVITOR
                 " union all select " + string.Format(p, "cash_time") + ",0,cash_money,0 from x_cash where cash_anction=1 and cash_state=2 and cash_time>=? and cash_time<?" +
                 " union all select " + string.Format(p, "cash_time") + ",0,0,cash_money from x_cash where cash_anction=2 and cash_state=2 and cash_time>=? and cash_time<?" +
                 ") t group by t.ptime order by t.ptime";
-            Show(GetDT(sql, Begin, End, Begin, End, Begin, End), "salemoney", "cashin", "cashout", "profit");
+            Show(con.getDT(sql, Begin, End, Begin, End, Begin, End), "salemoney", "cashin", "cashout", "profit");
         }
     }
 }

@@ -32,7 +32,7 @@ namespace SYVITOR
             string[] v = ddlsort.SelectedValue.ToString().Split('|');
             string sql = string.Format("select isnull(b.{0}_name,'未设置') as sort_name,count(a.kcorp_id) as kcorpsum from x_kcorp a left join x_{0} b on b.{0}_id=a.{1}" +
                 " where a.kcorp_addtime>=? and a.kcorp_addtime<? group by b.{0}_name order by kcorpsum desc", v[0], v[1]);
-            DataTable dt = GetDT(sql, Begin, End);
+            DataTable dt = con.getDT(sql, Begin, End);
             dt.Columns.Add("bfb", typeof(decimal));
             int all = 0;
             foreach (DataRow r in dt.Rows)

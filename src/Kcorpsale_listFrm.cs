@@ -22,7 +22,7 @@ namespace SYVITOR
                 "(select isnull(sum(b.sale_money),0) from x_sale b where b.sale_kcorp=a.kcorp_id and b.sale_tally=3 and b.sale_addtime>=? and b.sale_addtime<?) as salemoney," +
                 "(select isnull(sum(c.cash_money),0) from x_cash c where c.cash_corp=a.kcorp_id and c.cash_anction=1 and c.cash_state=2 and (c.cash_sort='sale' or c.cash_sort='kcorp') and c.cash_time>=? and c.cash_time<?) as cashmoney" +
                 " from x_kcorp a where (a.kcorp_code like ? or a.kcorp_name like ?)) t where t.salesum>0 or t.cashmoney>0 order by t.salemoney desc";
-            Show(GetDT(sql, Begin, End, Begin, End, Begin, End, Key, Key), "salesum", "salemoney", "cashmoney", "qkmoney");
+            Show(con.getDT(sql, Begin, End, Begin, End, Begin, End, Key, Key), "salesum", "salemoney", "cashmoney", "qkmoney");
         }
     }
 }

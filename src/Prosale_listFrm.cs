@@ -21,7 +21,7 @@ namespace SYVITOR
                 " from x_saleitem a join x_sale c on c.sale_code=a.item_sale join x_product b on b.pro_id=a.item_pro" +
                 " where c.sale_tally=3 and c.sale_addtime>=? and c.sale_addtime<? and (b.pro_code like ? or b.pro_name like ?)" +
                 " group by b.pro_id,b.pro_code,b.pro_name,b.pro_spec,b.pro_sort,b.pro_unit order by item_money desc";
-            Show(GetDT(sql, Begin, End, Key, Key), "salesum", "item_amount", "item_money");
+            Show(con.getDT(sql, Begin, End, Key, Key), "salesum", "item_amount", "item_money");
         }
     }
 }

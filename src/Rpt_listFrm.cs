@@ -2,7 +2,6 @@ using SYVITOR.API;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 namespace SYVITOR
@@ -94,24 +93,6 @@ namespace SYVITOR
                 string key = txtkey.Text.Trim();
                 return "%" + (key == keytip ? "" : key) + "%";
             }
-        }
-
-        /// <summary>
-        /// 执行带 ? 参数的查询（参数按位置）
-        /// </summary>
-        protected DataTable GetDT(string sql, params object[] values)
-        {
-            DataTable dt = new DataTable();
-            using (OleDbConnection conn = new OleDbConnection(con.GetConnectionString()))
-            {
-                OleDbCommand cmd = new OleDbCommand(sql, conn);
-                foreach (object v in values)
-                {
-                    cmd.Parameters.AddWithValue("?", v);
-                }
-                new OleDbDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
         }
 
         /// <summary>

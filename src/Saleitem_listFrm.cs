@@ -22,7 +22,7 @@ namespace SYVITOR
                 " from x_saleitem a join x_sale c on c.sale_code=a.item_sale left join x_product b on b.pro_id=a.item_pro" +
                 " where c.sale_tally=3 and c.sale_addtime>=? and c.sale_addtime<?) t" +
                 " where t.sale_code like ? or t.kcorp_name like ? or t.pro_name like ? order by t.sale_addtime desc,t.item_id";
-            Show(GetDT(sql, Begin, End, Key, Key, Key), "item_amount", "item_money");
+            Show(con.getDT(sql, Begin, End, Key, Key, Key), "item_amount", "item_money");
         }
     }
 }

@@ -22,7 +22,7 @@ namespace SYVITOR
                 "(select isnull(sum(b.sale_money),0) from x_sale b where b.sale_man=a.staff_id and b.sale_tally=3 and b.sale_addtime>=? and b.sale_addtime<?) as salemoney," +
                 "(select isnull(sum(b.sale_cashmoney),0) from x_sale b where b.sale_man=a.staff_id and b.sale_tally=3 and b.sale_addtime>=? and b.sale_addtime<?) as cashmoney" +
                 " from x_staff a where (a.staff_code like ? or a.staff_name like ?)) t where t.salesum>0 order by t.salemoney desc";
-            Show(GetDT(sql, Begin, End, Begin, End, Begin, End, Key, Key), "salesum", "salemoney", "cashmoney", "qkmoney");
+            Show(con.getDT(sql, Begin, End, Begin, End, Begin, End, Key, Key), "salesum", "salemoney", "cashmoney", "qkmoney");
         }
     }
 }

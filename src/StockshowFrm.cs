@@ -22,7 +22,7 @@ namespace SYVITOR
                 "(select isnull(sum(b.pro_amount),0) from x_proinoutitem b where b.pro_code=a.pro_code and b.item_sort<>1 and b.chitty_addtime>=? and b.chitty_addtime<?) as outamount," +
                 "(select isnull(sum(case when b.item_sort=1 then b.pro_amount else -b.pro_amount end),0) from x_proinoutitem b where b.pro_code=a.pro_code and b.chitty_addtime<?) as stock" +
                 " from x_product a where (a.pro_code like ? or a.pro_name like ?)) t order by t.pro_code";
-            Show(GetDT(sql, Begin, End, Begin, End, End, Key, Key), "inamount", "outamount", "stock", "stockmoney");
+            Show(con.getDT(sql, Begin, End, Begin, End, End, Key, Key), "inamount", "outamount", "stock", "stockmoney");
         }
     }
 }

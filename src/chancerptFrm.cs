@@ -24,8 +24,8 @@ namespace SYVITOR
                 "(select count(b.chance_id) from x_chance b where (b.chance_phase=convert(varchar(50),a.phase_id) or b.chance_phase=convert(varchar(50),a.phase_auto)) and b.chance_addtime>=? and b.chance_addtime<?) as chancesum," +
                 "(select isnull(sum(b.chance_money),0) from x_chance b where (b.chance_phase=convert(varchar(50),a.phase_id) or b.chance_phase=convert(varchar(50),a.phase_auto)) and b.chance_addtime>=? and b.chance_addtime<?) as chancemoney" +
                 " from x_phase a order by a.phase_id desc";
-            DataTable dt = GetDT(sql, Begin, End, Begin, End);
-            int all = Convert.ToInt32(GetDT("select count(chance_id) from x_chance where chance_addtime>=? and chance_addtime<?", Begin, End).Rows[0][0]);
+            DataTable dt = con.getDT(sql, Begin, End, Begin, End);
+            int all = Convert.ToInt32(con.getDT("select count(chance_id) from x_chance where chance_addtime>=? and chance_addtime<?", Begin, End).Rows[0][0]);
             dt.Columns.Add("bfb", typeof(decimal));
             foreach (DataRow r in dt.Rows)
             {

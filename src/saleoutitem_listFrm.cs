@@ -22,7 +22,7 @@ namespace SYVITOR
                 " from x_saleoutitem a join x_saleout b on b.saleout_code=a.item_saleout left join x_product c on c.pro_id=a.item_pro" +
                 " where b.saleout_addtime>=? and b.saleout_addtime<?) t" +
                 " where t.saleout_code like ? or t.kcorp_name like ? or t.pro_name like ? order by t.saleout_addtime desc,t.item_id";
-            Show(GetDT(sql, Begin, End, Key, Key, Key), "item_amount", "item_money");
+            Show(con.getDT(sql, Begin, End, Key, Key, Key), "item_amount", "item_money");
         }
     }
 }
