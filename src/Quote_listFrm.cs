@@ -100,6 +100,8 @@ namespace SYVITOR
             ddltally.SelectedValue = tally;
             getColumnsText2();
             getdf2();
+            // The layout saved in 表格设置 (CosetFrm "quote").
+            ColsetFrm.Apply("quote", dv_grid);
         }
         /// <summary>
         /// 权限
@@ -802,7 +804,7 @@ namespace SYVITOR
             string ssqlman_dept = Convert.ToString(dv_grid.CurrentRow.Cells["man_dept"].Value);
             approvemans = "";
             // Only the first quote flow row is read, so the loop below runs once.
-            string sql = "select top 1 * from x_lc where lc_sort='quote'";
+            string sql = "select top 1 * from x_lc where lc_sort='1'";
             System.Data.DataTable dt = con.getDT(sql);
             if (dt.Rows.Count > 0)
             {
