@@ -19,6 +19,11 @@ namespace SYVITOR
         protected string idcol;
         protected string namecol;
         protected DataBaseConn con = new DataBaseConn();
+        /// <summary>只列出 filter 列等于 filterValue 的行（为空时列出全部）</summary>
+        protected string filter;
+        protected string filterValue;
+        /// <summary>为 true 时只能修改，不能添加、删除</summary>
+        bool editonly;
 
         /// <summary>
         /// table 为表名，caption 为名称的标题（如 客户类型）
@@ -68,7 +73,8 @@ namespace SYVITOR
         {
             if (!istree)
             {
-                dv_grid.DataSource = con.getDT("select * from " + table + " order by " + idcol);
+                dv_grid.DataSource = filter == null ? con.getDT("select * from " + table + " order by " + idcol)
+                    : con.getDT("select * from " + table + " where " + filter + "=? order by " + idcol, filterValue);
                 return;
             }
             DataTable dt = con.getDT("select * from " + table + " order by id");
@@ -108,6 +114,15 @@ namespace SYVITOR
         }
 
         /// <summary>
+        /// 只能修改已有的行
+        /// </summary>
+        protected void EditOnly()
+        {
+            editonly = true;
+            lb_add.Visible = lb_del.Visible = false;
+        }
+
+        /// <summary>
         /// 新增或修改一项的窗口；pid 为树形表中上级的 id
         /// </summary>
         protected virtual Form Editor(int id, int pid)
@@ -125,6 +140,10 @@ namespace SYVITOR
         // 添加(N)
         protected void lb_add_LinkClicked(object sender, EventArgs e)
         {
+            if (editonly)
+            {
+                return;
+            }
             ShowEditor(0, SelectedId);
         }
 
@@ -142,7 +161,7 @@ namespace SYVITOR
         protected void lb_del_LinkClicked(object sender, EventArgs e)
         {
             int id = SelectedId;
-            if (id == 0)
+            if (id == 0 || editonly)
             {
                 return;
             }

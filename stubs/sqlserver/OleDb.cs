@@ -4,6 +4,8 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using Npgsql;
 using NpgsqlTypes;
 
@@ -172,8 +174,8 @@ namespace System.Data.OleDb
                         bool proc = Query("select 1 from pg_proc where prokind='p' and proname='" + s.Sql.Replace("'", "''") + "'", false).Rows.Count > 0;
                         Query((proc ? "call " : "select ") + s.Sql + "(" + s.Arg + ")", false);
                         break;
-                    case "backup": Tool("pg_dump", "-Fc -f \"" + s.Arg + "\" \"" + s.Sql + "\""); break;
-                    case "restore": Tool("pg_restore", "--clean --if-exists --single-transaction -d \"" + s.Sql + "\" \"" + s.Arg + "\""); break;
+                    case "backup": Tool("pg_dump", "-Fc -f \"" + Value(s.Arg) + "\" \"" + Value(s.Sql) + "\""); break;
+                    case "restore": Restore(Value(s.Sql), Value(s.Arg)); break;
                     case "noop": break;
                     default:
                         if (s.Sql.Length > 0) Query(s.Sql, true);
@@ -248,18 +250,40 @@ namespace System.Data.OleDb
             return first;
         }
 
+        /// <summary>BACKUP / RESTORE 的库名、文件名：@变量或 ? 参数取其值</summary>
+        string Value(string x)
+        {
+            return x.StartsWith("@") ? Convert.ToString(vars[x.Substring(1)].Value) : x;
+        }
+
         /// <summary>BACKUP / RESTORE DATABASE：用 pg_dump / pg_restore 把数据库写到文件或从文件恢复</summary>
-        void Tool(string exe, string args)
+        string Tool(string exe, string args)
         {
             var b = Connection.Cs;
-            var si = new ProcessStartInfo(exe, "-h " + b.Host + " -p " + b.Port + " -U \"" + b.Username + "\" " + args) { UseShellExecute = false, RedirectStandardError = true };
+            var si = new ProcessStartInfo(exe, "-h " + b.Host + " -p " + b.Port + " -U \"" + b.Username + "\" " + args)
+                { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
             si.EnvironmentVariables["PGPASSWORD"] = b.Password;
             using (var p = Process.Start(si))
             {
-                string err = p.StandardError.ReadToEnd();
+                var err = p.StandardError.ReadToEndAsync();
+                string output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
-                if (p.ExitCode != 0) throw new InvalidOperationException(err);
+                if (p.ExitCode != 0) throw new InvalidOperationException(err.Result);
+                return output;
             }
+        }
+
+        /// <summary>RESTORE：只换回登录用户自己的对象（表、视图、数据）；超级用户建的 T-SQL 函数原样留着</summary>
+        void Restore(string database, string file)
+        {
+            string user = Connection.Cs.Username, list = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllLines(list, Tool("pg_restore", "-l \"" + file + "\"").Split('\n')
+                    .Where(l => l.StartsWith(";") || l.TrimEnd().EndsWith(" " + user)));
+                Tool("pg_restore", "--clean --if-exists --no-owner --single-transaction -L \"" + list + "\" -d \"" + database + "\" \"" + file + "\"");
+            }
+            finally { File.Delete(list); }
         }
     }
 

@@ -177,8 +177,11 @@ namespace System.Data.OleDb
             {
                 s.Kind = w;
                 s.Sql = L(a + 2).Trim('[', ']', '"');
-                for (int j = a; j < b; j++)
+                for (int j = a + 3; j < b; j++)
+                {
                     if (t[j][0] == '\'') { s.Arg = t[j].Substring(1, t[j].Length - 2).Replace("''", "'"); break; }
+                    if (t[j][0] == '@') { s.Arg = t[j]; break; }
+                }
             }
             else if (w == "use" || w == "print" || (w == "alter" && w1 == "database")) s.Kind = "noop";
             else if (w == "delete" && w1 != "from" && L(a + 2) == "from")
