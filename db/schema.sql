@@ -282,6 +282,10 @@ create table x_affair (
   affair_id serial primary key, affair_title varchar(200), affair_content text, affair_date timestamp,
   affair_man int, affair_addtime timestamp);
 
+-- 任务验收点评
+create table x_taskpy (
+  taskpy_id serial primary key, taskpy_task int, taskpy_content varchar(500), taskpy_man int, taskpy_time timestamp);
+
 -- 文档: the file itself in file_content; file_man 上传人, file_manids the staff shared with as |id|
 create table x_file (
   file_id serial primary key, file_name varchar(200), file_filename varchar(200), file_content bytea,
@@ -314,7 +318,6 @@ create table x_salebuyitem (item_id serial primary key);
 create table x_taskitem (
   item_id serial primary key, item_task varchar(50), item_pro int, item_amount numeric(18,2), item_remark varchar(200));
 create table x_taskjs (taskjs_id serial primary key);
-create table x_taskpy (taskpy_id serial primary key);
 create table x_tc (tc_id serial primary key);
 create table x_tcrate (tcrate_id serial primary key);
 create table x_transportsort (transportsort_id serial primary key, transportsort_name varchar(50));

@@ -93,11 +93,17 @@ namespace SYVITOR.Tests
         /// <summary>
         /// Opens the login window as the program does, types the account and logs in; while the main window is
         /// open, inside runs on it, then the main window is closed; other windows go to onWindow. Returns the messages shown.
+        /// A role (its name) other than the first listed is chosen in the login window's role list.
         /// </summary>
-        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false, Action<Form> onWindow = null)
+        public static List<string> LogIn(string user, string pwd, Action<MainFrm> inside = null, bool remember = false, Action<Form> onWindow = null, string role = null)
         {
             var login = new Login();
             login.Show();
+            if (role != null)
+            {
+                var roles = Find<ComboBox>(login, "comboxRole");
+                roles.SelectedIndex = roles.FindStringExact(role);
+            }
             Find<TextBox>(login, "txtUserName").Text = user;
             Find<TextBox>(login, "txtPwd").Text = pwd;
             Find<CheckBox>(login, "cb").Checked = remember;
