@@ -28,7 +28,7 @@ namespace SYVITOR.Tests
 
         public void Dispose()
         {
-            Ui.Sql("delete from x_task where task_title like 'OW-%';delete from x_pm where pm_name like 'OW-%';"
+            Ui.Sql("delete from x_taskpy where taskpy_content like 'OW-%';delete from x_task where task_title like 'OW-%';delete from x_pm where pm_name like 'OW-%';"
                 + "delete from x_plan where plan_title like 'OW-%';delete from x_affair where affair_title like 'OW-%';"
                 + "delete from x_file where file_name like 'OW-%';delete from x_sale where sale_code like 'OW-%';"
                 + "delete from x_staff where logonname in ('owmate','owboss');"
@@ -49,6 +49,13 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "btn_selectman_Click");
                     Ui.Call(w, "btn_save_Click");
                 });
+                Ui.Menu(m, "tmpm3").PerformClick();
+                Assert.True(Shows(m, "pm_name", "OW-项目"));
+                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                {
+                    Ui.Find<Control>(w, "txtcontent").Text = "OW-描述";
+                    Ui.Call(w, "btn_save_Click");
+                });
                 Ui.Menu(m, "tmmycreatetask").PerformClick();
                 Run(() => Ui.Call(Screen(m), "lb_add_Clicked"), w =>
                 {
@@ -59,32 +66,64 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "btn_save_Click");
                 });
                 Assert.True(Shows(m, "task_title", "OW-任务"));
+                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                {
+                    Ui.Find<Control>(w, "txtcontent").Text = "OW-内容";
+                    Ui.Call(w, "btn_save_Click");
+                });
+                Ui.Menu(m, "tmfztask").PerformClick();
+                Assert.True(Shows(m, "task_title", "OW-任务"));
+                // 所有任务 has no menu item: the 办公自动化 pane opens it by name, as here.
+                Ui.Find<Control>(m, "txtformname").Text = "task_list";
+                Ui.Find<Button>(m, "button1").PerformClick();
+                Assert.True(Shows(m, "task_title", "OW-任务"));
             });
-            Saw("保存数据成功!", "保存数据成功!");
+            Saw("保存数据成功!", "保存数据成功!", "保存数据成功!", "保存数据成功!");
+            Assert.Equal("OW-描述", Ui.Sql("select pm_content from x_pm where pm_name='OW-项目'"));
+            Assert.Equal("OW-内容", Ui.Sql("select task_content from x_task where task_title='OW-任务'"));
             Assert.Equal("OW-项目", Ui.Sql("select pm_name from x_pm where pm_id=(select task_pm from x_task where task_title='OW-任务')"));
 
             bool inProject = false, done = false;
             As("owmate", "业务员", m =>
             {
+                // accepted from the home screen's 我参与的任务, completed from 分配给我的任务
+                var home = Screen(m);
+                var grid = Ui.Find<DataGridView>(home, "dv_grid4");
+                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["task_title2"].Value) == "OW-任务");
+                var view = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "操作");
+                grid.CurrentCell = row.Cells["task_title2"];
+                Run(() => Ui.Call(home, "dv_grid4_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(view.Index, row.Index, view.Width - 3, 5,
+                    new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))), w => Step(w, "btn_accept"));
                 Ui.Menu(m, "tmpm4").PerformClick();
                 inProject = Shows(m, "pm_name", "OW-项目");
                 Ui.Menu(m, "tmmytask").PerformClick();
                 Assert.True(Shows(m, "task_title", "OW-任务"));
-                var list = Screen(m);
-                Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
-                {
-                    foreach (var step in new[] { "btn_accept", "btn_finish" })
-                    {
-                        Assert.True(Ui.Find<Button>(w, step).Enabled, step);
-                        Ui.Call(w, step + "_Click");
-                    }
-                    w.Close();
-                });
+                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w => Step(w, "btn_finish"));
                 done = Shows(m, "state_name", "已完成");
             });
             Saw("任务已接受!", "任务已提交完成!");
             Assert.True(inProject);
             Assert.True(done);
+        }
+
+        [Fact]
+        public void CompletedTaskIsCheckedByItsCreatorWithAComment()
+        {
+            Ui.Sql("insert into x_task(task_title,task_oper,task_fzman,task_manids,task_state,task_addtime) values('OW-验收',1,1,'',3,@p0)", DateTime.Now);
+            As("admin", "系统管理员", m =>
+            {
+                Ui.Menu(m, "tmmycreatetask").PerformClick();
+                Assert.True(Shows(m, "task_title", "OW-验收"));
+                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                {
+                    Ui.Call(w, "btn_check_Click");
+                    Ui.Find<Control>(w, "txtpy").Text = "OW-很好";
+                    Step(w, "btn_check");
+                });
+                Assert.True(Shows(m, "state_name", "验收并点评"));
+            });
+            Saw("请填写验收点评!", "验收成功!");
+            Assert.Equal("OW-很好", Ui.Sql("select taskpy_content from x_taskpy where taskpy_task=(select task_id from x_task where task_title='OW-验收')"));
         }
 
         [Fact]
@@ -97,13 +136,19 @@ namespace SYVITOR.Tests
                 Ui.Find<Control>(Screen(m), "txttitle").Text = "OW-计划";
                 Ui.Call(Screen(m), "btn_save_Click");
                 mine = Shows(m, "plan_title", "OW-计划");
+                Ui.Call(Screen(m), "lb_update_Clicked");
+                Ui.Find<CheckBox>(Screen(m), "cbzd").Checked = true;
+                Ui.Call(Screen(m), "btn_save_Click");
+                Assert.True(Shows(m, "zd_name", "是"));
             });
             As("owboss", "部门经理", m =>
             {
                 Ui.Menu(m, "tmxplan").PerformClick();
                 subordinates = Shows(m, "plan_title", "OW-计划");
+                Ui.Call(Screen(m), "lb_update_Clicked");
+                Assert.False(Ui.Find<Button>(Screen(m), "btn_save").Enabled);
             });
-            Saw("保存数据成功!");
+            Saw("保存数据成功!", "保存数据成功!");
             Assert.True(mine);
             Assert.True(subordinates);
         }
@@ -121,13 +166,24 @@ namespace SYVITOR.Tests
                 });
                 Ui.Menu(m, "tmmyaffair").PerformClick();
                 mine = Shows(m, "affair_title", "OW-日报");
+                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                {
+                    Ui.Find<Control>(w, "txtcontent").Text = "OW-工作";
+                    Ui.Call(w, "btn_save_Click");
+                });
             });
             As("owboss", "部门经理", m =>
             {
                 Ui.Menu(m, "tmxaffair").PerformClick();
                 subordinates = Shows(m, "affair_title", "OW-日报");
+                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                {
+                    Assert.Equal("OW-工作", Ui.Find<Control>(w, "txtcontent").Text);
+                    Assert.False(Ui.Find<Button>(w, "btn_save").Enabled);
+                    w.Close();
+                });
             });
-            Saw("保存数据成功!");
+            Saw("保存数据成功!", "保存数据成功!");
             Assert.True(mine);
             Assert.True(subordinates);
         }
@@ -183,6 +239,29 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
+        public void OnlyTheOwnerDeletesAProjectPlanDailyReportOrDocument()
+        {
+            var mate = Ui.Sql("select staff_id from x_staff where logonname='owmate'");
+            Ui.Sql("insert into x_pm(pm_name,pm_oper) values('OW-P1',1),('OW-P2',@p0);insert into x_plan(plan_title,plan_man) values('OW-L1',1);"
+                + "insert into x_affair(affair_title,affair_man,affair_date) values('OW-A1',1,now());"
+                + "insert into x_file(file_name,file_man,file_manids) values('OW-F1',1,''),('OW-F2',@p0,'')", mate);
+            As("admin", "系统管理员", m =>
+            {
+                foreach (var s in new[] { "tmpm1 pm_name OW-P2", "tmpm1 pm_name OW-P1", "tmmyplan plan_title OW-L1",
+                    "tmmyaffair affair_title OW-A1", "tmfile file_name OW-F2", "tmfile file_name OW-F1" }.Select(x => x.Split(' ')))
+                {
+                    Ui.Menu(m, s[0]).PerformClick();
+                    Assert.True(Shows(m, s[1], s[2]), s[2]);
+                    Run(() => Ui.Call(Screen(m), "lb_del_Clicked"), null);
+                }
+            });
+            Saw("不是自己创建的,不能删除！", "不是自己上传的文档,不能删除！", "确认要删除此数据吗？", "操作成功!", "确认要删除此数据吗？", "操作成功!",
+                "确认要删除此数据吗？", "操作成功!", "确认要删除此数据吗？", "操作成功!");
+            Assert.Equal(2L, Ui.Sql("select (select count(*) from x_pm where pm_name like 'OW-%')+(select count(*) from x_plan where plan_title like 'OW-%')"
+                + "+(select count(*) from x_affair where affair_title like 'OW-%')+(select count(*) from x_file where file_name like 'OW-%')"));
+        }
+
+        [Fact]
         public void DeletingAnInstallationTaskSetsItsOrderBackToNotDispatched()
         {
             Ui.Sql("insert into x_sale(sale_code,sale_fhaz,sale_azstate,sale_addtime) values('OW-S',3,2,@p0);"
@@ -221,6 +300,14 @@ namespace SYVITOR.Tests
         static Form Screen(MainFrm main)
         {
             return (Form)Ui.Find<Control>(main, "Panelm").Controls.Cast<Control>().Last();
+        }
+
+        /// <summary>Clicks the task window's button, which its state must allow, and closes the window.</summary>
+        static void Step(Form task, string button)
+        {
+            Assert.True(Ui.Find<Button>(task, button).Enabled, button);
+            Ui.Call(task, button + "_Click");
+            task.Close();
         }
 
         /// <summary>In the staff picker, finds the colleague and picks them; false for any other window.</summary>
