@@ -72,8 +72,6 @@ create table x_pm (
   pm_addtime timestamp);
 create table x_linktitle (linktitle_id serial primary key, linktitle_name varchar(100));
 create table x_phase (phase_id serial primary key, phase_name varchar(50), phase_auto int);
--- 联系人标签 (客户标签 are x_kcorptag; tag_listFrm("linkman"))
-create table x_linkmantag (linkmantag_id serial primary key, linkmantag_name varchar(50));
 create table x_processitem (
   item_id serial primary key, item_process varchar(50), item_name varchar(50), item_man varchar(50));
 
@@ -311,7 +309,8 @@ create table x_handle (
 create table x_income (
   income_id serial primary key, income_cause int default 0, income_money numeric(18,2), income_time timestamp,
   income_man int, income_remark varchar(500), income_oper varchar(50));
-create table x_kcorptag (kcorptag_id serial primary key, kcorptag_name varchar(50));
+-- 标签: kcorptag_sort 'kcorp' 客户标签, 'linkman' 联系人标签 (tag_listFrm)
+create table x_kcorptag (kcorptag_id serial primary key, kcorptag_name varchar(50), kcorptag_sort varchar(20));
 create table x_payout (
   payout_id serial primary key, payout_cause int default 0, payout_money numeric(18,2), payout_time timestamp,
   payout_man int, payout_remark varchar(500), payout_oper varchar(50));

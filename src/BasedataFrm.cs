@@ -20,6 +20,9 @@ namespace SYVITOR
         bool saved;
         DataBaseConn con = new DataBaseConn();
         public event EventHandler refreshData;
+        /// <summary>新增的行此列取 filterValue（如标签的 kcorptag_sort），为空时不设</summary>
+        public string filter;
+        public string filterValue;
 
         public BasedataFrm(string table, string caption, int id, int pid)
         {
@@ -62,6 +65,10 @@ namespace SYVITOR
                 if (namecol == "name")
                 {
                     con.getExec("insert into " + table + "(pid,name) values(?,?)", pid, name);
+                }
+                else if (filter != null)
+                {
+                    con.getExec("insert into " + table + "(" + namecol + "," + filter + ") values(?,?)", name, filterValue);
                 }
                 else
                 {

@@ -127,7 +127,10 @@ namespace SYVITOR
         /// </summary>
         protected virtual Form Editor(int id, int pid)
         {
-            return new BasedataFrm(table, caption, id, pid);
+            BasedataFrm frm = new BasedataFrm(table, caption, id, pid);
+            frm.filter = filter;
+            frm.filterValue = filterValue;
+            return frm;
         }
 
         private void ShowEditor(int id, int pid)

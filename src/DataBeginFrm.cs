@@ -75,22 +75,23 @@ namespace SYVITOR
                         // All statements are joined with ';' into one batch and sent in a single
                         // getExec call. The date is inserted as a quoted literal in the yyyy-MM-dd
                         // form built above.
-                        sql += "delete x_buy where buy_addtime < '" + endtime + "';";
                         // Item rows are matched to their header through the code column and
-                        // filtered by the header's time, because no item-level timestamp is used.
+                        // filtered by the header's time, because no item-level timestamp is used;
+                        // so they go before their header does.
                         sql += "delete a from x_buyitem a left join x_buy b on a.item_buy=b.buy_code where b.buy_addtime<'" + endtime + "';";
+                        sql += "delete x_buy where buy_addtime < '" + endtime + "';";
                         sql += "delete x_cash where cash_time<'" + endtime + "';";
                         sql += "delete x_chance where chance_addtime<'" + endtime + "';";
                         sql += "delete x_finance where finance_time<'" + endtime + "';";
-                        sql += "delete x_ly where ly_addtime<'" + endtime + "';";
                         sql += "delete  a from x_lyitem a left join x_ly b on a.item_ly=b.ly_code where b.ly_addtime<'" + endtime + "';";
+                        sql += "delete x_ly where ly_addtime<'" + endtime + "';";
                         sql += "delete x_proinoutitem where chitty_addtime<'" + endtime + "';";
-                        sql += "delete x_quote where quote_addtime<'" + endtime + "';";
                         sql += "delete a from x_quoteitem a left join x_quote b on a.item_quote=b.quote_code where b.quote_addtime<'" + endtime + "';";
-                        sql += "delete x_sale where sale_addtime<'" + endtime + "';";
+                        sql += "delete x_quote where quote_addtime<'" + endtime + "';";
                         sql += "delete a from x_saleitem  a left join x_sale b on a.item_sale=b.sale_code where b.sale_addtime<'" + endtime + "';";
-                        sql += "delete x_saleout where saleout_addtime<'" + endtime + "';";
+                        sql += "delete x_sale where sale_addtime<'" + endtime + "';";
                         sql += "delete a from x_saleoutitem  a left join x_saleout b on a.item_saleout=b.saleout_code where b.saleout_addtime<'" + endtime + "';";
+                        sql += "delete x_saleout where saleout_addtime<'" + endtime + "';";
                         sql += "delete x_service where service_time<'" + endtime + "';";
                         sql += "delete x_unusual where unusual_time<'" + endtime + "';";
                         // The batch goes through con.getExec, not through myCmd.

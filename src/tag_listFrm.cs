@@ -1,13 +1,15 @@
 namespace SYVITOR
 {
     /// <summary>
-    /// 标签设置："kcorp" 为客户标签（x_kcorptag），"linkman" 为联系人标签（x_linkmantag）。
+    /// 标签设置：x_kcorptag 中 kcorptag_sort 为 "kcorp"（客户标签）或 "linkman"（联系人标签）的一组。
     /// </summary>
     public class tag_listFrm : Basedata_listFrm
     {
         public tag_listFrm(string sort)
-            : base("x_" + sort + "tag", sort == "kcorp" ? "客户标签" : "联系人标签")
+            : base("x_kcorptag", sort == "kcorp" ? "客户标签" : "联系人标签")
         {
+            filter = "kcorptag_sort";
+            filterValue = sort;
         }
     }
 }

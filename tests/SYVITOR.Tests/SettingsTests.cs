@@ -14,7 +14,7 @@ namespace SYVITOR.Tests
     public class SettingsTests : IDisposable
     {
         static readonly string[] Lists = { "x_dept", "x_ksort", "x_source", "x_industry", "x_area", "x_city", "x_kcorptag",
-            "x_linkmantag", "x_phase", "x_filesort", "x_invoicesort", "x_paysort", "x_servicesort", "x_pmsort", "x_applysort" };
+            "x_kcorptag", "x_phase", "x_filesort", "x_invoicesort", "x_paysort", "x_servicesort", "x_pmsort", "x_applysort" };
 
         public SettingsTests() { Ui.Reset(); }
 
@@ -199,6 +199,22 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
+        public void InitialisationBeforeADateDeletesOlderRecordsWithTheirItems()
+        {
+            Ui.Sql("insert into x_quote(quote_code,quote_addtime) values('设置测试Q1',@p0),('设置测试Q2',@p1);"
+                + "insert into x_quoteitem(item_quote) values('设置测试Q1'),('设置测试Q2')", DateTime.Today.AddYears(-2), DateTime.Today);
+            Dialog<DatabeginFrm>("tmDatabegin", f =>
+            {
+                Ui.Find<RadioButton>(f, "rb1").Checked = true;
+                Ui.Find<DateTimePicker>(f, "txtendtime").Value = DateTime.Today.AddYears(-1);
+                Ui.Call(f, "btn_ok_Click");
+            });
+            var left = Ui.Sql("select string_agg(item_quote||'/'||coalesce((select quote_code from x_quote where quote_code=item_quote),''), ',') from x_quoteitem where item_quote like '设置测试%'");
+            Ui.Sql("delete from x_quoteitem where item_quote like '设置测试%';delete from x_quote where quote_code like '设置测试%'");
+            Assert.Equal("设置测试Q2/设置测试Q2", left);
+        }
+
+        [Fact]
         public void CustomColumnIsRenamedAndTurnedOn()
         {
             Dialog<DF_listFrm>("tmdfcorp", f =>
@@ -295,6 +311,7 @@ namespace SYVITOR.Tests
                 name = "设置测试";
                 Ui.Call(list, "lb_add_LinkClicked");
                 Assert.Equal(1, Count(list.Table, "设置测试"));
+                if (list is tag_listFrm) Assert.Equal(list.Text.StartsWith("客户") ? "kcorp" : "linkman", Ui.Sql("select kcorptag_sort from x_kcorptag where kcorptag_name='设置测试'"));
                 Select(list, "设置测试");
                 name = "设置测试改";
                 Ui.Call(list, "lb_update_LinkClicked");
