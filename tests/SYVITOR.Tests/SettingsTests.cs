@@ -311,6 +311,7 @@ namespace SYVITOR.Tests
                 name = "设置测试";
                 Ui.Call(list, "lb_add_LinkClicked");
                 Assert.Equal(1, Count(list.Table, "设置测试"));
+                if (list is Dept_listFrm) Assert.Equal(1L, Ui.Sql("select count(*) from dbo.f_cid(1) c join x_dept d on d.id=c.id where d.name='设置测试'"));
                 if (list is tag_listFrm) Assert.Equal(list.Text.StartsWith("客户") ? "kcorp" : "linkman", Ui.Sql("select kcorptag_sort from x_kcorptag where kcorptag_name='设置测试'"));
                 Select(list, "设置测试");
                 name = "设置测试改";
