@@ -50,6 +50,8 @@ namespace SYVITOR
             Bind(ddlcity, "select city_id,city_name from x_city order by city_id");
             Bind(ddlman, "select staff_id,staff_name from x_staff order by staff_id");
             ddlman.SelectedValue = Login.MainUid;
+            // A new customer starts 正常 (state 1), as imported ones do.
+            ddlstate.SelectedValue = "1";
             getColumnsText();
             txtcode.Text = getcode();
             getdata();
