@@ -152,6 +152,9 @@ namespace SYVITOR
             // 
             // kryptonPanel2
             // 
+            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.kryptonPanel2.Name = "kryptonPanel2";
+            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             this.lbmoney.Location = new System.Drawing.Point(8, 8);
             this.lbmoney.Name = "lbmoney";
             this.lbmoney.Size = new System.Drawing.Size(300, 20);
@@ -170,9 +173,6 @@ namespace SYVITOR
             this.btn_save.Values.Text = "保 存";
             this.btn_save.Click += new System.EventHandler(this.btn_save_Click);
             this.kryptonPanel2.Controls.Add(this.btn_save);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             // 
             // dv_item
             // 

@@ -186,19 +186,27 @@ namespace SYVITOR
                 cmd.Transaction = conn.BeginTransaction();
                 try
                 {
-                    Exec(cmd, "delete from x_buyitem where item_buy=?", buy_code);
-                    Exec(cmd, "delete from x_finance where finance_sort='buy' and finance_chittycode=?", buy_code);
-                    Exec(cmd, "delete from x_buy where buy_code=?", buy_code);
-                    Exec(cmd, "insert into x_buy(buy_code,buy_corp,buy_linkman,buy_mobile,buy_add,buy_sort,buy_money,buy_billmoney,buy_cashmoney,buy_invoice,buy_paysort,buy_tally,buy_man,buy_mademan,buy_remark,buy_addtime) values(?,?,?,?,?,1,?,0,0,?,?,1,?,?,?,?)",
-                        code, ddlcorp.SelectedValue, txtlinkman.Text.Trim(), txtmobile.Text.Trim(), txtadd.Text.Trim(), money,
-                        ddlinvoice.SelectedValue ?? -1, ddlpaysort.SelectedValue ?? -1, ddlman.SelectedValue ?? int.Parse(Login.MainUid), Login.Rolename, txtremark.Text, txttime.Value.Date);
+                    object[] values = { ddlcorp.SelectedValue, txtlinkman.Text.Trim(), txtmobile.Text.Trim(), txtadd.Text.Trim(), money, ddlinvoice.SelectedValue ?? -1,
+                        ddlpaysort.SelectedValue ?? -1, ddlman.SelectedValue ?? int.Parse(Login.MainUid), txtremark.Text, txttime.Value.Date, code };
+                    if (buy_code == "")
+                    {
+                        Exec(cmd, "insert into x_buy(buy_corp,buy_linkman,buy_mobile,buy_add,buy_money,buy_invoice,buy_paysort,buy_man,buy_remark,buy_addtime,buy_code,buy_sort,buy_billmoney,buy_cashmoney,buy_tally,buy_mademan) values(?,?,?,?,?,?,?,?,?,?,?,1,0,0,1,?)",
+                            values[0], values[1], values[2], values[3], values[4], values[5], values[6], values[7], values[8], values[9], values[10], Login.Rolename);
+                        Exec(cmd, "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_billmoney,finance_tally,finance_time,finance_oper,finance_opertime) values(?,'buy',?,?,0,1,?,?,?)",
+                            ddlcorp.SelectedValue, code, money, txttime.Value.Date, Login.Rolename, DateTime.Now);
+                    }
+                    else
+                    {
+                        Exec(cmd, "update x_buy set buy_corp=?,buy_linkman=?,buy_mobile=?,buy_add=?,buy_money=?,buy_invoice=?,buy_paysort=?,buy_man=?,buy_remark=?,buy_addtime=? where buy_code=?", values);
+                        Exec(cmd, "update x_finance set finance_corp=?,finance_money=?,finance_time=? where finance_sort='buy' and finance_chittycode=?", ddlcorp.SelectedValue, money, txttime.Value.Date, code);
+                    }
+                    // 明细整单重写
+                    Exec(cmd, "delete from x_buyitem where item_buy=?", code);
                     foreach (DataRow row in rows)
                     {
                         Exec(cmd, "insert into x_buyitem(item_buy,item_pro,item_amount,item_price,item_remark) values(?,?,?,?,?)",
                             code, row["item_pro"], Num(row["item_amount"]), Num(row["item_price"]), row["item_remark"].ToString());
                     }
-                    Exec(cmd, "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_billmoney,finance_tally,finance_time,finance_oper,finance_opertime) values(?,'buy',?,?,0,1,?,?,?)",
-                        ddlcorp.SelectedValue, code, money, txttime.Value.Date, Login.Rolename, DateTime.Now);
                     cmd.Transaction.Commit();
                 }
                 catch (Exception)

@@ -49,6 +49,9 @@ namespace SYVITOR
             // 
             // kryptonPanel2
             // 
+            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.kryptonPanel2.Name = "kryptonPanel2";
+            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             this.btn_save.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btn_save.Location = new System.Drawing.Point(682, 5);
             this.btn_save.Name = "btn_save";
@@ -63,9 +66,6 @@ namespace SYVITOR
             this.btn_search.Values.Text = "搜 索";
             this.btn_search.Click += new System.EventHandler(this.btn_search_Click);
             this.kryptonPanel2.Controls.Add(this.btn_search);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             // 
             // dv_grid
             // 

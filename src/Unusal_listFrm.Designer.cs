@@ -86,6 +86,9 @@ namespace SYVITOR
             // 
             // kryptonPanel2
             // 
+            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.kryptonPanel2.Name = "kryptonPanel2";
+            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             this.btn_export.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btn_export.Location = new System.Drawing.Point(682, 5);
             this.btn_export.Name = "btn_export";
@@ -107,9 +110,6 @@ namespace SYVITOR
             this.btn_add.Values.Text = "添加(N)";
             this.btn_add.Click += new System.EventHandler(this.btn_add_Click);
             this.kryptonPanel2.Controls.Add(this.btn_add);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             // 
             // dv_grid
             // 

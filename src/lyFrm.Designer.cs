@@ -94,6 +94,9 @@ namespace SYVITOR
             // 
             // kryptonPanel2
             // 
+            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.kryptonPanel2.Name = "kryptonPanel2";
+            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             this.btn_close.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btn_close.Location = new System.Drawing.Point(682, 5);
             this.btn_close.Name = "btn_close";
@@ -115,9 +118,6 @@ namespace SYVITOR
             this.btn_task.Values.Text = "选择任务";
             this.btn_task.Click += new System.EventHandler(this.btn_task_Click);
             this.kryptonPanel2.Controls.Add(this.btn_task);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(760, 36);
             // 
             // dv_item
             // 

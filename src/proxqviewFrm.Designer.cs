@@ -61,6 +61,9 @@ namespace SYVITOR
             // 
             // kryptonPanel2
             // 
+            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.kryptonPanel2.Name = "kryptonPanel2";
+            this.kryptonPanel2.Size = new System.Drawing.Size(600, 36);
             this.btn_close.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btn_close.Location = new System.Drawing.Point(522, 5);
             this.btn_close.Name = "btn_close";
@@ -82,9 +85,6 @@ namespace SYVITOR
             this.btn_yes.Values.Text = "同 意";
             this.btn_yes.Click += new System.EventHandler(this.btn_yes_Click);
             this.kryptonPanel2.Controls.Add(this.btn_yes);
-            this.kryptonPanel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.kryptonPanel2.Name = "kryptonPanel2";
-            this.kryptonPanel2.Size = new System.Drawing.Size(600, 36);
             // 
             // dv_grid
             // 

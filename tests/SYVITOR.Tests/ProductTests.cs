@@ -82,11 +82,16 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "ddlcorp_SelectionChangeCommitted");
                     Assert.Equal("张三", Ui.Find<Control>(w, "txtlinkman").Text);
                     Ui.Find<Control>(w, "txtremark").Text = "PT-采购";
-                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 5, 12.5m, "");
+                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 4, 12.5m, "");
                     Ui.Call(w, "btn_save_Click");
                 });
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
                 grid.CurrentCell = grid[1, 0];
+                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                {
+                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows[0]["item_amount"] = 5;
+                    Ui.Call(w, "btn_save_Click");
+                });
                 foreach (var step in new[] { "lb_tally_LinkClicked", "lb_notally_LinkClicked", "lb_del_Clicked" })
                 {
                     Ui.Call(list, step);
@@ -94,7 +99,7 @@ namespace SYVITOR.Tests
                     if (grid.RowCount > 0) grid.CurrentCell = grid[1, 0];
                 }
             });
-            Assert.Equal(new[] { "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
             Assert.Equal(new object[] { 5m, 0m, 0m }, stock);
             Assert.Equal(0L, Ui.Sql("select count(*) from x_buy where buy_remark='PT-采购'"));
         }
