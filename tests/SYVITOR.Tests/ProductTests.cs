@@ -42,7 +42,7 @@ namespace SYVITOR.Tests
             Image reopened = null;
             var shown = Screen("tmpro", list =>
             {
-                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
                     if (w is Prosort_listFrm) { Ui.Find<Control>(w, "txtname").Text = "PT-类"; Ui.Call(w, "lb_add_LinkClicked"); w.Close(); return; }
                     if (w is UnitFrm) { Ui.Find<Control>(w, "txtname").Text = "PT-台"; Ui.Call(w, "btn_save_Click"); return; }
@@ -58,7 +58,7 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "btn_save_Click");
                     w.Close();
                 });
-                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened = Field<PictureBox>(w, "pic1").Image; w.Close(); });
+                Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened = Field<PictureBox>(w, "pic1").Image; w.Close(); });
             });
             Assert.Equal(new[] { "保存数据成功!", "操作成功!" }, shown);
             Assert.Equal("PT-类|PT-台", Ui.Sql("select (select name from x_prosort where id=pro_sort) || '|' || (select unit_name from x_unit where unit_id=pro_unit) from x_product where pro_name='PT-泵'"));
@@ -75,7 +75,7 @@ namespace SYVITOR.Tests
             var stock = new List<object>();
             var shown = Screen("tmbuy", list =>
             {
-                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
                     var corps = Field<ComboBox>(w, "ddlcorp");
                     corps.SelectedValue = corp;
@@ -87,7 +87,7 @@ namespace SYVITOR.Tests
                 });
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
                 grid.CurrentCell = grid[1, 0];
-                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                 {
                     ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows[0]["item_amount"] = 5;
                     Ui.Call(w, "btn_save_Click");
@@ -114,7 +114,7 @@ namespace SYVITOR.Tests
             {
                 var shown = Screen("tn_ly", list =>
                 {
-                    Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                    Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                     {
                         if (w is task_selectFrm)
                         {
@@ -145,7 +145,7 @@ namespace SYVITOR.Tests
         [Fact]
         public void EmptyProductNameIsRefused()
         {
-            var shown = Screen("tmpro", list => Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Call(w, "btn_save_Click"); w.Close(); }));
+            var shown = Screen("tmpro", list => Drive(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Call(w, "btn_save_Click"); w.Close(); }));
             Assert.Equal(new[] { "请填写商品名称!" }, shown);
         }
 
@@ -156,9 +156,9 @@ namespace SYVITOR.Tests
             var shown = Screen("tmcorp", list =>
             {
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Find<Control>(w, "txtname").Text = "PT-供应商"; Ui.Call(w, "btn_save_Click"); });
+                Drive(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Find<Control>(w, "txtname").Text = "PT-供应商"; Ui.Call(w, "btn_save_Click"); });
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["corp_name"].Value == "PT-供应商").Cells["corp_name"];
-                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w => { Ui.Find<Control>(w, "txttel").Text = "010-7654321"; Ui.Call(w, "btn_save_Click"); });
+                Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { Ui.Find<Control>(w, "txttel").Text = "010-7654321"; Ui.Call(w, "btn_save_Click"); });
                 Ui.Find<Control>(list, "txtkey").Text = "7654321";
                 Ui.Call(list, "btn_search_Click");
                 found.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["corp_name"].Value));
@@ -220,7 +220,7 @@ namespace SYVITOR.Tests
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
                     Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_code"].Value == "PT-T2")));
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_code"].Value == "PT-T2").Cells["task_title"];
-                    Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                    Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                     {
                         listed = (string)Ui.Find<DataGridView>(w, "dv_grid").Rows[0].Cells["pro_name"].Value;
                         Ui.Call(w, "btn_yes_Click");
@@ -241,14 +241,26 @@ namespace SYVITOR.Tests
                 + "select pro_id from x_product where pro_code=@p0", code, stock));
         }
 
-        /// <summary>Logs in, opens the screen of the menu item in the main area and hands it to use; returns the messages.</summary>
+        /// <summary>
+        /// Logs in, opens the screen of the menu item (or 商品管理 pane node) in the main area and hands it to use;
+        /// returns the messages. The windows that open meanwhile go to the handler Drive names.
+        /// </summary>
         static List<string> Screen(string item, Action<Form> use)
         {
             return Ui.LogIn("admin", "123456", main =>
             {
                 if (item.StartsWith("tn_")) Node(main, item); else Ui.Menu(main, item).PerformClick();
                 use((Form)Ui.Find<Control>(main, "Panelm").Controls[0]);
-            }).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+            }, onWindow: w => { if (w.TopLevel && windows != null) windows(w); }).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+        }
+
+        static Action<Form> windows;
+
+        /// <summary>Runs the action with the windows it opens handed to onWindow, all messages going to the one log of Screen.</summary>
+        static void Drive(Action action, Action<Form> onWindow)
+        {
+            windows = onWindow;
+            try { action(); } finally { windows = null; }
         }
 
         /// <summary>Clicks the label of the node in the 商品管理 pane of the navigation bar.</summary>
