@@ -262,6 +262,55 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
+        public void DispatchedTaskCarriesItsTicketOrItsOrdersInstallation()
+        {
+            int kcorp = (int)Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_man,kcorp_addtime) values('OW-客户',0,@p0) returning kcorp_id", DateTime.Today);
+            int service = (int)Ui.Sql("insert into x_service(service_corp,service_linkman,service_tel,service_style,service_state,service_main,service_time,service_remark)"
+                + " values(@p0,'张三','13800000000',2,1,1,@p1,'OW-故障') returning service_id", kcorp, DateTime.Today);
+            Ui.Sql("insert into x_sale(sale_code,sale_kcorp,sale_linkman,sale_mobile,sale_tally,sale_fhaz,sale_azstate,sale_endtime,sale_addtime)"
+                + " values('OW-S2',@p0,'李四','13900000000',3,2,1,@p1,@p2)", kcorp, DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"), DateTime.Today);
+            string content = null;
+            try
+            {
+                As("admin", "系统管理员", m =>
+                {
+                    Ui.Menu(m, "tmservice").PerformClick();
+                    Assert.True(Shows(m, "service_remark", "OW-故障"));
+                    Run(() => Ui.Call(Screen(m), "lb_pd_LinkClicked"), w =>
+                    {
+                        if (w is Task_listFrm)
+                        {
+                            Ui.Call(w, "lb_add_Clicked");
+                            w.Close();
+                            return;
+                        }
+                        content = Ui.Find<Control>(w, "txtcontent").Text;
+                        Ui.Find<Control>(w, "txttitle").Text = "OW-派工";
+                        Ui.Call(w, "btn_save_Click");
+                    });
+                    Ui.Menu(m, "tmsaleaz").PerformClick();
+                    Assert.True(Shows(m, "sale_code", "OW-S2"));
+                    Run(() => Ui.Call(Screen(m), "tm_task_Click"), w =>
+                    {
+                        Ui.Find<Control>(w, "txttitle").Text = "OW-安装2";
+                        Ui.Call(w, "btn_save_Click");
+                    });
+                    Assert.Equal(2, Ui.Sql("select sale_azstate from x_sale where sale_code='OW-S2'"));
+                    Run(() => Ui.Call(Screen(m), "tm_task_Click"), w => Step(w, "btn_accept"));
+                    Run(() => Ui.Call(Screen(m), "tm_task_Click"), w => Step(w, "btn_finish"));
+                });
+            }
+            finally
+            {
+                Ui.Sql("delete from x_service where service_id=@p0;delete from x_kcorp where kcorp_id=@p1", service, kcorp);
+            }
+            Saw("保存数据成功!", "保存数据成功!", "任务已接受!", "任务已提交完成!");
+            Assert.Equal("客户：OW-客户  联系人：张三  电话：13800000000", content);
+            Assert.Equal(service, Ui.Sql("select task_service from x_task where task_title='OW-派工'"));
+            Assert.Equal(3, Ui.Sql("select sale_azstate from x_sale where sale_code='OW-S2'"));
+        }
+
+        [Fact]
         public void DeletingAnInstallationTaskSetsItsOrderBackToNotDispatched()
         {
             Ui.Sql("insert into x_sale(sale_code,sale_fhaz,sale_azstate,sale_addtime) values('OW-S',3,2,@p0);"
