@@ -33,6 +33,8 @@ namespace SYVITOR.Tests
                 + "delete from x_quoteitem where item_quote in (select quote_code from x_quote where quote_kcorp=@p0);delete from x_quote where quote_kcorp=@p0;"
                 + "delete from x_saleitem where item_sale in (select sale_code from x_sale where sale_kcorp=@p0);delete from x_finance where finance_corp=@p0;"
                 + "delete from x_apply where apply_chittycode in (select quote_code from x_quote where quote_kcorp=@p0 union select sale_code from x_sale where sale_kcorp=@p0);"
+                + "delete from x_task where task_salecode='ST-S';delete from x_lc where lc_name='ST-审批';delete from x_approve where approve_apply in (select apply_id from x_apply where apply_chittycode in (select quote_code from x_quote where quote_kcorp=@p0));"
+                + "delete from x_insms where insms_code in (select quote_code from x_quote where quote_kcorp=@p0);"
                 + "delete from x_saleoutitem where item_saleout in (select saleout_code from x_saleout where saleout_kcorp=@p0);delete from x_saleout where saleout_kcorp=@p0;"
                 + "delete from x_proinoutitem where pro_code like 'ST-%';delete from x_sale where sale_kcorp=@p0;delete from x_product where pro_code like 'ST-%';"
                 + "delete from x_chance where chance_kcorp=@p0;delete from x_phase where phase_name like 'ST-%';"
@@ -74,8 +76,9 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void AQuoteForTheOpportunityWithTwoItemsIsSubmitted()
+        public void AQuoteForTheOpportunityWithTwoItemsIsApproved()
         {
+            Ui.Sql("insert into x_lc(lc_sort,lc_name,lc_role,lc_money) values('1','ST-审批',1,0)");
             Ui.Sql("insert into x_chance(chance_title,chance_kcorp,chance_linkman,chance_man,chance_addtime) values('ST-商机',@p0,'李四',1,@p1)", corp, DateTime.Today);
             var shown = Open("tmquotelist", (list, grid) =>
             {
@@ -99,9 +102,18 @@ namespace SYVITOR.Tests
                 grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "corp_name"), "ST-客户")];
                 Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, grid.CurrentCell.RowIndex));
                 Ui.Call(list, "tm_tally_LinkClicked");
+                Ui.Run(() => Ui.Call(list, "tm_tallyinfo_Click"), w =>
+                {
+                    if (w is approveinfo_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); w.Close(); }
+                    else
+                    {
+                        Ui.Find<RadioButton>(w, "rbok").Checked = true;
+                        Ui.Find<Button>(w, "btn_save").PerformClick();
+                    }
+                });
             });
-            Assert.Equal(new[] { "保存数据成功!", "操作成功" }, shown);
-            Assert.Equal(340m, Ui.Sql("select quote_money from x_quote where quote_kcorp=@p0 and quote_chance=(select chance_id from x_chance where chance_title='ST-商机') and quote_tally=2", corp));
+            Assert.Equal(new[] { "保存数据成功!", "操作成功", "操作成功!" }, shown);
+            Assert.Equal(340m, Ui.Sql("select quote_money from x_quote where quote_kcorp=@p0 and quote_chance=(select chance_id from x_chance where chance_title='ST-商机') and quote_tally=3", corp));
             Assert.Equal(2L, Ui.Sql("select count(*) from x_quoteitem where item_quote=(select quote_code from x_quote where quote_kcorp=@p0)", corp));
         }
 
@@ -320,6 +332,29 @@ namespace SYVITOR.Tests
                 Ui.Run(() => Ui.Call(list, "dv_grid_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(col, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0))), view);
             });
             Assert.Equal(new[] { "ST-S ST-客户 1", "ST-S ST-客户 1" }, seen);
+        }
+
+        [Fact]
+        public void AnOrderIsDispatchedForInstallationAndInstalled()
+        {
+            SeedOrder(3);
+            Ui.Sql("update x_sale set sale_fhaz=2 where sale_code='ST-S'");
+            var shown = Open("tmsaleaz", (list, grid) =>
+            {
+                Ui.Find<ComboBox>(list, "ddltally").SelectedIndex = 0;
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Run(() => Ui.Call(list, "tm_task_Click"), w => { Ui.Find<Control>(w, "txttitle").Text = "ST-安装"; Ui.Call(w, "btn_save_Click"); });
+                Assert.Equal(2, Ui.Sql("select sale_azstate from x_sale where sale_code='ST-S'"));
+                Ui.Run(() => Ui.Call(list, "tm_task_Click"), w =>
+                {
+                    Ui.Find<Button>(w, "btn_accept").PerformClick();
+                    Ui.Find<Button>(w, "btn_finish").PerformClick();
+                    w.DialogResult = DialogResult.Cancel;
+                });
+            });
+            Assert.Equal(new[] { "保存数据成功!", "任务已接受!", "任务已提交完成!" }, shown);
+            Assert.Equal(3, Ui.Sql("select sale_azstate from x_sale where sale_code='ST-S'"));
         }
 
         /// <summary>An approved order ST-S of 3 × ST-甲 at 100 to be shipped, of which shipped is already out.</summary>
