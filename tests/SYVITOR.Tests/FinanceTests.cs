@@ -26,8 +26,7 @@ namespace SYVITOR.Tests
             Ui.Sql("insert into x_sale(sale_code,sale_kcorp,sale_money,sale_tally,sale_addtime) values('FT-S1',@p0,1000,3,@p1);"
                 + "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_tally,finance_time,finance_billtime)"
                 + " values(@p0,'sale','FT-S1',1000,2,@p1,@p2),(@p3,'buy','FT-B1',500,2,@p1,@p2);"
-                + "insert into x_buy(buy_code,buy_corp,buy_money,buy_addtime) values('FT-B1',@p3,500,@p1);"
-                + "insert into x_invoicesort(invoicesort_name) values('FT-普通发票')", kcorp, DateTime.Today, DateTime.Today.AddDays(2), corp);
+                + "insert into x_buy(buy_code,buy_corp,buy_money,buy_addtime) values('FT-B1',@p3,500,@p1)", kcorp, DateTime.Today, DateTime.Today.AddDays(2), corp);
         }
 
         public void Dispose()
@@ -61,7 +60,7 @@ namespace SYVITOR.Tests
                 Ui.Call(list, "customTabControl1_Selected", tabs, new TabControlEventArgs(tabs.SelectedTab, tabs.SelectedIndex, TabControlAction.Selected));
                 Ui.Run(() => Ui.Call(list, "tm_cash_Click"), w => { record = Cell(Ui.Find<DataGridView>(w, "dv_grid"), "cash_code", "FT-S1", "cash_money"); w.Close(); });
             }));
-            Assert.Equal(new[] { "保存数据成功!" }, messages);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, messages);
             Assert.Equal("600.00", owe);
             Assert.Equal("FT-普通发票", listed);
             Assert.Equal("400.00", record);
@@ -187,12 +186,20 @@ namespace SYVITOR.Tests
             }
         }
 
-        /// <summary>Fills the settlement window's amount and invoice type and saves.</summary>
+        /// <summary>Fills the settlement window's amount, adds the invoice type through its 新增... entry and saves.</summary>
         static void Settle(Form w, string money, string invoice)
         {
+            if (w is InvoicesortFrm)
+            {
+                Ui.Find<Control>(w, "txtname").Text = invoice;
+                Ui.Find<Button>(w, "btn_save").PerformClick();
+                return;
+            }
             Ui.Find<Control>(w, "txtcashmoney").Text = money;
             var sorts = Ui.Find<ComboBox>(w, "ddlinvoicesort");
-            sorts.SelectedIndex = Enumerable.Range(0, sorts.Items.Count).First(i => sorts.GetItemText(sorts.Items[i]) == invoice);
+            sorts.SelectedIndex = sorts.Items.Count - 1;
+            Ui.Call(w, "ddlinvoicesort_DropDownClosed");
+            Assert.Equal(invoice, sorts.Text);
             Ui.Find<Button>(w, "btn_save").PerformClick();
         }
 

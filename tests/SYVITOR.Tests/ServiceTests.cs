@@ -19,23 +19,27 @@ namespace SYVITOR.Tests
             Ui.Reset();
             edition = Ui.Sql("select c_version from x_company where c_id=1");
             Ui.Sql("update x_company set c_version=3 where c_id=1");
-            kcorp = (int)Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_man,kcorp_addtime) values('ST-客户',0,@p0) returning kcorp_id", DateTime.Today);
+            kcorp = (int)Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_man,kcorp_addtime) values('ST-客户',0,@p0) returning kcorp_id;"
+                + "insert into x_staff(staff_name,staff_code,staff_dept) values('ST-李工','ST01',1)", DateTime.Today);
         }
 
         public void Dispose()
         {
             Ui.Sql("delete from x_handle where handle_service in (select service_id from x_service where service_corp=@p0);"
-                + "delete from x_task where task_title like 'ST-%';delete from x_service where service_corp=@p0;delete from x_kcorp where kcorp_id=@p0;"
+                + "delete from x_task where task_title like 'ST-%';delete from x_service where service_corp=@p0;delete from x_kcorp where kcorp_id=@p0;delete from x_staff where staff_code='ST01';"
                 + "update x_company set c_version=@p1 where c_id=1", kcorp, edition);
         }
 
-        /// <summary>A ticket of the customer, dispatched (style 2) to a task of the given state that admin made.</summary>
+        /// <summary>A ticket of the customer to dispatch (style 2); with a task state, dispatched to a task of that state that admin made.</summary>
         int Ticket(int taskState)
         {
             int id = (int)Ui.Sql("insert into x_service(service_corp,service_linkman,service_tel,service_style,service_state,service_main,service_time,service_remark)"
                 + " values(@p0,'张三','13800000000',2,2,1,@p1,'ST-打印机卡纸') returning service_id", kcorp, DateTime.Today);
-            Ui.Sql("insert into x_task(task_title,task_mans,task_oper,task_service,task_state,task_dptime,task_addtime) values('ST-上门维修','管理员',1,@p0,@p2,@p1,@p1)",
-                id, DateTime.Today, taskState);
+            if (taskState > 0)
+            {
+                Ui.Sql("insert into x_task(task_title,task_mans,task_oper,task_service,task_state,task_dptime,task_addtime) values('ST-上门维修','管理员',1,@p0,@p2,@p1,@p1)",
+                    id, DateTime.Today, taskState);
+            }
             return id;
         }
 
@@ -78,23 +82,41 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void DispatchOpensTheTicketsTasks()
+        public void TicketIsDispatchedToAStaffMember()
         {
-            Ticket(1);
-            string[] tasks = null;
-            FinanceTests.Open("tmservice", (list, grid) =>
+            int id = Ticket(0);
+            var messages = new List<string>();
+            string[] mans = null;
+            messages.AddRange(FinanceTests.Open("tmservice", (list, grid) =>
             {
                 FinanceTests.Pick(grid, "service_remark", "ST-打印机卡纸");
                 Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, grid.CurrentCell.RowIndex));
-                Ui.Run(() => Ui.Call(list, "lb_pd_LinkClicked"), w =>
+                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_pd_LinkClicked"), w =>
                 {
-                    var g = Ui.Find<DataGridView>(w, "dv_grid");
-                    Ui.Wait(() => g.RowCount > 0);
-                    tasks = FinanceTests.Column(g, "task_title");
-                    w.Close();
-                });
-            });
-            Assert.Equal(new[] { "ST-上门维修" }, tasks);
+                    if (w is Task_listFrm)
+                    {
+                        Ui.Call(w, "lb_add_Clicked");
+                        var tasks = Ui.Find<DataGridView>(w, "dv_grid");
+                        Ui.Wait(() => tasks.RowCount > 0);
+                        mans = FinanceTests.Column(tasks, "task_mans");
+                        w.Close();
+                    }
+                    else if (w is Staff_selectFrm)
+                    {
+                        FinanceTests.Search(w, Ui.Find<DataGridView>(w, "dv_grid"), "ST-李工");
+                        Ui.Find<Button>(w, "btn_ok").PerformClick();
+                    }
+                    else
+                    {
+                        Ui.Find<Control>(w, "txttitle").Text = "ST-上门维修";
+                        Ui.Find<Button>(w, "btn_selectman").PerformClick();
+                        Ui.Find<Button>(w, "btn_save").PerformClick();
+                    }
+                }));
+            }));
+            Assert.Equal(new[] { "保存数据成功!" }, messages);
+            Assert.Equal(new[] { "ST-李工" }, mans);
+            Assert.Equal(id, Ui.Sql("select task_service from x_task where task_title='ST-上门维修'"));
         }
 
         [Fact]
