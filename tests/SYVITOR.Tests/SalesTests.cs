@@ -357,6 +357,31 @@ namespace SYVITOR.Tests
             Assert.Equal(3, Ui.Sql("select sale_azstate from x_sale where sale_code='ST-S'"));
         }
 
+        [Fact]
+        public void ANewOrderFromTheHomeScreenIsEnteredInTheMainArea()
+        {
+            var shown = Ui.LogIn("admin", "123456", main =>
+            {
+                var area = Ui.Find<Control>(main, "Panelm");
+                Assert.True(Ui.Wait(() => area.Controls.OfType<AvFrm>().Any()));
+                Ui.Call(area.Controls.OfType<AvFrm>().First(), "btn_sale_Click");
+                var sale = area.Controls.OfType<SaleFrm>().Single();
+                Ui.Run(() => Ui.Call(sale, "btn_selectcorp_Click"), w =>
+                {
+                    var g = Ui.Find<DataGridView>(w, "dv_grid");
+                    g.CurrentCell = g[g.Columns["kcorp_name"].Index, Array.IndexOf(Column(g, "kcorp_name"), "ST-客户")];
+                    Ui.Call(w, "btn_ok_Click");
+                });
+                AddItem(sale, "ST-乙", "2");
+                Ui.Call(sale, "btn_save_Click");
+                AddItem(sale, "ST-甲", "1");
+                Ui.Call(sale, "btn_save_Click");
+                Assert.False(sale.IsDisposed);
+            }).Where(m => m != "确实要退出系统？" && m != "main window");
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, shown);
+            Assert.Equal(140m, Ui.Sql("select sum(sale_money) from x_sale where sale_kcorp=@p0", corp));
+        }
+
         /// <summary>An approved order ST-S of 3 × ST-甲 at 100 to be shipped, of which shipped is already out.</summary>
         void SeedOrder(int shipped)
         {
