@@ -72,12 +72,12 @@ namespace SYVITOR
             values.Add(txtbegintime.Value.Date);
             values.Add(txtendtime.Value.Date.AddDays(1));
             // 往来单位：sale/buy 收付款按单号找合同订单的客户或采购单的供应商，kcorp/corp 用 cash_corp
-            string sql = "select * from (select a.cash_id,a.cash_sort,a.cash_code,a.cash_money,CONVERT(varchar(100),a.cash_time,23) as cash_time,a.cash_oper,a.cash_anction,a.cash_invoicecode,a.cash_remark,"
+            string sql = "select a.cash_id,a.cash_sort,a.cash_code,a.cash_money,CONVERT(varchar(100),a.cash_time,23) as cash_time,a.cash_oper,a.cash_anction,a.cash_invoicecode,a.cash_remark,"
                 + "(case a.cash_sort when 'kcorp' then '期初应收' when 'sale' then '销售收款' when 'corp' then '期初应付' when 'buy' then '采购付款' else '' end) as sort_name,"
                 + "(case a.cash_anction when 1 then '收入' else '支出' end) as anction_name,(case a.cash_state when 2 then '已审' else '未审' end) as state_name,"
                 + "(select invoicesort_name from x_invoicesort where invoicesort_id=a.cash_invoicesort) as invoicesort_name,"
                 + "(case a.cash_sort when 'sale' then (select max(sale_kcorp) from x_sale where sale_code=a.cash_code) when 'buy' then (select max(buy_corp) from x_buy where buy_code=a.cash_code) else a.cash_corp end) as corp_id"
-                + " from x_cash a where a.cash_time>=? and a.cash_time<?) t";
+                + " from x_cash a where a.cash_time>=? and a.cash_time<?";
             sql = "select t.*,(case when t.cash_sort='sale' or t.cash_sort='kcorp' then (select kcorp_name from x_kcorp where kcorp_id=t.corp_id) else (select corp_name from x_corp where corp_id=t.corp_id) end) as corp_name from (" + sql + ") t";
             sql = "select * from (" + sql + ") c where 1=1";
             if (filter == "xshk")
