@@ -141,6 +141,35 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
+        public void AContractSubmittedFromTheContractListIsApproved()
+        {
+            SeedOrder(0);
+            Ui.Sql("update x_sale set sale_tally=1,sale_mademan='管理员' where sale_code='ST-S';insert into x_lc(lc_sort,lc_name,lc_role,lc_money) values('2','ST-审批',1,0);"
+                + "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_tally) values(@p0,'sale','ST-S',300,1)", corp);
+            var shown = Open("tmsale", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                int row = Array.IndexOf(Column(grid, "sale_code"), "ST-S");
+                grid.CurrentCell = grid[1, row];
+                Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, row));
+                Ui.Call(list, "tm_tally_LinkClicked");
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Run(() => Ui.Call(list, "tm_tallyinfo_Click"), w =>
+                {
+                    if (w is approveinfo_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); w.Close(); }
+                    else
+                    {
+                        Ui.Find<RadioButton>(w, "rbok").Checked = true;
+                        Ui.Find<Button>(w, "btn_save").PerformClick();
+                    }
+                });
+            });
+            Saw(shown, "操作成功", "操作成功!");
+            Assert.Equal(3, Ui.Sql("select sale_tally from x_sale where sale_code='ST-S'"));
+            Assert.Equal(2, Ui.Sql("select finance_tally from x_finance where finance_chittycode='ST-S'"));
+        }
+
+        [Fact]
         public void AShippedContractRefusesDeletion()
         {
             SeedOrder(1);
