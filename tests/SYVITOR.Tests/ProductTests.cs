@@ -44,8 +44,8 @@ namespace SYVITOR.Tests
             {
                 Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
-                    if (w is Prosort_listFrm) { Ui.Find<Control>(w, "txtname").Text = "PT-类"; Ui.Call(w, "lb_add_LinkClicked"); w.Close(); return; }
-                    if (w is UnitFrm) { Ui.Find<Control>(w, "txtname").Text = "PT-台"; Ui.Call(w, "btn_save_Click"); return; }
+                    if (w is Prosort_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); w.Close(); return; }
+                    if (w is BasedataFrm) { Ui.Find<Control>(w, "txtname").Text = w is UnitFrm ? "PT-台" : "PT-类"; Ui.Call(w, "btn_save_Click"); return; }
                     if (!(w is SingleproFrm)) { Ui.SaveAs(w, pic); return; }
                     Ui.Find<Control>(w, "txtname").Text = "PT-泵";
                     Ui.Call(w, "btn_sort_Click");
@@ -60,7 +60,7 @@ namespace SYVITOR.Tests
                 });
                 Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened = Field<PictureBox>(w, "pic1").Image; w.Close(); });
             });
-            Assert.Equal(new[] { "保存数据成功!", "操作成功!" }, shown);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作成功!" }, shown);
             Assert.Equal("PT-类|PT-台", Ui.Sql("select (select name from x_prosort where id=pro_sort) || '|' || (select unit_name from x_unit where unit_id=pro_unit) from x_product where pro_name='PT-泵'"));
             Assert.NotNull(reopened);
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)reopened).GetPixel(1, 1).ToArgb());
