@@ -20,6 +20,9 @@ namespace SYVITOR
         private string oper = "", state = "1";
         DataBaseConn con = new DataBaseConn();
 
+        /// <summary>
+        /// id 为0时新增；code 各调用处都传空，不使用
+        /// </summary>
         public TaskFrm(int id, int pm, string code, string salecode, int anction, string serviceid, string corp, string linkman, string mobile)
         {
             this.id = id;

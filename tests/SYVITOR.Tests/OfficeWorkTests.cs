@@ -87,13 +87,7 @@ namespace SYVITOR.Tests
             As("owmate", "业务员", m =>
             {
                 // accepted from the home screen's 我参与的任务, completed from 分配给我的任务
-                var home = Screen(m);
-                var grid = Ui.Find<DataGridView>(home, "dv_grid4");
-                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["task_title2"].Value) == "OW-任务");
-                var view = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "操作");
-                grid.CurrentCell = row.Cells["task_title2"];
-                Run(() => Ui.Call(home, "dv_grid4_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(view.Index, row.Index, view.Width - 3, 5,
-                    new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))), w => Step(w, "btn_accept"));
+                Run(() => View(Screen(m), "dv_grid4", "task_title2", "OW-任务"), w => Step(w, "btn_accept"));
                 Ui.Menu(m, "tmpm4").PerformClick();
                 inProject = Shows(m, "pm_name", "OW-项目");
                 Ui.Menu(m, "tmmytask").PerformClick();
@@ -112,14 +106,15 @@ namespace SYVITOR.Tests
             Ui.Sql("insert into x_task(task_title,task_oper,task_fzman,task_manids,task_state,task_addtime) values('OW-验收',1,1,'',3,@p0)", DateTime.Now);
             As("admin", "系统管理员", m =>
             {
-                Ui.Menu(m, "tmmycreatetask").PerformClick();
-                Assert.True(Shows(m, "task_title", "OW-验收"));
-                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                // opened from the home screen's 我创建的任务
+                Run(() => View(Screen(m), "dv_grid3", "task_title", "OW-验收"), w =>
                 {
                     Ui.Call(w, "btn_check_Click");
                     Ui.Find<Control>(w, "txtpy").Text = "OW-很好";
                     Step(w, "btn_check");
                 });
+                Ui.Menu(m, "tmmycreatetask").PerformClick();
+                Assert.True(Shows(m, "task_title", "OW-验收"));
                 Assert.True(Shows(m, "state_name", "验收并点评"));
             });
             Saw("请填写验收点评!", "验收成功!");
@@ -349,6 +344,17 @@ namespace SYVITOR.Tests
         static Form Screen(MainFrm main)
         {
             return (Form)Ui.Find<Control>(main, "Panelm").Controls.Cast<Control>().Last();
+        }
+
+        /// <summary>Clicks 查看 in the row of a home screen task panel that has the value in that column.</summary>
+        static void View(Form home, string panel, string column, string value)
+        {
+            var grid = Ui.Find<DataGridView>(home, panel);
+            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            var view = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "操作");
+            grid.CurrentCell = row.Cells[column];
+            Ui.Call(home, panel + "_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(view.Index, row.Index, view.Width - 3, 5,
+                new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
         }
 
         /// <summary>Clicks the task window's button, which its state must allow, and closes the window.</summary>
