@@ -126,7 +126,7 @@ namespace SYVITOR
             DataTable dt = new DataTable();
             if (skey != "" && skey != "按领用人/任务名查询")
             {
-                this.sql3 = " and ((select task_title from x_task where task_id=a.ly_task)  like '%" + skey.Replace("'", "''") + "%' or (select staff_name from x_staff where staff_id=a.ly_man)  like '%" + skey.Replace("'", "''") + "%')";
+                this.sql3 = " and ((select task_title from x_task where task_code=a.ly_task)  like '%" + skey.Replace("'", "''") + "%' or (select staff_name from x_staff where staff_id=a.ly_man)  like '%" + skey.Replace("'", "''") + "%')";
             }
             else
             {

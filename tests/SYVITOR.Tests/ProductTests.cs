@@ -131,7 +131,9 @@ namespace SYVITOR.Tests
                     });
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                    Assert.Equal("PT-任务", grid.Rows[0].Cells["task_name"].Value);
+                    Ui.Find<Control>(list, "txtkey").Text = "PT-任务";
+                    Ui.Call(list, "btn_search_Click");
+                    Assert.Equal(new object[] { "PT-任务" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["task_name"].Value));
                     grid.CurrentCell = grid.Rows[0].Cells["ly_code"];
                     Ui.Call(list, "lb_del_Clicked");
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
