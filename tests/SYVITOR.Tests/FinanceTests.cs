@@ -46,7 +46,7 @@ namespace SYVITOR.Tests
             messages.AddRange(Open("tmkcorpbill", (list, grid) =>
             {
                 Pick(grid, "finance_chittycode", "FT-S1");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_cash_Clicked"), w => Settle(w, "400", "FT-普通发票")));
+                messages.AddRange(Run(() => Ui.Call(list, "lb_cash_Clicked"), w => Settle(w, "400", "FT-普通发票")));
                 owe = Cell(grid, "finance_chittycode", "FT-S1", "owemoney");
             }));
             messages.AddRange(Open("tmkcorpfinance", (list, grid) => listed = Cell(Search(list, grid, "FT-S1"), "cash_code", "FT-S1", "invoicesort_name")));
@@ -58,7 +58,7 @@ namespace SYVITOR.Tests
                 var tabs = Ui.Find<TabControl>(list, "mytab");
                 tabs.SelectedTab = tabs.TabPages["tabsale"];
                 Ui.Call(list, "customTabControl1_Selected", tabs, new TabControlEventArgs(tabs.SelectedTab, tabs.SelectedIndex, TabControlAction.Selected));
-                Ui.Run(() => Ui.Call(list, "tm_cash_Click"), w => { record = Cell(Ui.Find<DataGridView>(w, "dv_grid"), "cash_code", "FT-S1", "cash_money"); w.Close(); });
+                Run(() => Ui.Call(list, "tm_cash_Click"), w => { record = Cell(Ui.Find<DataGridView>(w, "dv_grid"), "cash_code", "FT-S1", "cash_money"); w.Close(); });
             }));
             Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, messages);
             Assert.Equal("600.00", owe);
@@ -75,7 +75,7 @@ namespace SYVITOR.Tests
             messages.AddRange(Open("tmcorpbill", (list, grid) =>
             {
                 Pick(grid, "finance_chittycode", "FT-B1");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_cash_Clicked"), w =>
+                messages.AddRange(Run(() => Ui.Call(list, "lb_cash_Clicked"), w =>
                 {
                     Assert.Equal("应付金额：", Ui.Find<Control>(w, "lb_01").Text);
                     Assert.Equal("500.00", Ui.Find<Control>(w, "txtcashmoney").Text); // the whole bill is suggested
@@ -117,7 +117,7 @@ namespace SYVITOR.Tests
             var messages = new List<string>();
             messages.AddRange(Open("tmcz", (list, grid) =>
             {
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                messages.AddRange(Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
                     if (w is Kcorp_selectFrm)
                     {
@@ -132,7 +132,7 @@ namespace SYVITOR.Tests
                 }));
                 balances.Add(Cell(grid, "corp_name", "FT-客户", "kcorp_ysmoney"));
                 Pick(grid, "corp_name", "FT-客户");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                messages.AddRange(Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
                 {
                     Ui.Find<Control>(w, "txtmoney").Text = "250";
                     Ui.Find<Button>(w, "btn_save").PerformClick();
@@ -177,8 +177,8 @@ namespace SYVITOR.Tests
                 messages.AddRange(Open(s[0], (list, grid) =>
                 {
                     found = Column(Search(list, grid, s[2]), s[1]).Count(c => c == s[2]);
-                    messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_export_Clicked"), w => Ui.SaveAs(w, path)));
-                    Ui.Run(() => Ui.Call(list, "lb_print_Clicked"), w => { preview = w.Text == "打印预览"; w.Close(); });
+                    messages.AddRange(Run(() => Ui.Call(list, "lb_export_Clicked"), w => Ui.SaveAs(w, path)));
+                    Run(() => Ui.Call(list, "lb_print_Clicked"), w => { preview = w.Text == "打印预览"; w.Close(); });
                 }));
                 Assert.Equal(new[] { "导出成功!" }, messages);
                 Assert.True(found == 1 && preview && File.Exists(path), s[0]);
@@ -212,6 +212,12 @@ namespace SYVITOR.Tests
             var n = tree.Nodes.Find(node, true).First();
             n.EnsureVisible();
             Ui.Call(menu, "tree_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, n.Bounds.X + 2, n.Bounds.Y + 2));
+        }
+
+        /// <summary>Ui.Run, leaving alone the popup of a new internal message, which may open at any time.</summary>
+        internal static List<string> Run(Action action, Action<Form> onWindow)
+        {
+            return Ui.Run(action, w => { if (!(w is API.MsgFrm)) onWindow(w); });
         }
 
         /// <summary>Logs in, opens the screen from the menu item and hands it and its grid to use; returns the messages.</summary>

@@ -50,7 +50,7 @@ namespace SYVITOR.Tests
             string[] listed = null, tab = null;
             messages.AddRange(FinanceTests.Open("tmservice", (list, grid) =>
             {
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                messages.AddRange(FinanceTests.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
                     if (w is Kcorp_selectFrm)
                     {
@@ -91,7 +91,7 @@ namespace SYVITOR.Tests
             {
                 FinanceTests.Pick(grid, "service_remark", "ST-打印机卡纸");
                 Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, grid.CurrentCell.RowIndex));
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_pd_LinkClicked"), w =>
+                messages.AddRange(FinanceTests.Run(() => Ui.Call(list, "lb_pd_LinkClicked"), w =>
                 {
                     if (w is Task_listFrm)
                     {
@@ -131,7 +131,7 @@ namespace SYVITOR.Tests
                 Ui.Menu(m, "tmservicepd").PerformClick();
                 var list = (Form)Ui.Find<Control>(m, "Panelm").Controls[0];
                 FinanceTests.Pick(Ui.Find<DataGridView>(list, "dv_grid"), "service_remark", "ST-打印机卡纸");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "Servicepd_listFrm_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.F)), w =>
+                messages.AddRange(FinanceTests.Run(() => Ui.Call(list, "Servicepd_listFrm_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.F)), w =>
                 {
                     task = Ui.Find<Control>(w, "lbtask").Text;
                     Ui.Find<Button>(w, "btn_save").PerformClick();
@@ -159,7 +159,7 @@ namespace SYVITOR.Tests
             messages.AddRange(FinanceTests.Open("tmservicepd", (list, grid) =>
             {
                 FinanceTests.Pick(grid, "service_remark", "ST-打印机卡纸");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_pj_LinkClicked"), w =>
+                messages.AddRange(FinanceTests.Run(() => Ui.Call(list, "lb_pj_LinkClicked"), w =>
                 {
                     Ui.Find<Button>(w, "btn_save").PerformClick();
                     Ui.Find<ComboBox>(w, "ddlclass").SelectedValue = "5";
