@@ -152,7 +152,27 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void SupplierIsAddedEditedAndFoundInItsList()
+        public void ProductWithStockMovementsIsKeptAndOneWithoutIsDeleted()
+        {
+            Product("PT-P6", 0);
+            Product("PT-P7", 0);
+            Ui.Sql("insert into x_proinoutitem(item_sort,pro_code,pro_amount,pro_price,chitty_sort,chitty_code,chitty_addtime) values(2,'PT-P7',1,0,'ly','LYPT',current_date)");
+            var shown = Screen("tmpro", list =>
+            {
+                var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                foreach (var code in new[] { "PT-P6", "PT-P7" })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["pro_code"].Value == code).Cells["pro_code"];
+                    Ui.Call(list, "lb_del_Clicked");
+                }
+            });
+            Assert.Equal(new[] { "确认要删除此数据吗？", "操作成功!", "确认要删除此数据吗？", "此商品已有出入库记录，不能删除!" }, shown);
+            Assert.Equal("PT-P7", Ui.Sql("select string_agg(pro_code, ',') from x_product where pro_name like 'PT-%'"));
+            Assert.Equal(0L, Ui.Sql("select count(*) from x_proinoutitem where pro_code='PT-P6'"));
+        }
+
+        [Fact]
+        public void SupplierIsAddedEditedFoundInItsListAndDeletedWithItsOpeningPayable()
         {
             var found = new List<string>();
             var shown = Screen("tmcorp", list =>
@@ -164,9 +184,14 @@ namespace SYVITOR.Tests
                 Ui.Find<Control>(list, "txtkey").Text = "7654321";
                 Ui.Call(list, "btn_search_Click");
                 found.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["corp_name"].Value));
+                var id = grid.Rows[0].Cells["corp_id"].Value;
+                Assert.Equal(1L, Ui.Sql("select count(*) from x_finance where finance_sort='corp' and finance_corp=@p0", id));
+                Ui.Call(list, "lb_del_Clicked");
+                Assert.Equal(0L, Ui.Sql("select count(*) from x_finance where finance_sort='corp' and finance_corp=@p0", id));
             });
-            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, shown);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "确认要删除此数据吗？", "操作成功!" }, shown);
             Assert.Equal(new[] { "PT-供应商" }, found);
+            Assert.Equal(0L, Ui.Sql("select count(*) from x_corp where corp_name='PT-供应商'"));
         }
 
         [Fact]
