@@ -33,7 +33,8 @@ namespace SYVITOR.Tests
 
         static void Select(DataGridView grid, string column, object value)
         {
-            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
+            var row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
+            Assert.True(row != null, value + " is not listed in " + grid.FindForm().Name);
             grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
         }
 
@@ -50,6 +51,7 @@ namespace SYVITOR.Tests
                     var cz = new CZFrm(0, "", "", 1);
                     Ui.Run(() => Ui.Call(cz, "btn_selectstaff_Click"), w =>
                     {
+                        if (!(w is Staff_selectFrm)) return;
                         Ui.Find<TextBox>(w, "txtkey").Text = name;
                         Ui.Call(w, "btn_search_Click");
                         Ui.Find<Button>(w, "btn_ok").PerformClick();
@@ -233,6 +235,7 @@ namespace SYVITOR.Tests
             Select(Grid(list), "apply_title", title);
             Ui.Run(() => Ui.Call(list, "lb_add_LinkClicked"), w =>
             {
+                if (!(w is ApproveFrm)) return;
                 Ui.Find<RadioButton>(w, agree ? "rbok" : "rbno").Checked = true;
                 Ui.Find<Button>(w, "btn_save").PerformClick();
             });
@@ -259,7 +262,7 @@ namespace SYVITOR.Tests
                         Ui.Find<TextBox>(list, "txttitle").Text = t;
                         Ui.Find<ComboBox>(list, "ddllc").SelectedValue = int.Parse((string)sort);
                         Ui.Find<TextBox>(list, "txttj").Text = "800";
-                        Ui.Run(() => Ui.Call(list, "btn_add_Click"));
+                        Ui.Call(list, "btn_add_Click");
                     }
                 });
                 LogInAs(boss, "部门经理", m => { Approve(m, agreed, true); Approve(m, refused, false); });
@@ -288,6 +291,7 @@ namespace SYVITOR.Tests
             object[] states = null;
             try
             {
+                string current = null;
                 shown = Ui.LogIn("admin", "123456", m =>
                 {
                     Ui.Menu(m, "tmquotelist").PerformClick();
@@ -301,16 +305,17 @@ namespace SYVITOR.Tests
                         grid.CurrentCell = grid[1, row];
                         Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, row));
                         Ui.Call(list, "tm_tally_LinkClicked");
-                        // two steps agreed, or one refused and then nothing more to approve
-                        Ui.Run(() => Ui.Call(list, "tm_tallyinfo_Click"), w =>
-                        {
-                            if (w is approveinfo_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); Ui.Call(w, "lb_add_LinkClicked"); w.Close(); }
-                            else if (w is ApproveFrm)
-                            {
-                                Ui.Find<RadioButton>(w, quote == agreed ? "rbok" : "rbno").Checked = true;
-                                Ui.Find<Button>(w, "btn_save").PerformClick();
-                            }
-                        });
+                        current = quote;
+                        Ui.Call(list, "tm_tallyinfo_Click");
+                    }
+                }, onWindow: w =>
+                {
+                    // two steps agreed, or one refused and then nothing more to approve
+                    if (w is approveinfo_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); Ui.Call(w, "lb_add_LinkClicked"); w.Close(); }
+                    else if (w is ApproveFrm)
+                    {
+                        Ui.Find<RadioButton>(w, current == agreed ? "rbok" : "rbno").Checked = true;
+                        Ui.Find<Button>(w, "btn_save").PerformClick();
                     }
                 });
                 states = new[] { Ui.Sql("select quote_tally from x_quote where quote_code=@p0", agreed), Ui.Sql("select quote_tally from x_quote where quote_code=@p0", refused) };
@@ -335,19 +340,20 @@ namespace SYVITOR.Tests
                 {
                     Ui.Menu(m, "tmstaff").PerformClick();
                     var list = Hosted(m);
-                    Ui.Run(() => Ui.Call(list, "lb_add_LinkClicked"), w =>
-                    {
-                        Ui.Find<Button>(w, "btn_save").PerformClick();
-                        Ui.Find<TextBox>(w, "txtname").Text = login;
-                        Ui.Find<ComboBox>(w, "ddldept").SelectedValue = 2;
-                        Ui.Find<TextBox>(w, "txtlogonname").Text = login;
-                        Ui.Find<TextBox>(w, "txtpwd").Text = "1";
-                        var list2 = Ui.Find<CheckedListBox>(w, "cblrole");
-                        list2.SetItemChecked(list2.FindStringExact("部门经理"), true);
-                        Ui.Find<Button>(w, "btn_save").PerformClick();
-                    });
+                    Ui.Call(list, "lb_add_LinkClicked");
                     Select(Grid(list), "logonname", login);
                     roles = Convert.ToString(Grid(list).CurrentRow.Cells["role_names"].Value);
+                }, onWindow: w =>
+                {
+                    if (!(w is StaffFrm)) return;
+                    Ui.Find<Button>(w, "btn_save").PerformClick();
+                    Ui.Find<TextBox>(w, "txtname").Text = login;
+                    Ui.Find<ComboBox>(w, "ddldept").SelectedValue = 2;
+                    Ui.Find<TextBox>(w, "txtlogonname").Text = login;
+                    Ui.Find<TextBox>(w, "txtpwd").Text = "1";
+                    var list = Ui.Find<CheckedListBox>(w, "cblrole");
+                    list.SetItemChecked(list.FindStringExact("部门经理"), true);
+                    Ui.Find<Button>(w, "btn_save").PerformClick();
                 });
                 Assert.Equal(new[] { "请输入员工姓名!", "保存数据成功!" }, messages.Take(2));
                 Assert.Contains("登录信息有误!", Ui.LogIn(login, "1", role: "业务员"));
