@@ -42,10 +42,10 @@ namespace SYVITOR.Tests
             Image reopened = null;
             var shown = Screen("tmpro", list =>
             {
-                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
-                    if (w is Prosort_listFrm) { Ui.Find<Control>(w, "txtname").Text = "PT-类"; Ui.Call(w, "lb_add_LinkClicked"); w.Close(); return; }
-                    if (w is UnitFrm) { Ui.Find<Control>(w, "txtname").Text = "PT-台"; Ui.Call(w, "btn_save_Click"); return; }
+                    if (w is Prosort_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); w.Close(); return; }
+                    if (w is BasedataFrm) { Ui.Find<Control>(w, "txtname").Text = w is UnitFrm ? "PT-台" : "PT-类"; Ui.Call(w, "btn_save_Click"); return; }
                     if (!(w is SingleproFrm)) { Ui.SaveAs(w, pic); return; }
                     Ui.Find<Control>(w, "txtname").Text = "PT-泵";
                     Ui.Call(w, "btn_sort_Click");
@@ -58,9 +58,9 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "btn_save_Click");
                     w.Close();
                 });
-                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened = Field<PictureBox>(w, "pic1").Image; w.Close(); });
+                Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened = Field<PictureBox>(w, "pic1").Image; w.Close(); });
             });
-            Assert.Equal(new[] { "保存数据成功!", "操作成功!" }, shown);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作成功!" }, shown);
             Assert.Equal("PT-类|PT-台", Ui.Sql("select (select name from x_prosort where id=pro_sort) || '|' || (select unit_name from x_unit where unit_id=pro_unit) from x_product where pro_name='PT-泵'"));
             Assert.NotNull(reopened);
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)reopened).GetPixel(1, 1).ToArgb());
@@ -75,18 +75,23 @@ namespace SYVITOR.Tests
             var stock = new List<object>();
             var shown = Screen("tmbuy", list =>
             {
-                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
                     var corps = Field<ComboBox>(w, "ddlcorp");
                     corps.SelectedValue = corp;
                     Ui.Call(w, "ddlcorp_SelectionChangeCommitted");
                     Assert.Equal("张三", Ui.Find<Control>(w, "txtlinkman").Text);
                     Ui.Find<Control>(w, "txtremark").Text = "PT-采购";
-                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 5, 12.5m, "");
+                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 4, 12.5m, "");
                     Ui.Call(w, "btn_save_Click");
                 });
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
                 grid.CurrentCell = grid[1, 0];
+                Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                {
+                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows[0]["item_amount"] = 5;
+                    Ui.Call(w, "btn_save_Click");
+                });
                 foreach (var step in new[] { "lb_tally_LinkClicked", "lb_notally_LinkClicked", "lb_del_Clicked" })
                 {
                     Ui.Call(list, step);
@@ -94,7 +99,7 @@ namespace SYVITOR.Tests
                     if (grid.RowCount > 0) grid.CurrentCell = grid[1, 0];
                 }
             });
-            Assert.Equal(new[] { "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
             Assert.Equal(new object[] { 5m, 0m, 0m }, stock);
             Assert.Equal(0L, Ui.Sql("select count(*) from x_buy where buy_remark='PT-采购'"));
         }
@@ -109,7 +114,7 @@ namespace SYVITOR.Tests
             {
                 var shown = Screen("tn_ly", list =>
                 {
-                    Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                    Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                     {
                         if (w is task_selectFrm)
                         {
@@ -126,7 +131,9 @@ namespace SYVITOR.Tests
                     });
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                    Assert.Equal("PT-任务", grid.Rows[0].Cells["task_name"].Value);
+                    Ui.Find<Control>(list, "txtkey").Text = "PT-任务";
+                    Ui.Call(list, "btn_search_Click");
+                    Assert.Equal(new object[] { "PT-任务" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["task_name"].Value));
                     grid.CurrentCell = grid.Rows[0].Cells["ly_code"];
                     Ui.Call(list, "lb_del_Clicked");
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
@@ -140,7 +147,7 @@ namespace SYVITOR.Tests
         [Fact]
         public void EmptyProductNameIsRefused()
         {
-            var shown = Screen("tmpro", list => Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Call(w, "btn_save_Click"); w.Close(); }));
+            var shown = Screen("tmpro", list => Drive(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Call(w, "btn_save_Click"); w.Close(); }));
             Assert.Equal(new[] { "请填写商品名称!" }, shown);
         }
 
@@ -151,9 +158,9 @@ namespace SYVITOR.Tests
             var shown = Screen("tmcorp", list =>
             {
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Find<Control>(w, "txtname").Text = "PT-供应商"; Ui.Call(w, "btn_save_Click"); });
+                Drive(() => Ui.Call(list, "lb_add_Clicked"), w => { Ui.Find<Control>(w, "txtname").Text = "PT-供应商"; Ui.Call(w, "btn_save_Click"); });
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["corp_name"].Value == "PT-供应商").Cells["corp_name"];
-                Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w => { Ui.Find<Control>(w, "txttel").Text = "010-7654321"; Ui.Call(w, "btn_save_Click"); });
+                Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { Ui.Find<Control>(w, "txttel").Text = "010-7654321"; Ui.Call(w, "btn_save_Click"); });
                 Ui.Find<Control>(list, "txtkey").Text = "7654321";
                 Ui.Call(list, "btn_search_Click");
                 found.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["corp_name"].Value));
@@ -215,7 +222,7 @@ namespace SYVITOR.Tests
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
                     Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_code"].Value == "PT-T2")));
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_code"].Value == "PT-T2").Cells["task_title"];
-                    Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                    Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                     {
                         listed = (string)Ui.Find<DataGridView>(w, "dv_grid").Rows[0].Cells["pro_name"].Value;
                         Ui.Call(w, "btn_yes_Click");
@@ -236,14 +243,26 @@ namespace SYVITOR.Tests
                 + "select pro_id from x_product where pro_code=@p0", code, stock));
         }
 
-        /// <summary>Logs in, opens the screen of the menu item in the main area and hands it to use; returns the messages.</summary>
+        /// <summary>
+        /// Logs in, opens the screen of the menu item (or 商品管理 pane node) in the main area and hands it to use;
+        /// returns the messages. The windows that open meanwhile go to the handler Drive names.
+        /// </summary>
         static List<string> Screen(string item, Action<Form> use)
         {
             return Ui.LogIn("admin", "123456", main =>
             {
                 if (item.StartsWith("tn_")) Node(main, item); else Ui.Menu(main, item).PerformClick();
                 use((Form)Ui.Find<Control>(main, "Panelm").Controls[0]);
-            }).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+            }, onWindow: w => { if (w.TopLevel && windows != null) windows(w); }).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+        }
+
+        static Action<Form> windows;
+
+        /// <summary>Runs the action with the windows it opens handed to onWindow, all messages going to the one log of Screen.</summary>
+        static void Drive(Action action, Action<Form> onWindow)
+        {
+            windows = onWindow;
+            try { action(); } finally { windows = null; }
         }
 
         /// <summary>Clicks the label of the node in the 商品管理 pane of the navigation bar.</summary>
