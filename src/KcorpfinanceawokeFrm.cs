@@ -478,12 +478,14 @@ namespace SYVITOR
             this.tm_export.Name = "tm_export";
             this.tm_export.Size = new System.Drawing.Size(54, 20);
             this.tm_export.Text = "导出(I)";
+            this.tm_export.Click += new System.EventHandler(this.tm_export_Click);
             // 
             // tm_print
             // 
             this.tm_print.Name = "tm_print";
             this.tm_print.Size = new System.Drawing.Size(58, 20);
             this.tm_print.Text = "打印(P)";
+            this.tm_print.Click += new System.EventHandler(this.tm_print_Click);
             // 
             // txtbegintime
             // 

@@ -114,6 +114,7 @@ namespace SYVITOR
             this.tm_add.Name = "tm_add";
             this.tm_add.Size = new System.Drawing.Size(59, 20);
             this.tm_add.Text = "添加(A)";
+            this.tm_add.Click += new System.EventHandler(this.tm_add_Click);
             // 
             // tm_sl
             // 
@@ -151,12 +152,14 @@ namespace SYVITOR
             this.tm_export.Name = "tm_export";
             this.tm_export.Size = new System.Drawing.Size(54, 20);
             this.tm_export.Text = "导出(I)";
+            this.tm_export.Click += new System.EventHandler(this.tm_export_Click);
             // 
             // tm_print
             // 
             this.tm_print.Name = "tm_print";
             this.tm_print.Size = new System.Drawing.Size(58, 20);
             this.tm_print.Text = "打印(P)";
+            this.tm_print.Click += new System.EventHandler(this.tm_print_Click);
             // 
             // txtbegintime
             // 
@@ -268,6 +271,7 @@ namespace SYVITOR
             this.btn_search.StateCommon.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
             this.btn_search.TabIndex = 100;
             this.btn_search.Values.Text = "搜 索";
+            this.btn_search.Click += new System.EventHandler(this.btn_search_Click);
             // 
             // txtkey
             // 
@@ -277,6 +281,7 @@ namespace SYVITOR
             this.txtkey.TabIndex = 101;
             this.txtkey.Text = "编号/名称/电话/联系人/自定义列/业务员/备注查询";
             this.txtkey.Enter += new System.EventHandler(this.txtkey_Enter);
+            this.txtkey.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtkey_KeyPress);
             // 
             // dv_grid
             // 

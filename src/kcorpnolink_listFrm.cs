@@ -131,13 +131,16 @@ namespace SYVITOR
             {
                 sql3 = "";
             }
+            // 所有状态 (0) keeps every customer; 正常/停滞 keep those in that state.
+            string state = this.ddlstate.SelectedValue == null ? "0" : this.ddlstate.SelectedValue.ToString();
+            sql3 = sql3 + (state == "0" ? "" : " and a.kcorp_state=" + int.Parse(state));
             string sql = "";
             if (times == 0)
             {
                 // The 0 choice lists only clients whose subquery finds no link time. The addition
                 // date plays no part here and no cc column is produced. Both queries stop at 1000
                 // rows.
-                sql = "select top 1000 * from (select *,(select top 1 link_time from x_link where link_corp=a.kcorp_id) as linktime,(select ksort_name from x_ksort where ksort_id=a.kcorp_sort)as sort_name,(select source_name from x_source where source_id=a.kcorp_source)as source_name,(select industry_name from x_industry where industry_id=a.kcorp_industry)as industry_name,(select kstate_name from x_kstate where kstate_id=a.kcorp_state)as state_name,(select staff_name from x_staff where staff_id=a.kcorp_man)as man_name,((select area_name from x_area where area_id=a.kcorp_area) + (select city_name from x_city where city_id=a.kcorp_city))as area_name from x_kcorp a)as t where linktime is null";
+                sql = "select top 1000 * from (select *,(select top 1 link_time from x_link where link_corp=a.kcorp_id) as linktime,(select ksort_name from x_ksort where ksort_id=a.kcorp_sort)as sort_name,(select source_name from x_source where source_id=a.kcorp_source)as source_name,(select industry_name from x_industry where industry_id=a.kcorp_industry)as industry_name,(select kstate_name from x_kstate where kstate_id=a.kcorp_state)as state_name,(select staff_name from x_staff where staff_id=a.kcorp_man)as man_name,((select area_name from x_area where area_id=a.kcorp_area) + (select city_name from x_city where city_id=a.kcorp_city))as area_name from x_kcorp a where 1=1" + sql3 + ")as t where linktime is null";
             }
             else
             {
@@ -145,7 +148,7 @@ namespace SYVITOR
                 // kcorp_addtime, and must be strictly greater than the chosen days. Example: a
                 // client added 40 days ago and never contacted shows under 30 days, since 40 > 30;
                 // one contacted exactly 30 days ago does not.
-                sql = "select top 1000 isnull(linktime,t.kcorp_addtime) as cc,* from (select *,(select top 1 link_time from x_link where link_corp=a.kcorp_id) as linktime,(select ksort_name from x_ksort where ksort_id=a.kcorp_sort)as sort_name,(select source_name from x_source where source_id=a.kcorp_source)as source_name,(select industry_name from x_industry where industry_id=a.kcorp_industry)as industry_name,(select kstate_name from x_kstate where kstate_id=a.kcorp_state)as state_name,(select staff_name from x_staff where staff_id=a.kcorp_man)as man_name,((select area_name from x_area where area_id=a.kcorp_area) + (select city_name from x_city where city_id=a.kcorp_city))as area_name from x_kcorp a)as t where  datediff(day,isnull(linktime,t.kcorp_addtime),GETDATE())>" + times + "";
+                sql = "select top 1000 isnull(linktime,t.kcorp_addtime) as cc,* from (select *,(select top 1 link_time from x_link where link_corp=a.kcorp_id) as linktime,(select ksort_name from x_ksort where ksort_id=a.kcorp_sort)as sort_name,(select source_name from x_source where source_id=a.kcorp_source)as source_name,(select industry_name from x_industry where industry_id=a.kcorp_industry)as industry_name,(select kstate_name from x_kstate where kstate_id=a.kcorp_state)as state_name,(select staff_name from x_staff where staff_id=a.kcorp_man)as man_name,((select area_name from x_area where area_id=a.kcorp_area) + (select city_name from x_city where city_id=a.kcorp_city))as area_name from x_kcorp a where 1=1" + sql3 + ")as t where  datediff(day,isnull(linktime,t.kcorp_addtime),GETDATE())>" + times + "";
             }
            
             dt = con.getDT(sql);

@@ -28,7 +28,7 @@ namespace SYVITOR.Tests
                 + "delete from x_linkman where linkman_name like 'CT-%' or linkman_kcorp in(select kcorp_id from x_kcorp where kcorp_name like 'CT-%');"
                 + "delete from x_finance where finance_sort='kcorp' and finance_corp in(select kcorp_id from x_kcorp where kcorp_name like 'CT-%');"
                 + "delete from x_kcorp where kcorp_name like 'CT-%';delete from x_ksort where ksort_name like 'CT-%';delete from x_source where source_name like 'CT-%';"
-                + "delete from x_kstate where kstate_name like 'CT-%';delete from x_staff where staff_name like 'CT-%';"
+                + "delete from x_kstate where kstate_name like 'CT-%';delete from x_staff where staff_name like 'CT-%';delete from x_linktitle where linktitle_name like 'CT-%';"
                 + "update x_sys set s_linkawoke=1,s_smsuid='' where s_id=1;update x_smsmb set smsmb_content=@p0 where smsmb_id=1", Template);
         }
 
@@ -262,13 +262,16 @@ namespace SYVITOR.Tests
         public void LongUncontactedCustomerGetsANewState()
         {
             int id = Customer("CT-久未联系", 1, 20);
+            Customer("CT-另一位", 1, 20);
             int state = Row("kstate", "CT-停滞");
             On["kcorpstate"] = Fill("ddlstate", state);
             var shown = Screen("tn_kcorpnolink", list =>
             {
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                Assert.True(Ui.Wait(() => Column(grid, "kcorp_name").Contains("CT-久未联系")));
-                grid.Rows[Array.IndexOf(Column(grid, "kcorp_name"), "CT-久未联系")].Cells["cb_check"].Value = true;
+                Ui.Wait(() => grid.RowCount > 0);
+                Search(list, "CT-久未联系");
+                Assert.Equal(new[] { "CT-久未联系" }, Column(grid, "kcorp_name"));
+                grid.Rows[0].Cells["cb_check"].Value = true;
                 Ui.Call(list, "tm_tostate_Click");
             });
             Assert.Equal(new[] { "操作成功!" }, shown);
@@ -406,6 +409,18 @@ namespace SYVITOR.Tests
             Assert.Equal(Template, before);
             Assert.Equal(new[] { "保存数据成功!" }, shown);
             Assert.Equal("$会员名称$生日快乐", Ui.Sql("select smsmb_content from x_smsmb where smsmb_id=1"));
+        }
+    
+        [Fact]
+        public void FollowUpSubjectIsOfferedWhenRecordingAFollowUp()
+        {
+            On["linktitle_listFrm"] = w => Ui.Call(w, "lb_add_LinkClicked");
+            On["linktitleFrm"] = Fill("txtname", "CT-报价跟进");
+            Assert.Equal(new[] { "保存数据成功!" }, Main(main => Ui.Menu(main, "tmlinktitle").PerformClick()));
+            var link = new LinkFrm(0, "", "", "");
+            link.Show();
+            Assert.Contains("CT-报价跟进", Ui.Find<ComboBox>(link, "ddltitle").Items.Cast<object>().Select(Convert.ToString));
+            link.Close();
         }
     }
 }
