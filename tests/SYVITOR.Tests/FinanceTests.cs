@@ -26,8 +26,7 @@ namespace SYVITOR.Tests
             Ui.Sql("insert into x_sale(sale_code,sale_kcorp,sale_money,sale_tally,sale_addtime) values('FT-S1',@p0,1000,3,@p1);"
                 + "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_tally,finance_time,finance_billtime)"
                 + " values(@p0,'sale','FT-S1',1000,2,@p1,@p2),(@p3,'buy','FT-B1',500,2,@p1,@p2);"
-                + "insert into x_buy(buy_code,buy_corp,buy_money,buy_addtime) values('FT-B1',@p3,500,@p1);"
-                + "insert into x_invoicesort(invoicesort_name) values('FT-普通发票')", kcorp, DateTime.Today, DateTime.Today.AddDays(2), corp);
+                + "insert into x_buy(buy_code,buy_corp,buy_money,buy_addtime) values('FT-B1',@p3,500,@p1)", kcorp, DateTime.Today, DateTime.Today.AddDays(2), corp);
         }
 
         public void Dispose()
@@ -47,7 +46,7 @@ namespace SYVITOR.Tests
             messages.AddRange(Open("tmkcorpbill", (list, grid) =>
             {
                 Pick(grid, "finance_chittycode", "FT-S1");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_cash_Clicked"), w => Settle(w, "400", "FT-普通发票")));
+                messages.AddRange(Run(() => Ui.Call(list, "lb_cash_Clicked"), w => Settle(w, "400", "FT-普通发票")));
                 owe = Cell(grid, "finance_chittycode", "FT-S1", "owemoney");
             }));
             messages.AddRange(Open("tmkcorpfinance", (list, grid) => listed = Cell(Search(list, grid, "FT-S1"), "cash_code", "FT-S1", "invoicesort_name")));
@@ -59,9 +58,9 @@ namespace SYVITOR.Tests
                 var tabs = Ui.Find<TabControl>(list, "mytab");
                 tabs.SelectedTab = tabs.TabPages["tabsale"];
                 Ui.Call(list, "customTabControl1_Selected", tabs, new TabControlEventArgs(tabs.SelectedTab, tabs.SelectedIndex, TabControlAction.Selected));
-                Ui.Run(() => Ui.Call(list, "tm_cash_Click"), w => { record = Cell(Ui.Find<DataGridView>(w, "dv_grid"), "cash_code", "FT-S1", "cash_money"); w.Close(); });
+                Run(() => Ui.Call(list, "tm_cash_Click"), w => { record = Cell(Ui.Find<DataGridView>(w, "dv_grid"), "cash_code", "FT-S1", "cash_money"); w.Close(); });
             }));
-            Assert.Equal(new[] { "保存数据成功!" }, messages);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, messages);
             Assert.Equal("600.00", owe);
             Assert.Equal("FT-普通发票", listed);
             Assert.Equal("400.00", record);
@@ -76,7 +75,7 @@ namespace SYVITOR.Tests
             messages.AddRange(Open("tmcorpbill", (list, grid) =>
             {
                 Pick(grid, "finance_chittycode", "FT-B1");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_cash_Clicked"), w =>
+                messages.AddRange(Run(() => Ui.Call(list, "lb_cash_Clicked"), w =>
                 {
                     Assert.Equal("应付金额：", Ui.Find<Control>(w, "lb_01").Text);
                     Assert.Equal("500.00", Ui.Find<Control>(w, "txtcashmoney").Text); // the whole bill is suggested
@@ -118,7 +117,7 @@ namespace SYVITOR.Tests
             var messages = new List<string>();
             messages.AddRange(Open("tmcz", (list, grid) =>
             {
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                messages.AddRange(Run(() => Ui.Call(list, "lb_add_Clicked"), w =>
                 {
                     if (w is Kcorp_selectFrm)
                     {
@@ -133,7 +132,7 @@ namespace SYVITOR.Tests
                 }));
                 balances.Add(Cell(grid, "corp_name", "FT-客户", "kcorp_ysmoney"));
                 Pick(grid, "corp_name", "FT-客户");
-                messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                messages.AddRange(Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
                 {
                     Ui.Find<Control>(w, "txtmoney").Text = "250";
                     Ui.Find<Button>(w, "btn_save").PerformClick();
@@ -178,8 +177,8 @@ namespace SYVITOR.Tests
                 messages.AddRange(Open(s[0], (list, grid) =>
                 {
                     found = Column(Search(list, grid, s[2]), s[1]).Count(c => c == s[2]);
-                    messages.AddRange(Ui.Run(() => Ui.Call(list, "lb_export_Clicked"), w => Ui.SaveAs(w, path)));
-                    Ui.Run(() => Ui.Call(list, "lb_print_Clicked"), w => { preview = w.Text == "打印预览"; w.Close(); });
+                    messages.AddRange(Run(() => Ui.Call(list, "lb_export_Clicked"), w => Ui.SaveAs(w, path)));
+                    Run(() => Ui.Call(list, "lb_print_Clicked"), w => { preview = w.Text == "打印预览"; w.Close(); });
                 }));
                 Assert.Equal(new[] { "导出成功!" }, messages);
                 Assert.True(found == 1 && preview && File.Exists(path), s[0]);
@@ -187,12 +186,20 @@ namespace SYVITOR.Tests
             }
         }
 
-        /// <summary>Fills the settlement window's amount and invoice type and saves.</summary>
+        /// <summary>Fills the settlement window's amount, adds the invoice type through its 新增... entry and saves.</summary>
         static void Settle(Form w, string money, string invoice)
         {
+            if (w is InvoicesortFrm)
+            {
+                Ui.Find<Control>(w, "txtname").Text = invoice;
+                Ui.Find<Button>(w, "btn_save").PerformClick();
+                return;
+            }
             Ui.Find<Control>(w, "txtcashmoney").Text = money;
             var sorts = Ui.Find<ComboBox>(w, "ddlinvoicesort");
-            sorts.SelectedIndex = Enumerable.Range(0, sorts.Items.Count).First(i => sorts.GetItemText(sorts.Items[i]) == invoice);
+            sorts.SelectedIndex = sorts.Items.Count - 1;
+            Ui.Call(w, "ddlinvoicesort_DropDownClosed");
+            Assert.Equal(invoice, sorts.Text);
             Ui.Find<Button>(w, "btn_save").PerformClick();
         }
 
@@ -205,6 +212,12 @@ namespace SYVITOR.Tests
             var n = tree.Nodes.Find(node, true).First();
             n.EnsureVisible();
             Ui.Call(menu, "tree_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(n, MouseButtons.Left, 1, n.Bounds.X + 2, n.Bounds.Y + 2));
+        }
+
+        /// <summary>Ui.Run, leaving alone the popup of a new internal message, which may open at any time.</summary>
+        internal static List<string> Run(Action action, Action<Form> onWindow)
+        {
+            return Ui.Run(action, w => { if (!(w is API.MsgFrm)) onWindow(w); });
         }
 
         /// <summary>Logs in, opens the screen from the menu item and hands it and its grid to use; returns the messages.</summary>

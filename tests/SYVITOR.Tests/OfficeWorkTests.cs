@@ -87,13 +87,7 @@ namespace SYVITOR.Tests
             As("owmate", "业务员", m =>
             {
                 // accepted from the home screen's 我参与的任务, completed from 分配给我的任务
-                var home = Screen(m);
-                var grid = Ui.Find<DataGridView>(home, "dv_grid4");
-                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["task_title2"].Value) == "OW-任务");
-                var view = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "操作");
-                grid.CurrentCell = row.Cells["task_title2"];
-                Run(() => Ui.Call(home, "dv_grid4_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(view.Index, row.Index, view.Width - 3, 5,
-                    new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))), w => Step(w, "btn_accept"));
+                Run(() => View(Screen(m), "dv_grid4", "task_title2", "OW-任务"), w => Step(w, "btn_accept"));
                 Ui.Menu(m, "tmpm4").PerformClick();
                 inProject = Shows(m, "pm_name", "OW-项目");
                 Ui.Menu(m, "tmmytask").PerformClick();
@@ -112,14 +106,15 @@ namespace SYVITOR.Tests
             Ui.Sql("insert into x_task(task_title,task_oper,task_fzman,task_manids,task_state,task_addtime) values('OW-验收',1,1,'',3,@p0)", DateTime.Now);
             As("admin", "系统管理员", m =>
             {
-                Ui.Menu(m, "tmmycreatetask").PerformClick();
-                Assert.True(Shows(m, "task_title", "OW-验收"));
-                Run(() => Ui.Call(Screen(m), "lb_update_Clicked"), w =>
+                // opened from the home screen's 我创建的任务
+                Run(() => View(Screen(m), "dv_grid3", "task_title", "OW-验收"), w =>
                 {
                     Ui.Call(w, "btn_check_Click");
                     Ui.Find<Control>(w, "txtpy").Text = "OW-很好";
                     Step(w, "btn_check");
                 });
+                Ui.Menu(m, "tmmycreatetask").PerformClick();
+                Assert.True(Shows(m, "task_title", "OW-验收"));
                 Assert.True(Shows(m, "state_name", "验收并点评"));
             });
             Saw("请填写验收点评!", "验收成功!");
@@ -262,6 +257,55 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
+        public void DispatchedTaskCarriesItsTicketOrItsOrdersInstallation()
+        {
+            int kcorp = (int)Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_man,kcorp_addtime) values('OW-客户',0,@p0) returning kcorp_id", DateTime.Today);
+            int service = (int)Ui.Sql("insert into x_service(service_corp,service_linkman,service_tel,service_style,service_state,service_main,service_time,service_remark)"
+                + " values(@p0,'张三','13800000000',2,1,1,@p1,'OW-故障') returning service_id", kcorp, DateTime.Today);
+            Ui.Sql("insert into x_sale(sale_code,sale_kcorp,sale_linkman,sale_mobile,sale_tally,sale_fhaz,sale_azstate,sale_endtime,sale_addtime)"
+                + " values('OW-S2',@p0,'李四','13900000000',3,2,1,@p1,@p2)", kcorp, DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"), DateTime.Today);
+            string content = null;
+            try
+            {
+                As("admin", "系统管理员", m =>
+                {
+                    Ui.Menu(m, "tmservice").PerformClick();
+                    Assert.True(Shows(m, "service_remark", "OW-故障"));
+                    Run(() => Ui.Call(Screen(m), "lb_pd_LinkClicked"), w =>
+                    {
+                        if (w is Task_listFrm)
+                        {
+                            Ui.Call(w, "lb_add_Clicked");
+                            w.Close();
+                            return;
+                        }
+                        content = Ui.Find<Control>(w, "txtcontent").Text;
+                        Ui.Find<Control>(w, "txttitle").Text = "OW-派工";
+                        Ui.Call(w, "btn_save_Click");
+                    });
+                    Ui.Menu(m, "tmsaleaz").PerformClick();
+                    Assert.True(Shows(m, "sale_code", "OW-S2"));
+                    Run(() => Ui.Call(Screen(m), "tm_task_Click"), w =>
+                    {
+                        Ui.Find<Control>(w, "txttitle").Text = "OW-安装2";
+                        Ui.Call(w, "btn_save_Click");
+                    });
+                    Assert.Equal(2, Ui.Sql("select sale_azstate from x_sale where sale_code='OW-S2'"));
+                    Run(() => Ui.Call(Screen(m), "tm_task_Click"), w => Step(w, "btn_accept"));
+                    Run(() => Ui.Call(Screen(m), "tm_task_Click"), w => Step(w, "btn_finish"));
+                });
+            }
+            finally
+            {
+                Ui.Sql("delete from x_service where service_id=@p0;delete from x_kcorp where kcorp_id=@p1", service, kcorp);
+            }
+            Saw("保存数据成功!", "保存数据成功!", "任务已接受!", "任务已提交完成!");
+            Assert.Equal("客户：OW-客户  联系人：张三  电话：13800000000", content);
+            Assert.Equal(service, Ui.Sql("select task_service from x_task where task_title='OW-派工'"));
+            Assert.Equal(3, Ui.Sql("select sale_azstate from x_sale where sale_code='OW-S2'"));
+        }
+
+        [Fact]
         public void DeletingAnInstallationTaskSetsItsOrderBackToNotDispatched()
         {
             Ui.Sql("insert into x_sale(sale_code,sale_fhaz,sale_azstate,sale_addtime) values('OW-S',3,2,@p0);"
@@ -300,6 +344,17 @@ namespace SYVITOR.Tests
         static Form Screen(MainFrm main)
         {
             return (Form)Ui.Find<Control>(main, "Panelm").Controls.Cast<Control>().Last();
+        }
+
+        /// <summary>Clicks 查看 in the row of a home screen task panel that has the value in that column.</summary>
+        static void View(Form home, string panel, string column, string value)
+        {
+            var grid = Ui.Find<DataGridView>(home, panel);
+            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            var view = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "操作");
+            grid.CurrentCell = row.Cells[column];
+            Ui.Call(home, panel + "_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(view.Index, row.Index, view.Width - 3, 5,
+                new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
         }
 
         /// <summary>Clicks the task window's button, which its state must allow, and closes the window.</summary>
