@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using SYVITOR.API;
 
@@ -62,11 +61,16 @@ namespace SYVITOR
             if (e.RowIndex >= 0) lb_update_LinkClicked(null, null);
         }
 
-        // 删除(D)：连同此类型的审批步骤
+        // 删除(D)：连同此类型的审批步骤；报价单、合同的审批类型（1、2）不能删除
         private void lb_del_LinkClicked(object sender, EventArgs e)
         {
             if (dv_grid.CurrentRow == null)
             {
+                return;
+            }
+            if (int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells["lcsort_id"].Value)) <= 2)
+            {
+                MessageBox.Show("系统流程类型不能删除!");
                 return;
             }
             if (DialogResult.OK == MessageBox.Show("确认要删除此数据吗？", "确认删除", MessageBoxButtons.OKCancel))
