@@ -17,9 +17,6 @@ namespace SYVITOR
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.kryptonLinkLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
-            this.lb_del = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
-            this.panel1 = new System.Windows.Forms.Panel();
             this.kryptonPanel1 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.kryptonLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.txttitle = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
@@ -28,6 +25,9 @@ namespace SYVITOR
             this.kryptonLabel3 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.txttj = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.btn_add = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.kryptonLinkLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
+            this.lb_del = new ComponentFactory.Krypton.Toolkit.KryptonLinkLabel();
+            this.panel1 = new System.Windows.Forms.Panel();
             this.dv_grid = new SYVITOR.API.DataGridViewSummary();
             this.apply_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.apply_chitty = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -42,40 +42,6 @@ namespace SYVITOR
             ((System.ComponentModel.ISupportInitialize)(this.dv_grid)).BeginInit();
             this.SuspendLayout();
             // 
-            // kryptonLinkLabel2
-            // 
-            this.kryptonLinkLabel2.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
-            this.kryptonLinkLabel2.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
-            this.kryptonLinkLabel2.Location = new System.Drawing.Point(4, 4);
-            this.kryptonLinkLabel2.Size = new System.Drawing.Size(52, 20);
-            this.kryptonLinkLabel2.Values.Text = "审批记录(E)";
-            this.kryptonLinkLabel2.Name = "kryptonLinkLabel2";
-            this.kryptonLinkLabel2.TabIndex = 0;
-            this.kryptonLinkLabel2.LinkClicked += new System.EventHandler(this.lb_info_LinkClicked);
-            // 
-            // lb_del
-            // 
-            this.lb_del.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
-            this.lb_del.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
-            this.lb_del.Location = new System.Drawing.Point(62, 4);
-            this.lb_del.Size = new System.Drawing.Size(52, 20);
-            this.lb_del.Values.Text = "撤销申请(D)";
-            this.lb_del.Name = "lb_del";
-            this.lb_del.TabIndex = 1;
-            this.lb_del.LinkClicked += new System.EventHandler(this.lb_del_LinkClicked);
-            // 
-            // panel1
-            // 
-            this.panel1.Controls.Add(this.kryptonLinkLabel2);
-            this.panel1.Controls.Add(this.lb_del);
-            this.panel1.BackgroundImage = global::SYVITOR.Properties.Resources.toolbarbg11;
-            this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Location = new System.Drawing.Point(0, 0);
-            this.panel1.Size = new System.Drawing.Size(900, 27);
-            this.panel1.Name = "panel1";
-            this.panel1.TabIndex = 2;
-            // 
             // kryptonPanel1
             // 
             this.kryptonPanel1.Controls.Add(this.kryptonLabel1);
@@ -89,59 +55,93 @@ namespace SYVITOR
             this.kryptonPanel1.PanelBackStyle = ((ComponentFactory.Krypton.Toolkit.PaletteBackStyle)(70));
             this.kryptonPanel1.Size = new System.Drawing.Size(900, 36);
             this.kryptonPanel1.Name = "kryptonPanel1";
-            this.kryptonPanel1.TabIndex = 3;
+            this.kryptonPanel1.TabIndex = 0;
             // 
             // kryptonLabel1
             // 
             this.kryptonLabel1.Location = new System.Drawing.Point(6, 9);
             this.kryptonLabel1.Values.Text = "申请事项：";
             this.kryptonLabel1.Name = "kryptonLabel1";
-            this.kryptonLabel1.TabIndex = 4;
+            this.kryptonLabel1.TabIndex = 1;
             // 
             // txttitle
             // 
-            this.txttitle.Location = new System.Drawing.Point(72, 8);
-            this.txttitle.Size = new System.Drawing.Size(220, 20);
+            this.txttitle.Location = new System.Drawing.Point(66, 8);
+            this.txttitle.Size = new System.Drawing.Size(130, 20);
             this.txttitle.Name = "txttitle";
-            this.txttitle.TabIndex = 5;
+            this.txttitle.TabIndex = 2;
             // 
             // kryptonLabel2
             // 
-            this.kryptonLabel2.Location = new System.Drawing.Point(300, 9);
+            this.kryptonLabel2.Location = new System.Drawing.Point(202, 9);
             this.kryptonLabel2.Values.Text = "审批流程：";
             this.kryptonLabel2.Name = "kryptonLabel2";
-            this.kryptonLabel2.TabIndex = 6;
+            this.kryptonLabel2.TabIndex = 3;
             // 
             // ddllc
             // 
             this.ddllc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ddllc.Location = new System.Drawing.Point(366, 8);
-            this.ddllc.Size = new System.Drawing.Size(140, 21);
+            this.ddllc.Location = new System.Drawing.Point(262, 8);
+            this.ddllc.Size = new System.Drawing.Size(100, 21);
             this.ddllc.Name = "ddllc";
-            this.ddllc.TabIndex = 7;
+            this.ddllc.TabIndex = 4;
             // 
             // kryptonLabel3
             // 
-            this.kryptonLabel3.Location = new System.Drawing.Point(514, 9);
+            this.kryptonLabel3.Location = new System.Drawing.Point(368, 9);
             this.kryptonLabel3.Values.Text = "金额/天数：";
             this.kryptonLabel3.Name = "kryptonLabel3";
-            this.kryptonLabel3.TabIndex = 8;
+            this.kryptonLabel3.TabIndex = 5;
             // 
             // txttj
             // 
-            this.txttj.Location = new System.Drawing.Point(584, 8);
-            this.txttj.Size = new System.Drawing.Size(80, 20);
+            this.txttj.Location = new System.Drawing.Point(432, 8);
+            this.txttj.Size = new System.Drawing.Size(60, 20);
             this.txttj.Name = "txttj";
-            this.txttj.TabIndex = 9;
+            this.txttj.TabIndex = 6;
             // 
             // btn_add
             // 
-            this.btn_add.Location = new System.Drawing.Point(672, 5);
+            this.btn_add.Location = new System.Drawing.Point(498, 5);
             this.btn_add.Size = new System.Drawing.Size(70, 25);
             this.btn_add.Values.Text = "提交申请";
             this.btn_add.Name = "btn_add";
-            this.btn_add.TabIndex = 10;
+            this.btn_add.TabIndex = 7;
             this.btn_add.Click += new System.EventHandler(this.btn_add_Click);
+            // 
+            // kryptonLinkLabel2
+            // 
+            this.kryptonLinkLabel2.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
+            this.kryptonLinkLabel2.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
+            this.kryptonLinkLabel2.Location = new System.Drawing.Point(4, 4);
+            this.kryptonLinkLabel2.Size = new System.Drawing.Size(77, 20);
+            this.kryptonLinkLabel2.Values.Text = "审批记录(E)";
+            this.kryptonLinkLabel2.Name = "kryptonLinkLabel2";
+            this.kryptonLinkLabel2.TabIndex = 8;
+            this.kryptonLinkLabel2.LinkClicked += new System.EventHandler(this.lb_info_LinkClicked);
+            // 
+            // lb_del
+            // 
+            this.lb_del.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
+            this.lb_del.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
+            this.lb_del.Location = new System.Drawing.Point(87, 4);
+            this.lb_del.Size = new System.Drawing.Size(77, 20);
+            this.lb_del.Values.Text = "撤销申请(D)";
+            this.lb_del.Name = "lb_del";
+            this.lb_del.TabIndex = 9;
+            this.lb_del.LinkClicked += new System.EventHandler(this.lb_del_LinkClicked);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.kryptonLinkLabel2);
+            this.panel1.Controls.Add(this.lb_del);
+            this.panel1.BackgroundImage = global::SYVITOR.Properties.Resources.toolbarbg11;
+            this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Size = new System.Drawing.Size(900, 27);
+            this.panel1.Name = "panel1";
+            this.panel1.TabIndex = 10;
             // 
             // dv_grid
             // 
@@ -268,8 +268,8 @@ namespace SYVITOR
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(900, 500);
             this.Controls.Add(this.dv_grid);
-            this.Controls.Add(this.panel1);
             this.Controls.Add(this.kryptonPanel1);
+            this.Controls.Add(this.panel1);
             this.Name = "Apply_listFrm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "我的申请";
@@ -280,9 +280,6 @@ namespace SYVITOR
             this.PerformLayout();
         }
 
-        private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel kryptonLinkLabel2;
-        private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel lb_del;
-        private System.Windows.Forms.Panel panel1;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel1;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel1;
         private ComponentFactory.Krypton.Toolkit.KryptonTextBox txttitle;
@@ -291,6 +288,9 @@ namespace SYVITOR
         private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel3;
         private ComponentFactory.Krypton.Toolkit.KryptonTextBox txttj;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_add;
+        private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel kryptonLinkLabel2;
+        private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel lb_del;
+        private System.Windows.Forms.Panel panel1;
         public SYVITOR.API.DataGridViewSummary dv_grid;
         private System.Windows.Forms.DataGridViewTextBoxColumn apply_id;
         private System.Windows.Forms.DataGridViewTextBoxColumn apply_chitty;

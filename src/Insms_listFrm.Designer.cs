@@ -35,7 +35,7 @@ namespace SYVITOR
             this.lb_add.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
             this.lb_add.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
             this.lb_add.Location = new System.Drawing.Point(4, 4);
-            this.lb_add.Size = new System.Drawing.Size(52, 20);
+            this.lb_add.Size = new System.Drawing.Size(63, 20);
             this.lb_add.Values.Text = "写消息(N)";
             this.lb_add.Name = "lb_add";
             this.lb_add.TabIndex = 0;
@@ -45,8 +45,8 @@ namespace SYVITOR
             // 
             this.kryptonLinkLabel2.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
             this.kryptonLinkLabel2.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
-            this.kryptonLinkLabel2.Location = new System.Drawing.Point(62, 4);
-            this.kryptonLinkLabel2.Size = new System.Drawing.Size(52, 20);
+            this.kryptonLinkLabel2.Location = new System.Drawing.Point(73, 4);
+            this.kryptonLinkLabel2.Size = new System.Drawing.Size(49, 20);
             this.kryptonLinkLabel2.Values.Text = "查看(E)";
             this.kryptonLinkLabel2.Name = "kryptonLinkLabel2";
             this.kryptonLinkLabel2.TabIndex = 1;
@@ -56,8 +56,8 @@ namespace SYVITOR
             // 
             this.lb_del.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
             this.lb_del.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
-            this.lb_del.Location = new System.Drawing.Point(120, 4);
-            this.lb_del.Size = new System.Drawing.Size(52, 20);
+            this.lb_del.Location = new System.Drawing.Point(128, 4);
+            this.lb_del.Size = new System.Drawing.Size(49, 20);
             this.lb_del.Values.Text = "删除(D)";
             this.lb_del.Name = "lb_del";
             this.lb_del.TabIndex = 2;

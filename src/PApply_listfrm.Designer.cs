@@ -41,7 +41,7 @@ namespace SYVITOR
             this.lb_add.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
             this.lb_add.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
             this.lb_add.Location = new System.Drawing.Point(4, 4);
-            this.lb_add.Size = new System.Drawing.Size(52, 20);
+            this.lb_add.Size = new System.Drawing.Size(49, 20);
             this.lb_add.Values.Text = "审批(N)";
             this.lb_add.Name = "lb_add";
             this.lb_add.TabIndex = 0;
@@ -51,8 +51,8 @@ namespace SYVITOR
             // 
             this.kryptonLinkLabel2.LabelStyle = ((ComponentFactory.Krypton.Toolkit.LabelStyle)(8));
             this.kryptonLinkLabel2.LinkBehavior = ComponentFactory.Krypton.Toolkit.KryptonLinkBehavior.HoverUnderline;
-            this.kryptonLinkLabel2.Location = new System.Drawing.Point(62, 4);
-            this.kryptonLinkLabel2.Size = new System.Drawing.Size(52, 20);
+            this.kryptonLinkLabel2.Location = new System.Drawing.Point(59, 4);
+            this.kryptonLinkLabel2.Size = new System.Drawing.Size(77, 20);
             this.kryptonLinkLabel2.Values.Text = "审批记录(E)";
             this.kryptonLinkLabel2.Name = "kryptonLinkLabel2";
             this.kryptonLinkLabel2.TabIndex = 1;
