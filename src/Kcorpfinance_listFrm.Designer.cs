@@ -362,15 +362,15 @@ namespace SYVITOR
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.PictureBox pictureBox3;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel2;
-        private SYVITOR.API.DataGridViewSummary dv_grid;
-        private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel lb_cash;
+        protected SYVITOR.API.DataGridViewSummary dv_grid;
+        protected ComponentFactory.Krypton.Toolkit.KryptonLinkLabel lb_cash;
         private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel lb_export;
         private ComponentFactory.Krypton.Toolkit.KryptonLinkLabel lb_print;
         private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddltime;
         private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker txtbegintime;
         private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker txtendtime;
         private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlstate;
-        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtkey;
+        protected ComponentFactory.Krypton.Toolkit.KryptonTextBox txtkey;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_search;
         private System.Windows.Forms.DataGridViewTextBoxColumn finance_id;
         private System.Windows.Forms.DataGridViewTextBoxColumn finance_sort;

@@ -10,11 +10,15 @@ namespace SYVITOR
 {
     /// <summary>
     /// 销售回款（客户资金）：每张期初应收（kcorp）和销售收款（sale）单据的应收、已收（已审的收款）和未收金额，
-    /// 收款打开结算窗口 KcorpcashFrm
+    /// 收款打开结算窗口 KcorpcashFrm；供应商结算 Corpfinance_listFrm 是同一张表的应付一侧
     /// </summary>
     public partial class Kcorpfinance_listFrm : Form
     {
-        const string KEYTEXT = "按单号/客户名称/备注查询";
+        protected string KEYTEXT = "按单号/客户名称/备注查询";
+        /// <summary>
+        /// 期初单据和业务单据的 finance_sort（也是对应付款的 cash_sort）、它们的名称和往来单位表
+        /// </summary>
+        protected string opensort = "kcorp", billsort = "sale", opensortname = "期初应收", billsortname = "销售收款", corptable = "kcorp";
         DataBaseConn con = new DataBaseConn();
 
         public Kcorpfinance_listFrm()
@@ -64,12 +68,13 @@ namespace SYVITOR
                 values.Add(txtbegintime.Value.Date);
                 values.Add(txtendtime.Value.Date.AddDays(1));
             }
-            // 已收金额：期初应收按客户对应 kcorp 收款，销售收款按单号对应 sale 收款，只计已审（cash_state 2）的
-            string sql = "select t.*,t.finance_money-t.billmoney as owemoney from (select a.finance_id,a.finance_sort,a.finance_corp,a.finance_chittycode,"
-                + "(case a.finance_sort when 'kcorp' then '期初应收' else '销售收款' end) as sort_name,b.kcorp_name as corp_name,"
+            // 已收金额：期初单据按往来单位对应同类收款，业务单据按单号对应同类收款，只计已审（cash_state 2）的
+            string sql = string.Format("select t.*,t.finance_money-t.billmoney as owemoney from (select a.finance_id,a.finance_sort,a.finance_corp,a.finance_chittycode,"
+                + "(case a.finance_sort when '{0}' then '{2}' else '{3}' end) as sort_name,b.{4}_name as corp_name,"
                 + "CONVERT(varchar(100),a.finance_time,23) as finance_time,CONVERT(varchar(100),a.finance_billtime,23) as finance_billtime,a.finance_money,a.finance_remark,"
-                + "isnull((select sum(cash_money) from x_cash where cash_state=2 and ((a.finance_sort='kcorp' and cash_sort='kcorp' and cash_corp=a.finance_corp) or (a.finance_sort='sale' and cash_sort='sale' and cash_code=a.finance_chittycode))),0) as billmoney"
-                + " from x_finance a left join x_kcorp b on b.kcorp_id=a.finance_corp where (a.finance_sort='kcorp' or a.finance_sort='sale')" + timesql + ") t where 1=1";
+                + "isnull((select sum(cash_money) from x_cash where cash_state=2 and ((a.finance_sort='{0}' and cash_sort='{0}' and cash_corp=a.finance_corp) or (a.finance_sort='{1}' and cash_sort='{1}' and cash_code=a.finance_chittycode))),0) as billmoney"
+                + " from x_finance a left join x_{4} b on b.{4}_id=a.finance_corp where (a.finance_sort='{0}' or a.finance_sort='{1}')",
+                opensort, billsort, opensortname, billsortname, corptable) + timesql + ") t where 1=1";
             string state = ddlstate.SelectedValue.ToString();
             if (state == "1")
             {
@@ -93,7 +98,7 @@ namespace SYVITOR
         #endregion
 
         #region 收款
-        private void lb_cash_Clicked(object sender, EventArgs e)
+        protected void lb_cash_Clicked(object sender, EventArgs e)
         {
             if (!lb_cash.Enabled || dv_grid.CurrentRow == null)
             {
@@ -148,7 +153,7 @@ namespace SYVITOR
         #endregion
 
         #region 搜索 导出 打印
-        private void btn_search_Click(object sender, EventArgs e)
+        protected void btn_search_Click(object sender, EventArgs e)
         {
             BindData();
             txtkey.Focus();
@@ -162,12 +167,12 @@ namespace SYVITOR
             }
         }
 
-        private void lb_export_Clicked(object sender, EventArgs e)
+        protected void lb_export_Clicked(object sender, EventArgs e)
         {
             ExportExcel.GridExcel(Text + "表", dv_grid);
         }
 
-        private void lb_print_Clicked(object sender, EventArgs e)
+        protected void lb_print_Clicked(object sender, EventArgs e)
         {
             if (PrinterSettings.InstalledPrinters.Count <= 0)
             {
