@@ -101,7 +101,7 @@ namespace SYVITOR.Tests
                 try
                 {
                     API.MsgFrm popup = null;
-                    Ui.Wait(() => (popup = Application.OpenForms.OfType<API.MsgFrm>().FirstOrDefault(f => f.Visible)) != null, 30);
+                    Ui.Wait(() => (popup = Application.OpenForms.OfType<API.MsgFrm>().FirstOrDefault(f => f.Visible && Ui.Find<Control>(f, "lb_title").Text == title)) != null, 30);
                     shown = Ui.Find<Control>(popup, "lb_title").Text;
                     Ui.Call(popup, "lb_view_LinkClicked");
                     state = Ui.Sql("select insms_state from x_insms where insms_title=@p0", title);

@@ -135,7 +135,12 @@ namespace SYVITOR.Tests
                     if (w is InsmsFrm) w.Close();
                 });
             }
-            finally { Ui.Sql("delete from x_insms where insms_title=@p0; delete from x_staff where staff_id=@p1", title, b); }
+            finally
+            {
+                // the colleague's timer may pop the message up again after the test has looked: close what is left
+                foreach (var f in Application.OpenForms.OfType<API.MsgFrm>().ToArray()) f.Close();
+                Ui.Sql("delete from x_insms where insms_title=@p0; delete from x_staff where staff_id=@p1", title, b);
+            }
             Assert.Equal(title + " 未读", outbox);
             Assert.Equal(title, popup);
             Assert.Equal("已读", inbox);
