@@ -11,6 +11,8 @@ if [ -n "$need" ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need
 fi
 bash "$here/sqlserver/start.sh" "$@"
+# The save dialogs of the export buttons open on the desktop folder, which a Linux account may lack.
+mkdir -p "$HOME/Desktop"
 # The update server (stubs/update, 127.0.0.1:8093) and the SMS gateway (stubs/sms, :8082), unless they run.
 for s in update:8093 sms:8082; do
   python3 -c "import socket; socket.create_connection(('127.0.0.1', ${s#*:}), 1)" 2>/dev/null ||
