@@ -214,17 +214,7 @@ namespace SYVITOR
                 return;
             }
             DataTable dt = Query("select a.*,(select unit_name from x_unit where unit_id=a.pro_unit) as unit_name from x_product a where a.pro_id=?", Convert.ToInt32(ddlpro.SelectedValue));
-            DataRow p = dt.Rows[0];
-            DataRow r = items.NewRow();
-            r["item_pro"] = p["pro_id"];
-            r["pro_code"] = p["pro_code"];
-            r["pro_name"] = p["pro_name"];
-            r["pro_spec"] = p["pro_spec"];
-            r["unit_name"] = p["unit_name"];
-            r["item_amount"] = 1m;
-            r["item_mprice"] = p["pro_price"] is DBNull ? 0m : p["pro_price"];
-            r["item_rebate"] = 1m;
-            items.Rows.Add(r);
+            AddLine(items, dt.Rows[0]);
             sum();
         }
 
@@ -247,6 +237,33 @@ namespace SYVITOR
         /// </summary>
         decimal sum()
         {
+            decimal total = SumLines(items);
+            lbmoney.Values.Text = "合计：" + total.ToString("0.00");
+            return total;
+        }
+
+        /// <summary>
+        /// A line of the product at its list price, quantity 1, no discount (the order editor adds its lines the same way).
+        /// </summary>
+        internal static void AddLine(DataTable items, DataRow p)
+        {
+            DataRow r = items.NewRow();
+            r["item_pro"] = p["pro_id"];
+            r["pro_code"] = p["pro_code"];
+            r["pro_name"] = p["pro_name"];
+            r["pro_spec"] = p["pro_spec"];
+            r["unit_name"] = p["unit_name"];
+            r["item_amount"] = 1m;
+            r["item_mprice"] = p["pro_price"] is DBNull ? 0m : p["pro_price"];
+            r["item_rebate"] = 1m;
+            items.Rows.Add(r);
+        }
+
+        /// <summary>
+        /// Each line: 折后单价 = 单价 × 折扣, 金额 = 折后单价 × 数量; returns the total (the order editor sums the same way).
+        /// </summary>
+        internal static decimal SumLines(DataTable items)
+        {
             decimal total = 0;
             foreach (DataRow r in items.Rows)
             {
@@ -259,11 +276,10 @@ namespace SYVITOR
                 r["item_money"] = Math.Round(price * amount, 2);
                 total += Math.Round(price * amount, 2);
             }
-            lbmoney.Values.Text = "合计：" + total.ToString("0.00");
             return total;
         }
 
-        static decimal Number(object value)
+        internal static decimal Number(object value)
         {
             decimal d;
             return decimal.TryParse(Convert.ToString(value), out d) ? d : 0;

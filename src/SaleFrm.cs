@@ -267,17 +267,7 @@ namespace SYVITOR
                 return;
             }
             DataTable dt = Query("select a.*,(select unit_name from x_unit where unit_id=a.pro_unit) as unit_name from x_product a where a.pro_id=?", Convert.ToInt32(ddlpro.SelectedValue));
-            DataRow p = dt.Rows[0];
-            DataRow r = items.NewRow();
-            r["item_pro"] = p["pro_id"];
-            r["pro_code"] = p["pro_code"];
-            r["pro_name"] = p["pro_name"];
-            r["pro_spec"] = p["pro_spec"];
-            r["unit_name"] = p["unit_name"];
-            r["item_amount"] = 1m;
-            r["item_mprice"] = p["pro_price"] is DBNull ? 0m : p["pro_price"];
-            r["item_rebate"] = 1m;
-            items.Rows.Add(r);
+            QuoteFrm.AddLine(items, dt.Rows[0]);
             sum();
         }
 
@@ -300,26 +290,9 @@ namespace SYVITOR
         /// </summary>
         decimal sum()
         {
-            decimal total = 0;
-            foreach (DataRow r in items.Rows)
-            {
-                if (r.RowState == DataRowState.Deleted)
-                {
-                    continue;
-                }
-                decimal amount = Number(r["item_amount"]), price = Math.Round(Number(r["item_mprice"]) * Number(r["item_rebate"]), 2);
-                r["item_price"] = price;
-                r["item_money"] = Math.Round(price * amount, 2);
-                total += Math.Round(price * amount, 2);
-            }
+            decimal total = QuoteFrm.SumLines(items);
             lbmoney.Values.Text = "合计：" + total.ToString("0.00");
             return total;
-        }
-
-        static decimal Number(object value)
-        {
-            decimal d;
-            return decimal.TryParse(Convert.ToString(value), out d) ? d : 0;
         }
 
         /// <summary>
@@ -368,7 +341,7 @@ namespace SYVITOR
                     foreach (DataRow r in items.Rows)
                     {
                         Exec(cmd, "insert into x_saleitem(item_sale,item_pro,item_amount,item_mprice,item_rebate,item_price,item_remark,item_outamount) values(?,?,?,?,?,?,?,?)",
-                            newcode, r["item_pro"], Number(r["item_amount"]), Number(r["item_mprice"]), Number(r["item_rebate"]), Number(r["item_price"]), Convert.ToString(r["item_remark"]), Number(r["item_outamount"]));
+                            newcode, r["item_pro"], QuoteFrm.Number(r["item_amount"]), QuoteFrm.Number(r["item_mprice"]), QuoteFrm.Number(r["item_rebate"]), QuoteFrm.Number(r["item_price"]), Convert.ToString(r["item_remark"]), QuoteFrm.Number(r["item_outamount"]));
                     }
                     Exec(cmd, "delete from x_finance where finance_sort='sale' and finance_chittycode=?", newcode);
                     Exec(cmd, "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_tally,finance_time,finance_billtime,finance_oper,finance_opertime) values(?,'sale',?,?,1,?,?,?,getdate())",
