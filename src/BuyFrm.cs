@@ -37,9 +37,9 @@ namespace SYVITOR
             Bind(ddlpaysort, "select paysort_id,paysort_name from x_paysort");
             Bind(ddlinvoice, "select invoicesort_id,invoicesort_name from x_invoicesort");
             Bind(ddlman, "select staff_id,staff_name from x_staff");
-            item_pro.DataSource = con.getDT("select pro_id,pro_name from x_product order by pro_id desc");
-            item_pro.DisplayMember = "pro_name";
-            item_pro.ValueMember = "pro_id";
+            ddlpro.DataSource = con.getDT("select pro_id,pro_name from x_product order by pro_id desc");
+            ddlpro.DisplayMember = "pro_name";
+            ddlpro.ValueMember = "pro_id";
             getdata();
         }
 
@@ -60,7 +60,7 @@ namespace SYVITOR
         /// </summary>
         private void getdata()
         {
-            items = con.getDT("select item_pro,item_amount,item_price,item_remark from x_buyitem where item_buy=? order by item_id", buy_code);
+            items = con.getDT("select a.item_pro,b.pro_name,a.item_amount,a.item_price,a.item_remark from x_buyitem a left join x_product b on b.pro_id=a.item_pro where a.item_buy=? order by a.item_id", buy_code);
             dv_item.DataSource = items;
             DataTable dt = con.getDT("select * from x_buy where buy_code=?", buy_code);
             if (dt.Rows.Count == 0)
@@ -147,6 +147,23 @@ namespace SYVITOR
         private static decimal Num(object value)
         {
             return value == DBNull.Value ? 0 : Convert.ToDecimal(value);
+        }
+
+        private void btn_addpro_Click(object sender, EventArgs e)
+        {
+            AddLine(items, ddlpro);
+            getmoney();
+        }
+
+        /// <summary>
+        /// 添加商品：所选商品加一行，数量 1，单价在表格里填（领用单也这样加）
+        /// </summary>
+        internal static void AddLine(DataTable items, ComboBox pro)
+        {
+            if (pro.SelectedValue != null)
+            {
+                items.Rows.Add(pro.SelectedValue, pro.Text, 1);
+            }
         }
 
         private void dv_item_CellEndEdit(object sender, DataGridViewCellEventArgs e)

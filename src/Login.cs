@@ -350,7 +350,7 @@ namespace SYVITOR
                 comboxRole.DataSource = role_dt;
                 if (role.Trim().Length > 0)
                 {
-                    comboxRole.SelectedValue = role;
+                    comboxRole.SelectedValue = int.Parse(role);
                 }
             }
            

@@ -722,7 +722,7 @@ namespace SYVITOR
                 // A stored unit that is not in the list falls back to no selection.
                 try
                 {
-                    ddlunit.SelectedValue = data.Rows[0]["pro_unit"].ToString(); ;
+                    ddlunit.SelectedValue = data.Rows[0]["pro_unit"];
                 }
                 catch
                 {
@@ -753,8 +753,11 @@ namespace SYVITOR
 
                     HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(picurl);
 
-                    HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-                    pic1.Image = Image.FromStream(httpWebResponse.GetResponseStream());
+                    using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+                    using (Image image = Image.FromStream(httpWebResponse.GetResponseStream()))
+                    {
+                        pic1.Image = new Bitmap(image);
+                    }
                 }
                 lbpath.Text = data.Rows[0]["pro_pic"].ToString();
             }

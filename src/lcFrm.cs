@@ -73,7 +73,7 @@ namespace SYVITOR
 			DataTable dt = con.getDT(sql);
 			if (dt.Rows.Count != 0)
 			{
-				try { comboxRole.SelectedValue = dt.Rows[0]["lc_role"].ToString(); }
+				try { comboxRole.SelectedValue = dt.Rows[0]["lc_role"]; }
 				catch { comboxRole.SelectedIndex = -1; }
 				txtname.Text = dt.Rows[0]["lc_name"].ToString();
 				txtmoney.Text = dt.Rows[0]["lc_money"].ToString();

@@ -31,7 +31,10 @@ namespace SYVITOR
             this.btn_save = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btn_task = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.dv_item = new SYVITOR.API.DataGridViewSummary();
-            this.item_pro = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.kryptonLabel6 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlpro = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.btn_addpro = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.pro_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.item_amount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.item_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.SuspendLayout();
@@ -48,9 +51,12 @@ namespace SYVITOR
             this.kryptonPanel1.Controls.Add(this.txttask);
             this.kryptonPanel1.Controls.Add(this.kryptonLabel5);
             this.kryptonPanel1.Controls.Add(this.txtremark);
+            this.kryptonPanel1.Controls.Add(this.kryptonLabel6);
+            this.kryptonPanel1.Controls.Add(this.ddlpro);
+            this.kryptonPanel1.Controls.Add(this.btn_addpro);
             this.kryptonPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.kryptonPanel1.Name = "kryptonPanel1";
-            this.kryptonPanel1.Size = new System.Drawing.Size(760, 72);
+            this.kryptonPanel1.Size = new System.Drawing.Size(760, 102);
             this.kryptonLabel1.Location = new System.Drawing.Point(8, 10);
             this.kryptonLabel1.Name = "kryptonLabel1";
             this.kryptonLabel1.Size = new System.Drawing.Size(80, 20);
@@ -91,6 +97,19 @@ namespace SYVITOR
             this.txtremark.Name = "txtremark";
             this.txtremark.Size = new System.Drawing.Size(160, 20);
             this.txtremark.Size = new System.Drawing.Size(400, 20);
+            this.kryptonLabel6.Location = new System.Drawing.Point(8, 70);
+            this.kryptonLabel6.Name = "kryptonLabel6";
+            this.kryptonLabel6.Size = new System.Drawing.Size(80, 20);
+            this.kryptonLabel6.Values.Text = "商品：";
+            this.ddlpro.Location = new System.Drawing.Point(88, 68);
+            this.ddlpro.Name = "ddlpro";
+            this.ddlpro.Size = new System.Drawing.Size(300, 20);
+            this.ddlpro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.btn_addpro.Location = new System.Drawing.Point(398, 66);
+            this.btn_addpro.Name = "btn_addpro";
+            this.btn_addpro.Size = new System.Drawing.Size(90, 25);
+            this.btn_addpro.Values.Text = "添加商品";
+            this.btn_addpro.Click += new System.EventHandler(this.btn_addpro_Click);
             // 
             // kryptonPanel2
             // 
@@ -121,16 +140,17 @@ namespace SYVITOR
             // 
             // dv_item
             // 
-            this.dv_item.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.item_pro, this.item_amount, this.item_price });
+            this.dv_item.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.pro_name, this.item_amount, this.item_price });
+            this.dv_item.AllowUserToAddRows = false;
             this.dv_item.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dv_item.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dv_item.Name = "dv_item";
             this.dv_item.SummaryRowVisible = false;
             this.dv_item.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dv_item_DataError);
-            this.item_pro.DataPropertyName = "item_pro";
-            this.item_pro.HeaderText = "商品";
-            this.item_pro.Name = "item_pro";
-            this.item_pro.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
+            this.pro_name.DataPropertyName = "pro_name";
+            this.pro_name.HeaderText = "商品";
+            this.pro_name.Name = "pro_name";
+            this.pro_name.ReadOnly = true;
             this.item_amount.DataPropertyName = "item_amount";
             this.item_amount.HeaderText = "数量";
             this.item_amount.Name = "item_amount";
@@ -143,7 +163,7 @@ namespace SYVITOR
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(760, 480);
+            this.ClientSize = new System.Drawing.Size(760, 510);
             this.Controls.Add(this.dv_item);
             this.Controls.Add(this.kryptonPanel2);
             this.Controls.Add(this.kryptonPanel1);
@@ -170,7 +190,10 @@ namespace SYVITOR
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_save;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_task;
         private SYVITOR.API.DataGridViewSummary dv_item;
-        private System.Windows.Forms.DataGridViewComboBoxColumn item_pro;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel6;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlpro;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_addpro;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pro_name;
         private System.Windows.Forms.DataGridViewTextBoxColumn item_amount;
         private System.Windows.Forms.DataGridViewTextBoxColumn item_price;
     }

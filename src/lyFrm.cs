@@ -36,10 +36,10 @@ namespace SYVITOR
             ddlman.DataSource = staff;
             ddlman.ValueMember = "staff_id";
             ddlman.DisplayMember = "staff_name";
-            item_pro.DataSource = con.getDT("select pro_id,pro_name from x_product order by pro_id desc");
-            item_pro.DisplayMember = "pro_name";
-            item_pro.ValueMember = "pro_id";
-            items = con.getDT("select item_pro,item_amount,item_price from x_lyitem where item_ly=? order by item_id", ly_code);
+            ddlpro.DataSource = con.getDT("select pro_id,pro_name from x_product order by pro_id desc");
+            ddlpro.DisplayMember = "pro_name";
+            ddlpro.ValueMember = "pro_id";
+            items = con.getDT("select a.item_pro,b.pro_name,a.item_amount,a.item_price from x_lyitem a left join x_product b on b.pro_id=a.item_pro where a.item_ly=? order by a.item_id", ly_code);
             dv_item.DataSource = items;
             DataTable dt = con.getDT("select a.*,(select task_title from x_task where task_code=a.ly_task) as task_name from x_ly a where a.ly_code=?", ly_code);
             if (dt.Rows.Count == 0)
@@ -72,6 +72,11 @@ namespace SYVITOR
                 taskcode = frm.taskcode;
                 txttask.Text = frm.taskname;
             }
+        }
+
+        private void btn_addpro_Click(object sender, EventArgs e)
+        {
+            BuyFrm.AddLine(items, ddlpro);
         }
 
         private void dv_item_DataError(object sender, DataGridViewDataErrorEventArgs e)

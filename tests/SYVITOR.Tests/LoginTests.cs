@@ -43,6 +43,7 @@ namespace SYVITOR.Tests
             Assert.Equal("admin", Ui.Find<TextBox>(login, "txtUserName").Text);
             Assert.Equal("123456", Ui.Find<TextBox>(login, "txtPwd").Text);
             Assert.True(Ui.Find<CheckBox>(login, "cb").Checked);
+            Assert.Equal("系统管理员", Ui.Find<ComboBox>(login, "comboxRole").Text);
             login.Close();
         }
 

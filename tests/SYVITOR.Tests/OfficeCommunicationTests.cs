@@ -198,6 +198,7 @@ namespace SYVITOR.Tests
         {
             string flow = Unique("请假");
             string[] steps = null;
+            string reopened = null;
             int added = 0;
             try
             {
@@ -212,8 +213,11 @@ namespace SYVITOR.Tests
                         Ui.Call(w, "btn_add_Click");
                         Ui.Call(w, "btn_add_Click");
                         steps = Grid(w).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["lc_name"].Value + ":" + r.Cells["role_name"].Value).ToArray();
+                        Select(Grid(w), "lc_name", "经理审批");
+                        Ui.Call(w, "btn_update_Click");
                         w.Close();
                     }
+                    else if (w is lcFrm && added == 2) { reopened = Ui.Find<ComboBox>(w, "comboxRole").Text; w.Close(); }
                     else if (w is lcFrm)
                     {
                         var name = Ui.Find<TextBox>(w, "txtname");
@@ -228,6 +232,7 @@ namespace SYVITOR.Tests
             }
             finally { Ui.Sql("delete from x_lc where lc_sort in (select lcsort_id::text from x_lcsort where lcsort_name=@p0); delete from x_lcsort where lcsort_name=@p0", flow); }
             Assert.Equal(new[] { "经理审批:部门经理", "总经理审批:系统管理员" }, steps);
+            Assert.Equal("部门经理", reopened);
         }
 
         /// <summary>Approves (or refuses) the application of that title from the 经我审批 screen; returns the titles waiting there.</summary>

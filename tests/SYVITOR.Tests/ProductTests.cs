@@ -35,11 +35,11 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void ProductIsAddedWithCategoryUnitAndPictureThatShowsWhenReopened()
+        public void ProductIsAddedWithCategoryUnitAndPictureThatShowEachTimeItIsReopenedAndSaved()
         {
             string pic = Path.Combine(Path.GetTempPath(), "pt-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".png");
             using (var bmp = new Bitmap(8, 8)) { bmp.SetPixel(1, 1, Color.Red); bmp.Save(pic); }
-            Image reopened = null;
+            var reopened = new List<Image>();
             var shown = Screen("tmpro", list =>
             {
                 Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
@@ -58,19 +58,22 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "btn_save_Click");
                     w.Close();
                 });
-                Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened = Field<PictureBox>(w, "pic1").Image; w.Close(); });
+                for (int i = 0; i < 5; i++)
+                {
+                    Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { reopened.Add(Field<PictureBox>(w, "pic1").Image); Ui.Call(w, "btn_save_Click"); w.Close(); });
+                }
             });
-            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作成功!" }, shown);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作成功!" }.Concat(Enumerable.Repeat("操作成功!", 5)), shown);
             Assert.Equal("PT-类|PT-台", Ui.Sql("select (select name from x_prosort where id=pro_sort) || '|' || (select unit_name from x_unit where unit_id=pro_unit) from x_product where pro_name='PT-泵'"));
-            Assert.NotNull(reopened);
-            Assert.Equal(Color.Red.ToArgb(), ((Bitmap)reopened).GetPixel(1, 1).ToArgb());
+            Assert.All(reopened, image => Assert.Equal(Color.Red.ToArgb(), ((Bitmap)image).GetPixel(1, 1).ToArgb()));
+            Assert.Equal(5, reopened.Count);
             File.Delete(pic);
         }
 
         [Fact]
         public void PurchaseOrderRaisesStockWhenPostedAndPutsItBackWhenCancelledAndDeleted()
         {
-            int pro = Product("PT-P1", 0);
+            int pro = Product("PT-P1", 0), other = Product("PT-P8", 1);
             int corp = Convert.ToInt32(Ui.Sql("insert into x_corp(corp_code,corp_name,corp_linkman) values('GYPT','PT-供','张三') returning corp_id"));
             var stock = new List<object>();
             var shown = Screen("tmbuy", list =>
@@ -82,32 +85,37 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "ddlcorp_SelectionChangeCommitted");
                     Assert.Equal("张三", Ui.Find<Control>(w, "txtlinkman").Text);
                     Ui.Find<Control>(w, "txtremark").Text = "PT-采购";
-                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 4, 12.5m, "");
+                    AddLine(w, "PT-PT-P1", "4", "12.5");
+                    AddLine(w, "PT-PT-P8", "2", "3");
+                    Assert.Equal("合计金额：56.00", Ui.Find<Control>(w, "lbmoney").Text);
                     Ui.Call(w, "btn_save_Click");
                 });
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
                 grid.CurrentCell = grid[1, 0];
                 Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                 {
-                    ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows[0]["item_amount"] = 5;
+                    var items = Field<DataGridView>(w, "dv_item");
+                    Assert.Equal(new object[] { "PT-PT-P1", "PT-PT-P8" }, items.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pro_name"].Value));
+                    Type(items, 0, "item_amount", "5");
                     Ui.Call(w, "btn_save_Click");
                 });
                 foreach (var step in new[] { "lb_tally_LinkClicked", "lb_notally_LinkClicked", "lb_del_Clicked" })
                 {
                     Ui.Call(list, step);
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                    stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", other));
                     if (grid.RowCount > 0) grid.CurrentCell = grid[1, 0];
                 }
             });
             Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
-            Assert.Equal(new object[] { 5m, 0m, 0m }, stock);
+            Assert.Equal(new object[] { 5m, 3m, 0m, 1m, 0m, 1m }, stock);
             Assert.Equal(0L, Ui.Sql("select count(*) from x_buy where buy_remark='PT-采购'"));
         }
 
         [Fact]
         public void RequisitionForATaskDrawsStockAndItsDeletionPutsItBack()
         {
-            int pro = Product("PT-P2", 10);
+            int pro = Product("PT-P2", 10), other = Product("PT-P9", 5);
             Ui.Sql("insert into x_task(task_code,task_title,task_proxq,task_proxqstate) values('PT-T1','PT-任务',2,3)");
             var stock = new List<object>();
             try
@@ -126,10 +134,12 @@ namespace SYVITOR.Tests
                         Ui.Call(w, "btn_task_Click");
                         Assert.Equal("PT-任务", Ui.Find<Control>(w, "txttask").Text);
                         Ui.Find<Control>(w, "txtremark").Text = "PT-领用";
-                        ((System.Data.DataTable)Field<DataGridView>(w, "dv_item").DataSource).Rows.Add(pro, 3, 0);
+                        AddLine(w, "PT-PT-P2", "3", "0");
+                        AddLine(w, "PT-PT-P9", "1", "0");
                         Ui.Call(w, "btn_save_Click");
                     });
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                    stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", other));
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
                     Ui.Find<Control>(list, "txtkey").Text = "PT-任务";
                     Ui.Call(list, "btn_search_Click");
@@ -137,11 +147,12 @@ namespace SYVITOR.Tests
                     grid.CurrentCell = grid.Rows[0].Cells["ly_code"];
                     Ui.Call(list, "lb_del_Clicked");
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
+                    stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", other));
                 });
                 Assert.Equal(new[] { "保存数据成功!", "确认要删除此数据吗？", "操作成功!" }, shown);
             }
             finally { Ui.Sql("delete from x_task where task_code='PT-T1'"); }
-            Assert.Equal(new object[] { 7m, 10m }, stock);
+            Assert.Equal(new object[] { 7m, 4m, 10m, 5m }, stock);
         }
 
         [Fact]
@@ -258,6 +269,25 @@ namespace SYVITOR.Tests
                 Assert.Equal(3, Ui.Sql("select task_proxqstate from x_task where task_code='PT-T2'"));
             }
             finally { Ui.Sql("delete from x_taskitem where item_task='PT-T2';delete from x_task where task_code='PT-T2'"); }
+        }
+
+        /// <summary>Chooses the product in the editor's product box, adds its line and types its quantity and price.</summary>
+        static void AddLine(Form editor, string product, string amount, string price)
+        {
+            Field<ComboBox>(editor, "ddlpro").Text = product;
+            Ui.Call(editor, "btn_addpro_Click");
+            var items = Field<DataGridView>(editor, "dv_item");
+            Type(items, items.RowCount - 1, "item_amount", amount);
+            Type(items, items.RowCount - 1, "item_price", price);
+        }
+
+        /// <summary>Types the text into the grid's cell and leaves it, as a user does.</summary>
+        static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.CurrentCell = grid[grid.Columns[0].Name, row];
         }
 
         /// <summary>A product of that code (named PT-code) with its stock brought in by an opening row; returns its id.</summary>
