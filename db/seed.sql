@@ -46,6 +46,9 @@ values (1, '管理员', 1, '0001', 'admin', '123456', '1', 1);
 
 insert into x_prosort (id, pid, name) values (1, 0, '全部分类');
 
+-- 客户状态: a new customer starts 正常 (1); 停滞 (2)
+insert into x_kstate (kstate_id, kstate_name) values (1, '正常'), (2, '停滞');
+
 -- 商品调整的类型
 insert into x_unusualsort (unusualsort_name) values ('报损'), ('报溢'), ('其他');
 
@@ -72,6 +75,7 @@ select setval(pg_get_serial_sequence('x_setrole', 's_id'), 3);
 select setval(pg_get_serial_sequence('x_dept', 'id'), 2);
 select setval(pg_get_serial_sequence('x_staff', 'staff_id'), 1);
 select setval(pg_get_serial_sequence('x_prosort', 'id'), 1);
+select setval(pg_get_serial_sequence('x_kstate', 'kstate_id'), 2);
 select setval(pg_get_serial_sequence('x_chittysort', 'sort_id'), 1);
 select setval(pg_get_serial_sequence('x_lcsort', 'lcsort_id'), 2);
 select setval(pg_get_serial_sequence('x_smsmb', 'smsmb_id'), 1);

@@ -112,6 +112,7 @@ namespace SYVITOR
             this.rbok.Values.Text = "同意";
             this.rbok.Checked = true;
             this.rbok.Name = "rbok";
+            this.rbok.Size = new System.Drawing.Size(54, 21);
             this.rbok.TabIndex = 8;
             // 
             // rbno
@@ -119,6 +120,7 @@ namespace SYVITOR
             this.rbno.Location = new System.Drawing.Point(150, 103);
             this.rbno.Values.Text = "拒绝";
             this.rbno.Name = "rbno";
+            this.rbno.Size = new System.Drawing.Size(54, 21);
             this.rbno.TabIndex = 9;
             // 
             // kryptonLabel5

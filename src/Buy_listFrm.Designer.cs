@@ -280,6 +280,7 @@ namespace SYVITOR
             this.buy_tallyman,
             this.buy_tallytime,
             this.buy_remark});
+            this.dv_grid.ContextMenuStrip = this.contextMenuStrip1;
             this.dv_grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dv_grid.GridStyles.Style = ComponentFactory.Krypton.Toolkit.DataGridViewStyle.Scrubs;
             this.dv_grid.GridStyles.StyleBackground = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.ControlAlternate;

@@ -635,8 +635,8 @@ namespace SYVITOR
                 tm_del.Enabled = false;
                 tm_update.Text = "查看(E)";
 
-                tm_tally.Enabled = false;
-                tm_notally.Enabled = true;
+                cm_tally.Enabled = false;
+                cm_notally.Enabled = true;
                 cm_del.Enabled = false;
                 cm_update.Text = "查看(E)";
                 checkrole();
@@ -648,8 +648,8 @@ namespace SYVITOR
                 tm_del.Enabled = true;
                 tm_update.Text = "修改(E)";
 
-                tm_tally.Enabled = true;
-                tm_notally.Enabled = false;
+                cm_tally.Enabled = true;
+                cm_notally.Enabled = false;
                 cm_del.Enabled = true;
                 cm_update.Text = "修改(E)";
                 checkrole();

@@ -627,6 +627,7 @@ namespace SYVITOR
             this.sale_man,
             this.man_dept,
             this.sale_chance});
+            this.dv_grid.ContextMenuStrip = this.cm_update;
             this.dv_grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dv_grid.GridStyles.Style = ComponentFactory.Krypton.Toolkit.DataGridViewStyle.Sheet;
             this.dv_grid.GridStyles.StyleBackground = ((ComponentFactory.Krypton.Toolkit.PaletteBackStyle)(43));

@@ -333,6 +333,7 @@ namespace SYVITOR
             DataTable dt = Query("select sale_tally from x_sale where sale_code=?", code);
             string state = dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
             tm_tally.Text = state == "2" ? "撤销提交" : "提交审批";
+            tm_tally.Available = tm_tallyinfo.Available && state != "3";
             tm_del.Enabled = cm_del.Enabled = Login.s_delsale == "1" && state != "2" && state != "3" && state != "4";
             Binditem(code);
         }

@@ -47,6 +47,8 @@ namespace SYVITOR
             this.columncb.TrueValue = true;
             this.columncb.FalseValue = false;
             this.columncb.DataPropertyName = "IsChecked";
+            // The click handler ticks and unticks the box, so the box does not toggle itself as well.
+            this.columncb.ReadOnly = true;
             columncb.Width = 50;
             // Inserting at index 0 shifts every designer column one place right, so any column
             // index used after this counts the checkbox as column 0.

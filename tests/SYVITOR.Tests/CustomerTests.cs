@@ -259,23 +259,32 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void LongUncontactedCustomerGetsANewState()
+        public void NewCustomerIsNormalIsFoundByStateAndAfterAClickOnItsTickIsStalled()
         {
-            int id = Customer("CT-久未联系", 1, 20);
-            Customer("CT-另一位", 1, 20);
-            int state = Row("kstate", "CT-停滞");
-            On["kcorpstate"] = Fill("ddlstate", state);
-            var shown = Screen("tn_kcorpnolink", list =>
+            On["KcorpFrm"] = Fill("txtname", "CT-新状态");
+            On["KCorpserchFrm"] = Fill("txtkey", "CT-新状态");
+            On["kcorpstate"] = w => { var states = Ui.Find<ComboBox>(w, "ddlstate"); states.SelectedIndex = states.FindStringExact("停滞"); Ui.Call(w, "btn_save_Click"); };
+            var found = new List<string>();
+            var shown = Main(main => Ui.Menu(main, "tmkcorp").PerformClick());
+            shown.AddRange(Screen("tmkcorplist", list =>
+            {
+                Ui.Call(list, "btn_gjsearch_Click");
+                found.AddRange(Column(Ui.Find<DataGridView>(list, "dv_grid"), "kcorp_name"));
+            }));
+            shown.AddRange(Screen("tn_kcorpnolink", list =>
             {
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                Ui.Wait(() => grid.RowCount > 0);
-                Search(list, "CT-久未联系");
-                Assert.Equal(new[] { "CT-久未联系" }, Column(grid, "kcorp_name"));
-                grid.Rows[0].Cells["cb_check"].Value = true;
+                Ui.Wait(() => grid.DataSource != null);
+                Ui.Find<ComboBox>(list, "ddltime").SelectedIndex = 6; // 从未联系的客户
+                Ui.Find<ComboBox>(list, "ddlstate").SelectedIndex = 1; // 正常
+                Search(list, "CT-新状态");
+                found.AddRange(Column(grid, "kcorp_name"));
+                Ui.Click(grid, 0, MouseButtons.Left, grid.Columns["cb_check"].Index);
                 Ui.Call(list, "tm_tostate_Click");
-            });
-            Assert.Equal(new[] { "操作成功!" }, shown);
-            Assert.Equal(state, Ui.Sql("select kcorp_state from x_kcorp where kcorp_id=@p0", id));
+            }));
+            Assert.Equal(new[] { "保存数据成功!", "操作成功!" }, shown);
+            Assert.Equal(new[] { "CT-新状态", "CT-新状态" }, found);
+            Assert.Equal("停滞", Ui.Sql("select kstate_name from x_kstate where kstate_id=(select kcorp_state from x_kcorp where kcorp_name='CT-新状态')"));
         }
 
         [Fact]

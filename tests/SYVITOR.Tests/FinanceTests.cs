@@ -144,10 +144,11 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void ReminderShowsWhatIsStillOwedOnABillDueSoon()
+        public void ReminderShowsWhatIsStillOwedOnABillDueSoonAndFindsItByTheCustomersName()
         {
             Ui.Sql("insert into x_cash(cash_anction,cash_sort,cash_code,cash_money,cash_state,cash_time) values(1,'sale','FT-S1',250,2,@p0)", DateTime.Today);
             string[] row = null;
+            var found = new List<int>();
             Ui.LogIn("admin", "123456", m =>
             {
                 MainWindowClick(m, "客户管理", "tn_kcorpfinanceawoke");
@@ -155,8 +156,15 @@ namespace SYVITOR.Tests
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
                 Ui.Wait(() => Column(grid, "finance_chittycode").Contains("FT-S1"));
                 row = new[] { "corp_name", "finance_money", "billmoney", "owemoney" }.Select(c => Cell(grid, "finance_chittycode", "FT-S1", c)).ToArray();
+                foreach (var key in new[] { "FT-客户", "FT-别的客户" })
+                {
+                    Ui.Find<Control>(list, "txtkey").Text = key;
+                    Ui.Call(list, "btn_search_Click");
+                    found.Add(Column(grid, "finance_chittycode").Count(c => c == "FT-S1"));
+                }
             });
             Assert.Equal(new[] { "FT-客户", "1000.00", "250.00", "750.00" }, row);
+            Assert.Equal(new[] { 1, 0 }, found);
         }
 
         [Fact]

@@ -246,7 +246,9 @@ namespace SYVITOR.Tests
             Ui.Run(() => Ui.Call(list, "lb_add_LinkClicked"), w =>
             {
                 if (!(w is ApproveFrm)) return;
-                Ui.Find<RadioButton>(w, agree ? "rbok" : "rbno").Checked = true;
+                // A click on the start of the choice's text takes whichever button shows there.
+                var choice = Ui.Find<RadioButton>(w, agree ? "rbok" : "rbno");
+                ((RadioButton)choice.Parent.GetChildAtPoint(new System.Drawing.Point(choice.Left + 20, choice.Top + choice.Height / 2))).PerformClick();
                 Ui.Find<Button>(w, "btn_save").PerformClick();
             });
             return waiting;

@@ -71,11 +71,12 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void PurchaseOrderRaisesStockWhenPostedAndPutsItBackWhenCancelledAndDeleted()
+        public void PurchaseOrderOfTwoProductsRaisesStockWhenPostedFromItsMenuAndPutsItBackWhenCancelledAndDeleted()
         {
             int pro = Product("PT-P1", 0), other = Product("PT-P8", 1);
             int corp = Convert.ToInt32(Ui.Sql("insert into x_corp(corp_code,corp_name,corp_linkman) values('GYPT','PT-供','张三') returning corp_id"));
             var stock = new List<object>();
+            var offered = new List<string>();
             var shown = Screen("tmbuy", list =>
             {
                 Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
@@ -99,16 +100,18 @@ namespace SYVITOR.Tests
                     Type(items, 0, "item_amount", "5");
                     Ui.Call(w, "btn_save_Click");
                 });
-                foreach (var step in new[] { "lb_tally_LinkClicked", "lb_notally_LinkClicked", "lb_del_Clicked" })
+                foreach (var step in new[] { "审核(T)", "反审核(F)", "删除(D)" })
                 {
-                    Ui.Call(list, step);
+                    var menu = Ui.Click(grid, 0);
+                    offered.Add(string.Join(",", new[] { "审核(T)", "反审核(F)" }.Where(t => menu.Items.Cast<ToolStripItem>().First(i => i.Text == t).Enabled)));
+                    Ui.Choose(menu, step);
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", pro));
                     stock.Add(Ui.Sql("select pro_stock from x_product where pro_id=@p0", other));
-                    if (grid.RowCount > 0) grid.CurrentCell = grid[1, 0];
                 }
             });
             Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "操作完成!", "操作完成!", "确认要删除此数据吗？", "操作成功!" }, shown);
             Assert.Equal(new object[] { 5m, 3m, 0m, 1m, 0m, 1m }, stock);
+            Assert.Equal(new[] { "审核(T)", "反审核(F)", "审核(T)" }, offered);
             Assert.Equal(0L, Ui.Sql("select count(*) from x_buy where buy_remark='PT-采购'"));
         }
 

@@ -141,8 +141,9 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void AContractSubmittedFromTheContractListIsApproved()
+        public void AContractSubmittedFromTheContractListIsApprovedAndOffersNoSubmissionThen()
         {
+            bool submit = true;
             SeedOrder(0);
             Ui.Sql("update x_sale set sale_tally=1,sale_mademan='管理员' where sale_code='ST-S';insert into x_lc(lc_sort,lc_name,lc_role,lc_money) values('2','ST-审批',1,0);"
                 + "insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_tally) values(@p0,'sale','ST-S',300,1)", corp);
@@ -163,8 +164,13 @@ namespace SYVITOR.Tests
                         Ui.Find<Button>(w, "btn_save").PerformClick();
                     }
                 });
+                row = Array.IndexOf(Column(grid, "sale_code"), "ST-S");
+                grid.CurrentCell = grid[1, row];
+                Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, row));
+                submit = Ui.Find<MenuStrip>(list, "menuStrip1").Items["tm_tally"].Available;
             });
             Saw(shown, "操作成功", "操作成功!");
+            Assert.False(submit);
             Assert.Equal(3, Ui.Sql("select sale_tally from x_sale where sale_code='ST-S'"));
             Assert.Equal(2, Ui.Sql("select finance_tally from x_finance where finance_chittycode='ST-S'"));
         }
@@ -263,7 +269,8 @@ namespace SYVITOR.Tests
             System.IO.File.Delete(file);
             try
             {
-                Open("tmquotelist", (list, grid) => Run(() => Ui.Call(list, "cm_coset_Click"), w =>
+                Ui.Sql("insert into x_quote(quote_code,quote_kcorp,quote_money,quote_tally,quote_addtime) values('ST-Q',@p0,0,1,@p1)", corp, DateTime.Today);
+                Open("tmquotelist", (list, grid) => Run(() => Ui.Choose(Ui.Click(grid, 0), "表格设置(U)"), w =>
                 {
                     var g = Ui.Find<DataGridView>(w, "dv_grid");
                     g[g.Columns["co_yes"].Index, Array.IndexOf(Column(g, "co_dataname"), "quote_remark")].Value = "0";
@@ -278,6 +285,19 @@ namespace SYVITOR.Tests
                 });
             }
             finally { System.IO.File.Delete(file); }
+        }
+
+        [Fact]
+        public void TheOrderListsRightClickMenuOpensTheColumnDialog()
+        {
+            SeedOrder(0);
+            Form opened = null;
+            Open("tmsale", (list, grid) =>
+            {
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                Run(() => Ui.Choose(Ui.Click(grid, Array.IndexOf(Column(grid, "sale_code"), "ST-S")), "表格设置(U)"), w => { opened = w; w.Close(); });
+            });
+            Assert.IsType<CosetFrm>(opened);
         }
 
         [Fact]

@@ -164,6 +164,31 @@ namespace SYVITOR.Tests
             ((Button)dialog.AcceptButton).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks the middle of the grid's row (the first visible cell) with the mouse button, as the grid gets it from a
+        /// mouse (a right button's release shows the context menu); returns the grid's context menu.
+        /// </summary>
+        public static ContextMenuStrip Click(DataGridView grid, int row, MouseButtons button = MouseButtons.Right, int column = -1)
+        {
+            var cell = grid.GetCellDisplayRectangle(column >= 0 ? column : grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false);
+            var at = new IntPtr(cell.X + cell.Width / 2 | (cell.Y + cell.Height / 2) << 16);
+            int down = button == MouseButtons.Left ? 0x201 : 0x204; // WM_LBUTTONDOWN or WM_RBUTTONDOWN; the release is the next message
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int message in new[] { down, down + 1 })
+            {
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, message, new IntPtr(button == MouseButtons.Left ? 1 : 2), at) });
+            }
+            return grid.ContextMenuStrip;
+        }
+
+        /// <summary>Clicks the item of that text in the context menu that shows, which closes.</summary>
+        public static void Choose(ContextMenuStrip menu, string item)
+        {
+            Assert.True(menu != null && menu.Visible, "no context menu shows");
+            menu.Close();
+            menu.Items.Cast<ToolStripItem>().First(i => i.Text == item).PerformClick();
+        }
+
         /// <summary>Calls a handler of the window as its control's event would.</summary>
         public static void Call(object window, string handler, object sender = null, EventArgs e = null)
         {
