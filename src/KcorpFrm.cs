@@ -201,7 +201,7 @@ namespace SYVITOR
                 {
                     if (id == 0)
                     {
-                        cmd.CommandText = "insert into x_kcorp(" + cols + ",kcorp_oper,kcorp_addtime) values(" + new string('?', values.Count).Replace("?", "?,") + "?,getdate())";
+                        cmd.CommandText = "insert into x_kcorp(" + cols + ",kcorp_oper,kcorp_addtime) values(" + new string('?', values.Count).Replace("?", "?,") + "?,cast(getdate() as date))";
                         values.Add(Login.MainUname);
                         Run(cmd, values.ToArray());
                         cmd.CommandText = "select @@IDENTITY";

@@ -574,7 +574,7 @@ namespace SYVITOR
 						{
 							continue;
 						}
-						cmd.CommandText = "insert into x_kcorp(" + string.Join(",", cols) + ",kcorp_man,kcorp_oper,kcorp_state,kcorp_addtime) values(" + new string('?', cols.Count).Replace("?", "?,") + "?,?,1,getdate())";
+						cmd.CommandText = "insert into x_kcorp(" + string.Join(",", cols) + ",kcorp_man,kcorp_oper,kcorp_state,kcorp_addtime) values(" + new string('?', cols.Count).Replace("?", "?,") + "?,?,1,cast(getdate() as date))";
 						cmd.Parameters.Clear();
 						for (int i = 0; i < cols.Count; i++)
 						{

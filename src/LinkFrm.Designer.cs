@@ -192,7 +192,7 @@ namespace SYVITOR
             // 
             // txttime
             // 
-            this.txttime.CustomFormat = "yyyy-MM-dd HH:mm";
+            this.txttime.CustomFormat = "yyyy-MM-dd";
             this.txttime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txttime.Location = new System.Drawing.Point(110, 95);
             this.txttime.Name = "txttime";

@@ -133,7 +133,7 @@ namespace SYVITOR
                 ddltitle.Focus();
                 return;
             }
-            object[] values = { int.Parse(txtcorpid.Text), ddllinkman.Text.Trim(), ddltitle.Text.Trim(), int.Parse(ddlstyle.SelectedValue.ToString()), int.Parse(ddlphase.SelectedValue.ToString()), txttime.Value,
+            object[] values = { int.Parse(txtcorpid.Text), ddllinkman.Text.Trim(), ddltitle.Text.Trim(), int.Parse(ddlstyle.SelectedValue.ToString()), int.Parse(ddlphase.SelectedValue.ToString()), txttime.Value.Date,
                 cbnext.Checked ? txtnextdate.Value.ToString("yyyy-MM-dd") : "", cbnext.Checked ? txtnexttime.Value.ToString("HH:mm") : "", txtremark.Text.Trim(), id == 0 ? int.Parse(Login.MainUid) : id };
             if (id == 0)
             {

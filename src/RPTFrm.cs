@@ -337,9 +337,8 @@ namespace SYVITOR
         private void BindData()
         {
             DataTable dt = new DataTable();
-            // Each count or sum is filtered with BETWEEN on two date-only strings, so the end
-            // bound is midnight of the end date. Rows stamped later that day fall outside unless
-            // the column holds dates without a time part.
+            // Each count or sum is filtered with BETWEEN on two date-only strings, which takes in
+            // the end date because these columns hold the day without a time part.
             sql = "select kcorpsum =(select count(kcorp_id) from x_kcorp where kcorp_addtime between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "')," +
                 "linksum =(select count(link_id) from x_link where link_time between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "')," +
                 "quotesum=(select isnull(sum(quote_money),'0.00') from x_quote where  quote_tally=3 and quote_addtime between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "')," +

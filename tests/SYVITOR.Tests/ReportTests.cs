@@ -25,7 +25,7 @@ namespace SYVITOR.Tests
             "insert into x_product(pro_id,pro_code,pro_name,pro_cost,pro_price) values(9001,'RT-P1','RT商品',100,250);" +
             "insert into x_sale(sale_id,sale_code,sale_kcorp,sale_money,sale_tally,sale_man,sale_addtime) values(9001,'RT-S1',9001,1000,3,1,'2025-03-10 09:00'),(9002,'RT-S2',9002,500,3,1,'2025-04-20 09:00');" +
             "insert into x_saleitem(item_sale,item_pro,item_amount,item_price) values('RT-S1',9001,4,250),('RT-S2',9001,2,250);" +
-            "insert into x_cash(cash_anction,cash_sort,cash_code,cash_corp,cash_time,cash_money,cash_state) values(1,'sale','RT-S1',9001,'2025-03-12 11:00',300,2);" +
+            "insert into x_cash(cash_anction,cash_sort,cash_code,cash_time,cash_money,cash_state) values(1,'sale','RT-S1','2025-03-12 11:00',300,2);" +
             "insert into x_buy(buy_id,buy_code,buy_money,buy_tally,buy_addtime) values(9001,'RT-B1',1000,2,'2025-03-05');" +
             "insert into x_saleout(saleout_id,saleout_code,saleout_kcorp,saleout_money,saleout_addtime) values(9001,'RT-O1',9001,1000,'2025-03-15 14:00');" +
             "insert into x_saleoutitem(item_saleout,item_pro,item_amount,item_price) values('RT-O1',9001,4,250);" +
@@ -44,16 +44,164 @@ namespace SYVITOR.Tests
             "delete from x_proinoutitem where pro_code like 'RT-%';delete from x_quote where quote_id>=9001;delete from x_link where link_id>=9001;" +
             "delete from x_phase where phase_id>=9001;delete from x_chance where chance_id>=9001;";
 
+        /// <summary>What the test of the day's work enters through the screens (customers RT-今日..., their documents).</summary>
+        const string Entered =
+            "create temp table k as select kcorp_id from x_kcorp where kcorp_name like 'RT-今日%';" +
+            "create temp table d as select quote_code as code from x_quote where quote_kcorp in (select kcorp_id from k) union select sale_code from x_sale where sale_kcorp in (select kcorp_id from k)" +
+            " union select buy_code from x_buy where buy_corp=9001;" +
+            "delete from x_approve where approve_apply in (select apply_id from x_apply where apply_chittycode in (select code from d));delete from x_apply where apply_chittycode in (select code from d);" +
+            "delete from x_insms where insms_code in (select code from d);delete from x_quoteitem where item_quote in (select code from d);delete from x_saleitem where item_sale in (select code from d);" +
+            "delete from x_buyitem where item_buy in (select code from d);delete from x_cash where cash_code in (select code from d);" +
+            "delete from x_finance where finance_chittycode in (select code from d) or finance_corp in (select kcorp_id from k);delete from x_quote where quote_code in (select code from d);" +
+            "delete from x_sale where sale_code in (select code from d);delete from x_buy where buy_code in (select code from d);delete from x_link where link_corp in (select kcorp_id from k);" +
+            "delete from x_linkman where linkman_kcorp in (select kcorp_id from k);delete from x_chance where chance_kcorp in (select kcorp_id from k);delete from x_kcorp where kcorp_id in (select kcorp_id from k);" +
+            "delete from x_corp where corp_id=9001;delete from x_lc where lc_name='RT-审批';drop table k, d;";
+
         public ReportTests()
         {
             Ui.Reset();
             edition = Ui.Sql("select c_version from x_company where c_id=1");
-            Ui.Sql(Cleanup + Seed + "update x_company set c_version=3 where c_id=1");
+            Ui.Sql(Entered + Cleanup + Seed + "update x_company set c_version=3 where c_id=1");
         }
 
         public void Dispose()
         {
-            Ui.Sql(Cleanup + "update x_company set c_version=@p0 where c_id=1", edition);
+            Ui.Sql(Entered + Cleanup + "update x_company set c_version=@p0 where c_id=1", edition);
+        }
+
+        [Fact]
+        public void TheDaysWorkEnteredThroughTheScreensCountsInTheReportsOfTheDay()
+        {
+            Ui.Sql("insert into x_corp(corp_id,corp_name) values(9001,'RT-供应商');insert into x_lc(lc_sort,lc_name,lc_role,lc_money) values('1','RT-审批',1,0),('2','RT-审批',1,0)");
+            var before = Today();
+            var shown = new List<string>();
+            foreach (var name in new[] { "RT-今日甲", "RT-今日乙" })
+            {
+                shown.AddRange(Enter<KcorpFrm>("tmkcorp", null, w => { Ui.Find<Control>(w, "txtname").Text = name; Ui.Call(w, "btn_save_Click"); }));
+            }
+            shown.AddRange(Enter<LinkFrm>("tmlinklist", (list, grid) => Ui.Call(list, "tm_add_Click"), w =>
+            {
+                Ui.Call(w, "btn_selectcorp_Click");
+                Ui.Find<Control>(w, "ddltitle").Text = "回访";
+                Ui.Call(w, "btn_save_Click");
+            }));
+            shown.AddRange(Enter<chanceFrm>("tmchance", (list, grid) => Ui.Call(list, "tm_add_Click"), w =>
+            {
+                Ui.Find<Control>(w, "txttitle").Text = "RT-今日商机";
+                Ui.Call(w, "btn_selectcorp_Click");
+                Ui.Call(w, "btn_save_Click");
+            }));
+            shown.AddRange(Enter<QuoteFrm>("tmquotelist", (list, grid) =>
+            {
+                Ui.Call(list, "lb_add_Clicked");
+                Approve(list, grid, "corp_name");
+            }, w =>
+            {
+                Ui.Call(w, "btn_selectchance_Click");
+                Ui.Find<ComboBox>(w, "ddlpro").Text = "RT商品";
+                Ui.Call(w, "btn_addpro_Click");
+                var items = Ui.Find<DataGridView>(w, "dv_grid");
+                items[items.Columns["item_amount"].Index, 0].Value = "2";
+                Ui.Call(w, "btn_save_Click");
+            }));
+            shown.AddRange(Enter<SaleFrm>("tmsale", (list, grid) =>
+            {
+                Ui.Call(list, "lb_add_Clicked");
+                Approve(list, grid, "corp_name");
+            }, w =>
+            {
+                Ui.Find<ComboBox>(w, "ddlquote").SelectedValue = Ui.Sql("select quote_code from x_quote where quote_kcorp=(select kcorp_id from x_kcorp where kcorp_name='RT-今日甲')");
+                Ui.Call(w, "btn_save_Click");
+            }));
+            shown.AddRange(Enter<BuyFrm>("tmbuy", (list, grid) =>
+            {
+                Ui.Call(list, "lb_add_Clicked");
+                FinanceTests.Pick(grid, "corp_name", "RT-供应商");
+                Ui.Call(list, "lb_tally_LinkClicked");
+            }, w =>
+            {
+                Ui.Find<ComboBox>(w, "ddlcorp").SelectedValue = 9001;
+                Ui.Find<ComboBox>(w, "ddlpro").Text = "RT商品";
+                Ui.Call(w, "btn_addpro_Click");
+                var items = Ui.Find<DataGridView>(w, "dv_item");
+                foreach (var cell in new[] { "item_amount:3", "item_price:100" })
+                {
+                    items.CurrentCell = items[cell.Split(':')[0], 0];
+                    items.BeginEdit(true);
+                    items.EditingControl.Text = cell.Split(':')[1];
+                    items.EndEdit();
+                }
+                Ui.Call(w, "btn_save_Click");
+            }));
+            string contract = (string)Ui.Sql("select sale_code from x_sale where sale_kcorp=(select kcorp_id from x_kcorp where kcorp_name='RT-今日甲')");
+            shown.AddRange(Enter<KcorpcashFrm>("tmkcorpbill", (list, grid) =>
+            {
+                FinanceTests.Pick(grid, "finance_chittycode", contract);
+                Ui.Call(list, "lb_cash_Clicked");
+            }, w => { Ui.Find<Control>(w, "txtcashmoney").Text = "200"; Ui.Find<Button>(w, "btn_save").PerformClick(); }));
+            var after = Today();
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "保存数据成功!", "保存数据成功!", "保存数据成功!", "操作成功", "操作成功!", "保存数据成功!", "操作成功", "操作成功!",
+                "保存数据成功!", "操作完成!", "保存数据成功!" }.OrderBy(m => m), shown.OrderBy(m => m));
+            // 综合分析; 管理员 in 员工综合分析 and in 销售统计(按业务员); RT-今日甲 in 销售统计(按客户)
+            Assert.Equal(new[] { 2, 1, 500, 500, 300, 200, 2, 1, 1, 1, 1, 500, 1, 500, 200, 300, 1, 500, 200, 300 }, after.Zip(before, (a, b) => (int)(a - b)));
+        }
+
+        /// <summary>
+        /// The day's figures: 综合分析's totals, 管理员's row of 员工综合分析 and of 销售统计(按业务员), and RT-今日甲's row of
+        /// 销售统计(按客户), each searched for today (显示当天), a row not listed counting 0.
+        /// </summary>
+        static decimal[] Today()
+        {
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            Func<string[], string, string> row = (rows, name) => rows.FirstOrDefault(r => r.StartsWith(name + "|")) ?? name + "|0|0|0|0";
+            var all = new[] { "|" + Report("tmrpt", day, day, "kcorpsum", "linksum", "quotesum", "salesum", "buysum", "cashinsum").Single(),
+                row(Report("tmstaffrpt", day, day, "staff_name", "kcorpsum", "linksum", "chancesum", "quotesum", "salesum", "salemoney"), "管理员"),
+                row(Report("tmmansale", day, day, "staff_name", "salesum", "salemoney", "cashmoney", "qkmoney"), "管理员"),
+                row(Report("tmkcorpsale", day, day, "kcorp_name", "salesum", "salemoney", "cashmoney", "qkmoney"), "RT-今日甲") };
+            return all.SelectMany(r => r.Split('|').Skip(1)).Select(decimal.Parse).ToArray();
+        }
+
+        /// <summary>
+        /// Logs in and clicks the menu item; use gets the list it opens in the main area (none for a window of its own), and
+        /// edit each window of type T; the pickers take the day's customer or opportunity, and the approval windows agree.
+        /// Returns the messages.
+        /// </summary>
+        static List<string> Enter<T>(string item, Action<Form, DataGridView> use, Action<Form> edit) where T : Form
+        {
+            return Ui.LogIn("admin", "123456", main =>
+            {
+                Ui.Menu(main, item).PerformClick();
+                if (use == null) return;
+                var list = (Form)Ui.Find<Control>(main, "Panelm").Controls[0];
+                use(list, Ui.Find<DataGridView>(list, "dv_grid"));
+            }, onWindow: w =>
+            {
+                if (w is API.MsgFrm) return;
+                if (w is Kcorp_selectFrm || w is chance_selectFrm)
+                {
+                    var grid = Ui.Find<DataGridView>(w, "dv_grid");
+                    string column = w is Kcorp_selectFrm ? "kcorp_name" : "chance_title", name = w is Kcorp_selectFrm ? "RT-今日甲" : "RT-今日商机";
+                    Assert.True(Ui.Wait(() => Rows(grid, column).Contains(name)));
+                    FinanceTests.Pick(grid, column, name);
+                    Ui.Call(w, "btn_ok_Click");
+                }
+                else if (w is approveinfo_listFrm) { Ui.Call(w, "lb_add_LinkClicked"); w.Close(); }
+                else if (w is ApproveFrm) { Ui.Find<RadioButton>(w, "rbok").Checked = true; Ui.Find<Button>(w, "btn_save").PerformClick(); }
+                else if (w is T) edit(w);
+            }).Where(m => m != "确实要退出系统？" && m != "main window").ToList();
+        }
+
+        /// <summary>Submits the document of RT-今日甲 in the list for approval and agrees to it.</summary>
+        static void Approve(Form list, DataGridView grid, string column)
+        {
+            foreach (var step in new[] { "tm_tally_LinkClicked", "tm_tallyinfo_Click" })
+            {
+                Assert.True(Ui.Wait(() => Rows(grid, column).Contains("RT-今日甲")));
+                int row = Array.IndexOf(Rows(grid, column), "RT-今日甲");
+                grid.CurrentCell = grid[1, row];
+                Ui.Call(list, "dv_grid_CellClick", null, new DataGridViewCellEventArgs(1, row));
+                Ui.Call(list, step);
+            }
         }
 
         [Fact]
