@@ -275,7 +275,7 @@ namespace SYVITOR.Tests
         }
 
         /// <summary>Chooses the product in the editor's product box, adds its line and types its quantity and price.</summary>
-        static void AddLine(Form editor, string product, string amount, string price)
+        internal static void AddLine(Form editor, string product, string amount, string price)
         {
             Field<ComboBox>(editor, "ddlpro").Text = product;
             Ui.Call(editor, "btn_addpro_Click");

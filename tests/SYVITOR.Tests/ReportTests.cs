@@ -98,10 +98,7 @@ namespace SYVITOR.Tests
             }, w =>
             {
                 Ui.Call(w, "btn_selectchance_Click");
-                Ui.Find<ComboBox>(w, "ddlpro").Text = "RT商品";
-                Ui.Call(w, "btn_addpro_Click");
-                var items = Ui.Find<DataGridView>(w, "dv_grid");
-                items[items.Columns["item_amount"].Index, 0].Value = "2";
+                SalesTests.AddItem(w, "RT商品", "2");
                 Ui.Call(w, "btn_save_Click");
             }));
             shown.AddRange(Enter<SaleFrm>("tmsale", (list, grid) =>
@@ -121,16 +118,7 @@ namespace SYVITOR.Tests
             }, w =>
             {
                 Ui.Find<ComboBox>(w, "ddlcorp").SelectedValue = 9001;
-                Ui.Find<ComboBox>(w, "ddlpro").Text = "RT商品";
-                Ui.Call(w, "btn_addpro_Click");
-                var items = Ui.Find<DataGridView>(w, "dv_item");
-                foreach (var cell in new[] { "item_amount:3", "item_price:100" })
-                {
-                    items.CurrentCell = items[cell.Split(':')[0], 0];
-                    items.BeginEdit(true);
-                    items.EditingControl.Text = cell.Split(':')[1];
-                    items.EndEdit();
-                }
+                ProductTests.AddLine(w, "RT商品", "3", "100");
                 Ui.Call(w, "btn_save_Click");
             }));
             string contract = (string)Ui.Sql("select sale_code from x_sale where sale_kcorp=(select kcorp_id from x_kcorp where kcorp_name='RT-今日甲')");

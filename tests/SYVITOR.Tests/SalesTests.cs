@@ -436,7 +436,7 @@ namespace SYVITOR.Tests
         }
 
         /// <summary>Adds a line of the product to the editor's item grid with that quantity.</summary>
-        static void AddItem(Form editor, string product, string amount)
+        internal static void AddItem(Form editor, string product, string amount)
         {
             Ui.Find<ComboBox>(editor, "ddlpro").Text = product;
             Ui.Call(editor, "btn_addpro_Click");
