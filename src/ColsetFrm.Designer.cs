@@ -142,12 +142,12 @@ namespace SYVITOR
             // co_yes
             // 
             this.co_yes.DataPropertyName = "co_yes";
-            this.co_yes.FalseValue = "0";
+            this.co_yes.FalseValue = false;
             this.co_yes.HeaderText = "是否显示";
             this.co_yes.Name = "co_yes";
             this.co_yes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.co_yes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.co_yes.TrueValue = "1";
+            this.co_yes.TrueValue = true;
             // 
             // co_xh
             // 

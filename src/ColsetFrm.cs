@@ -83,6 +83,7 @@ namespace SYVITOR
            
             // Any sort names its own file; the list under the key that equals sort, whatever its case.
             DataTable dt = NewTable();
+            dt.Columns["co_yes"].DataType = typeof(bool);
             foreach (JToken b in Read(sort))
             { dt.Rows.Add(new object[] { (string)b["co_name"], (string)b["co_dataname"], (string)b["co_yes"], (string)b["co_xh"], (string)b["co_weight"], (string)b["co_moren"] }); }
 
@@ -91,8 +92,8 @@ namespace SYVITOR
             DataGridViewCheckBoxCell ch = null;
 
             // Grid row i matches table row i because the grid adds no blank row and nothing is
-            // sorted yet. The cell gets stored text such as "true", while the column's true and
-            // false values are "1" and "0".
+            // sorted yet. The table holds co_yes as a bool, as the column's true and false values
+            // are, so the box shows the stored "true" or "false" and a click toggles it.
             for (int i = 0; i < dv_grid.Rows.Count; i++)
             {
                 ch = (DataGridViewCheckBoxCell)dv_grid.Rows[i].Cells["co_yes"];
@@ -146,7 +147,7 @@ namespace SYVITOR
                 co_weight = dv_grid.Rows[i].Cells["co_weight"].Value == null ? "100" : dv_grid.Rows[i].Cells["co_weight"].Value.ToString();
                 co_moren = dv_grid.Rows[i].Cells["co_moren"].Value == null ? "False" : dv_grid.Rows[i].Cells["co_moren"].Value.ToString();
 
-                // A ticked box gives "1" and loaded values may be "True" or "true"; all become
+                // A box gives "True" or "False" and loaded values may be "true"; all become
                 // "true", anything else "false".
                 string co_yes_bool = "True";
                 if (co_yes == "1" || co_yes == "True" || co_yes == "true")

@@ -46,30 +46,7 @@ namespace SYVITOR
             DialogResult dr = col_set.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                DataTable dt = col_set.dt;
-                if (dt.Rows.Count > 0)
-                {
-
-                    for (int i = 0; i < dt.Rows.Count; i++)
-                    {
-                        // Settings row i sizes grid column 3 + i, so the first three columns are
-                        // never changed here. The table must not have more rows than there are
-                        // columns after those three, or the indexer throws.
-                        dv_grid.Columns[3 + i].Width = int.Parse(dt.Rows[i]["co_weight"].ToString());
-
-                        // Only the exact lowercase string "true" shows the column. Any other
-                        // value, including "True", hides it.
-                        if (dt.Rows[i]["co_yes"].ToString() == "true")
-                        {
-                            dv_grid.Columns[3 + i].Visible = true;
-                        }
-                        else
-                        {
-                            dv_grid.Columns[3 + i].Visible = false;
-                        }
-
-                    }
-                }
+                ColsetFrm.Apply("kcorp", dv_grid);
             }
         }
 

@@ -51,6 +51,7 @@ namespace SYVITOR
 		{
 			checkrole();
 			getColumnsText();
+			ColsetFrm.Apply("kcorp", dv_grid);
 			Bindtree(tree.Nodes["tn_sort"], "select ksort_id,ksort_name from x_ksort");
 			Bindtree(tree.Nodes["tn_source"], "select source_id,source_name from x_source");
 			Bindtree(tree.Nodes["tn_industry"], "select industry_id,industry_name from x_industry");

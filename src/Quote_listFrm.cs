@@ -601,6 +601,7 @@ namespace SYVITOR
             if (dr == DialogResult.OK)
             {
                 BindData();
+                ColsetFrm.Apply("quote", dv_grid);
             }
         }
 

@@ -620,7 +620,7 @@ namespace SYVITOR
                 {
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        dv_grid.Columns[1 + i].Width = int.Parse(dt.Rows[i]["co_weight"].ToString());
+                        dv_grid.Columns[1 + i].Width = Math.Max(int.Parse(dt.Rows[i]["co_weight"].ToString()), dv_grid.Columns[1 + i].MinimumWidth);
                         if (dt.Rows[i]["co_yes"].ToString() == "true")
                         {
                             dv_grid.Columns[1 + i].Visible = true;

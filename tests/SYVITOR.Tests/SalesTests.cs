@@ -263,23 +263,32 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void AColumnLayoutSavedInCosetFrmShowsInTheQuoteListNextTime()
+        public void AColumnUntickedWithAClickInTheColumnDialogIsHiddenInTheQuoteListAtOnceAndNextTime()
         {
             string file = System.IO.Path.Combine(Application.StartupPath, "column_quote.json");
             System.IO.File.Delete(file);
             try
             {
                 Ui.Sql("insert into x_quote(quote_code,quote_kcorp,quote_money,quote_tally,quote_addtime) values('ST-Q',@p0,0,1,@p1)", corp, DateTime.Today);
-                Open("tmquotelist", (list, grid) => Run(() => Ui.Choose(Ui.Click(grid, 0), "表格设置(U)"), w =>
-                {
-                    var g = Ui.Find<DataGridView>(w, "dv_grid");
-                    g[g.Columns["co_yes"].Index, Array.IndexOf(Column(g, "co_dataname"), "quote_remark")].Value = "0";
-                    g[g.Columns["co_weight"].Index, Array.IndexOf(Column(g, "co_dataname"), "corp_name")].Value = "234";
-                    Ui.Find<Button>(w, "btn_ok").PerformClick();
-                }));
                 Open("tmquotelist", (list, grid) =>
                 {
-                    Assert.False(grid.Columns["quote_remark"].Visible);
+                    Run(() => Ui.Choose(Ui.Click(grid, 0), "表格设置(U)"), w =>
+                    {
+                        var g = Ui.Find<DataGridView>(w, "dv_grid");
+                        int shown = g.Columns["co_yes"].Index, row = Array.IndexOf(Column(g, "co_dataname"), "quote_addtime");
+                        Assert.Equal(true, g[shown, row].Value);
+                        g[g.Columns["co_weight"].Index, Array.IndexOf(Column(g, "co_dataname"), "corp_name")].Value = "234";
+                        Ui.Click(g, row, MouseButtons.Left, shown);
+                        // A click on 确定 takes the focus, and the grid commits the box's edit as it leaves.
+                        var ok = Ui.Find<Button>(w, "btn_ok");
+                        ok.Focus();
+                        ok.PerformClick();
+                    });
+                    Assert.False(grid.Columns["quote_addtime"].Visible);
+                });
+                Open("tmquotelist", (list, grid) =>
+                {
+                    Assert.False(grid.Columns["quote_addtime"].Visible);
                     Assert.Equal(234f, grid.Columns["corp_name"].FillWeight);
                     Assert.True(grid.Columns["quote_money"].Visible);
                 });
