@@ -59,6 +59,13 @@ namespace SYVITOR
             this.btn_check = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btn_save = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btn_exit = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.kryptonLabel12 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.ddlpro = new ComponentFactory.Krypton.Toolkit.KryptonComboBox();
+            this.btn_addpro = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.dv_item = new SYVITOR.API.DataGridViewSummary();
+            this.pro_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.item_amount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.item_remark = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.ddlpm)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ddlmain)).BeginInit();
             this.SuspendLayout();
@@ -276,7 +283,7 @@ namespace SYVITOR
             // 
             // kryptonLabel11
             // 
-            this.kryptonLabel11.Location = new System.Drawing.Point(15, 320);
+            this.kryptonLabel11.Location = new System.Drawing.Point(15, 480);
             this.kryptonLabel11.Name = "kryptonLabel11";
             this.kryptonLabel11.Size = new System.Drawing.Size(73, 21);
             this.kryptonLabel11.StateCommon.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -285,7 +292,7 @@ namespace SYVITOR
             // 
             // lbstate
             // 
-            this.lbstate.Location = new System.Drawing.Point(90, 320);
+            this.lbstate.Location = new System.Drawing.Point(90, 480);
             this.lbstate.Name = "lbstate";
             this.lbstate.Size = new System.Drawing.Size(120, 21);
             this.lbstate.StateCommon.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -294,7 +301,7 @@ namespace SYVITOR
             // 
             // btn_accept
             // 
-            this.btn_accept.Location = new System.Drawing.Point(20, 355);
+            this.btn_accept.Location = new System.Drawing.Point(20, 515);
             this.btn_accept.Name = "btn_accept";
             this.btn_accept.Size = new System.Drawing.Size(90, 30);
             this.btn_accept.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -304,7 +311,7 @@ namespace SYVITOR
             // 
             // btn_finish
             // 
-            this.btn_finish.Location = new System.Drawing.Point(116, 355);
+            this.btn_finish.Location = new System.Drawing.Point(116, 515);
             this.btn_finish.Name = "btn_finish";
             this.btn_finish.Size = new System.Drawing.Size(90, 30);
             this.btn_finish.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -314,7 +321,7 @@ namespace SYVITOR
             // 
             // btn_check
             // 
-            this.btn_check.Location = new System.Drawing.Point(212, 355);
+            this.btn_check.Location = new System.Drawing.Point(212, 515);
             this.btn_check.Name = "btn_check";
             this.btn_check.Size = new System.Drawing.Size(100, 30);
             this.btn_check.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -324,7 +331,7 @@ namespace SYVITOR
             // 
             // btn_save
             // 
-            this.btn_save.Location = new System.Drawing.Point(344, 355);
+            this.btn_save.Location = new System.Drawing.Point(344, 515);
             this.btn_save.Name = "btn_save";
             this.btn_save.Size = new System.Drawing.Size(90, 30);
             this.btn_save.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -334,7 +341,7 @@ namespace SYVITOR
             // 
             // btn_exit
             // 
-            this.btn_exit.Location = new System.Drawing.Point(440, 355);
+            this.btn_exit.Location = new System.Drawing.Point(440, 515);
             this.btn_exit.Name = "btn_exit";
             this.btn_exit.Size = new System.Drawing.Size(90, 30);
             this.btn_exit.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -343,12 +350,59 @@ namespace SYVITOR
             this.btn_exit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btn_exit.Click += new System.EventHandler(this.btn_exit_Click);
             // 
+            // kryptonLabel12
+            // 
+            this.kryptonLabel12.Location = new System.Drawing.Point(15, 320);
+            this.kryptonLabel12.Name = "kryptonLabel12";
+            this.kryptonLabel12.Size = new System.Drawing.Size(73, 21);
+            this.kryptonLabel12.TabIndex = 931;
+            this.kryptonLabel12.Values.Text = "物料需求：";
+            // 
+            // ddlpro
+            // 
+            this.ddlpro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ddlpro.Location = new System.Drawing.Point(90, 320);
+            this.ddlpro.Name = "ddlpro";
+            this.ddlpro.Size = new System.Drawing.Size(340, 21);
+            this.ddlpro.TabIndex = 932;
+            // 
+            // btn_addpro
+            // 
+            this.btn_addpro.Location = new System.Drawing.Point(440, 318);
+            this.btn_addpro.Name = "btn_addpro";
+            this.btn_addpro.Size = new System.Drawing.Size(90, 25);
+            this.btn_addpro.TabIndex = 933;
+            this.btn_addpro.Values.Text = "添加商品";
+            this.btn_addpro.Click += new System.EventHandler(this.btn_addpro_Click);
+            // 
+            // dv_item
+            // 
+            this.dv_item.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.pro_name, this.item_amount, this.item_remark });
+            this.dv_item.AllowUserToAddRows = false;
+            this.dv_item.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dv_item.Location = new System.Drawing.Point(90, 350);
+            this.dv_item.Name = "dv_item";
+            this.dv_item.Size = new System.Drawing.Size(440, 120);
+            this.dv_item.SummaryRowVisible = false;
+            this.dv_item.TabIndex = 934;
+            this.dv_item.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dv_item_DataError);
+            this.pro_name.DataPropertyName = "pro_name";
+            this.pro_name.HeaderText = "商品";
+            this.pro_name.Name = "pro_name";
+            this.pro_name.ReadOnly = true;
+            this.item_amount.DataPropertyName = "item_amount";
+            this.item_amount.HeaderText = "数量";
+            this.item_amount.Name = "item_amount";
+            this.item_remark.DataPropertyName = "item_remark";
+            this.item_remark.HeaderText = "备注";
+            this.item_remark.Name = "item_remark";
+            // 
             // TaskFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(550, 400);
+            this.ClientSize = new System.Drawing.Size(550, 560);
             this.Controls.Add(this.kryptonLabel1);
             this.Controls.Add(this.txttitle);
             this.Controls.Add(this.kryptonLabel2);
@@ -373,6 +427,10 @@ namespace SYVITOR
             this.Controls.Add(this.txtcontent);
             this.Controls.Add(this.kryptonLabel10);
             this.Controls.Add(this.txtpy);
+            this.Controls.Add(this.kryptonLabel12);
+            this.Controls.Add(this.ddlpro);
+            this.Controls.Add(this.btn_addpro);
+            this.Controls.Add(this.dv_item);
             this.Controls.Add(this.kryptonLabel11);
             this.Controls.Add(this.lbstate);
             this.Controls.Add(this.btn_accept);
@@ -426,5 +484,12 @@ namespace SYVITOR
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_check;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_save;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_exit;
+        private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel12;
+        private ComponentFactory.Krypton.Toolkit.KryptonComboBox ddlpro;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_addpro;
+        private SYVITOR.API.DataGridViewSummary dv_item;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pro_name;
+        private System.Windows.Forms.DataGridViewTextBoxColumn item_amount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn item_remark;
     }
 }

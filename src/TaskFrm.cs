@@ -17,8 +17,9 @@ namespace SYVITOR
         private string salecode;//订单主键
         private int anction;//1我创建的 2我参与的 3我负责的 0所有
         private string serviceid, corp, linkman, mobile;//派工的工单、客户、联系人、电话
-        private string oper = "", state = "1";
+        private string oper = "", state = "1", code = "";
         DataBaseConn con = new DataBaseConn();
+        DataTable items;//物料需求明细
 
         /// <summary>
         /// id 为0时新增；code 各调用处都传空，不使用
@@ -34,6 +35,7 @@ namespace SYVITOR
             this.linkman = linkman ?? "";
             this.mobile = mobile ?? "";
             InitializeComponent();
+            dv_item.AutoGenerateColumns = false;
         }
 
         private void TaskFrm_Load(object sender, EventArgs e)
@@ -54,6 +56,10 @@ namespace SYVITOR
             ddlmain.ValueMember = "Value";
             ddlmain.DataSource = list;
 
+            ddlpro.DataSource = con.getDT("select pro_id,pro_name from x_product order by pro_id desc");
+            ddlpro.DisplayMember = "pro_name";
+            ddlpro.ValueMember = "pro_id";
+
             if (id == 0)
             {
                 ddlpm.SelectedValue = pm;
@@ -72,6 +78,8 @@ namespace SYVITOR
             {
                 getdata();
             }
+            items = con.getDT("select a.item_pro,b.pro_name,a.item_amount,a.item_remark from x_taskitem a left join x_product b on b.pro_id=a.item_pro where a.item_task=? order by a.item_id", code);
+            dv_item.DataSource = items;
             SetButtons();
         }
 
@@ -100,6 +108,7 @@ namespace SYVITOR
             txtpy.Text = r["py"].ToString();
             oper = r["task_oper"].ToString();
             state = r["task_state"].ToString();
+            code = r["task_code"].ToString();
             if (r["task_salecode"].ToString() != "")
             {
                 salecode = r["task_salecode"].ToString();
@@ -116,6 +125,7 @@ namespace SYVITOR
             btn_save.Enabled = mine && Login.s_task == "1" && state != "4";
             btn_selectfzman.Enabled = btn_save.Enabled;
             btn_selectman.Enabled = btn_save.Enabled;
+            btn_addpro.Enabled = btn_save.Enabled;
             btn_accept.Enabled = id != 0 && state == "1" && doer;
             btn_finish.Enabled = id != 0 && state == "2" && doer;
             btn_check.Enabled = id != 0 && state == "3" && oper == Login.MainUid;
@@ -133,6 +143,7 @@ namespace SYVITOR
         /// </summary>
         private void btn_save_Click(object sender, EventArgs e)
         {
+            dv_item.EndEdit();
             if (txttitle.Text.Trim() == string.Empty)
             {
                 MessageBox.Show("请填写任务标题!");
@@ -145,8 +156,9 @@ namespace SYVITOR
             if (id == 0)
             {
                 object service = serviceid == "" ? null : (object)int.Parse(serviceid);
+                code = "RW" + DateTime.Now.ToString("yyyyMMddHHmmss");
                 con.getExec("insert into x_task(task_code,task_title,task_content,task_pm,task_fzman,task_manids,task_mans,task_main,task_date,p_time,task_jdb,task_state,task_service,task_salecode,task_oper,task_dptime,task_addtime) values(?,?,?,?,?,?,?,?,?,?,?,1,?,?,?,?,?)",
-                    "RW" + DateTime.Now.ToString("yyyyMMddHHmmss"), txttitle.Text.Trim(), txtcontent.Text, pmid, fzman, txtmanids.Text, txtmans.Text, main,
+                    code, txttitle.Text.Trim(), txtcontent.Text, pmid, fzman, txtmanids.Text, txtmans.Text, main,
                     txtdate.Value.Date, txtptime.Value.Date, txtjdb.Text, service, salecode, int.Parse(Login.MainUid), DateTime.Now, DateTime.Now);
                 if (salecode != "")
                 {
@@ -158,6 +170,17 @@ namespace SYVITOR
             {
                 con.getExec("update x_task set task_title=?,task_content=?,task_pm=?,task_fzman=?,task_manids=?,task_mans=?,task_main=?,task_date=?,p_time=?,task_jdb=? where task_id=?",
                     txttitle.Text.Trim(), txtcontent.Text, pmid, fzman, txtmanids.Text, txtmans.Text, main, txtdate.Value.Date, txtptime.Value.Date, txtjdb.Text, id);
+            }
+            //有物料明细时写入 x_taskitem，物料需求待审批（task_proxq 2，未处理）
+            DataRow[] rows = items.Select("item_pro is not null");
+            if (rows.Length > 0)
+            {
+                con.getExec("delete from x_taskitem where item_task=?", code);
+                foreach (DataRow row in rows)
+                {
+                    con.getExec("insert into x_taskitem(item_task,item_pro,item_amount,item_remark) values(?,?,?,?)", code, row["item_pro"], row["item_amount"], row["item_remark"].ToString());
+                }
+                con.getExec("update x_task set task_proxq=2,task_proxqstate=1 where task_code=?", code);
             }
             MessageBox.Show("保存数据成功!");
             OnRefreshData();
@@ -241,6 +264,19 @@ namespace SYVITOR
                 txtmanids.Text += "|" + dig.id + "|";
                 txtmans.Text += (txtmans.Text == "" ? "" : ",") + dig.name;
             }
+        }
+
+        /// <summary>
+        /// 添加商品：所选商品加一行物料需求，数量 1，数量和备注在表格里填
+        /// </summary>
+        private void btn_addpro_Click(object sender, EventArgs e)
+        {
+            BuyFrm.AddLine(items, ddlpro);
+        }
+
+        private void dv_item_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            MessageBox.Show("请填写正确的数量!");
         }
 
         private void btn_exit_Click(object sender, EventArgs e)

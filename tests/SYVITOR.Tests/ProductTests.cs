@@ -248,40 +248,75 @@ namespace SYVITOR.Tests
         }
 
         [Fact]
-        public void MaterialRequirementIsApprovedFromItsReview()
+        public void TaskWithMaterialLinesIsAgreedInItsReviewAndARequisitionDrawsOnIt()
         {
-            int pro = Product("PT-P5", 0);
-            Ui.Sql("insert into x_task(task_code,task_title,task_proxq,task_proxqstate,task_state) values('PT-T2','PT-物料',2,1,2);"
-                + "insert into x_taskitem(item_task,item_pro,item_amount) values('PT-T2',@p0,6)", pro);
-            string listed = null;
+            int pro = Product("PT-P5", 10), other = Product("PT-P6", 5);
+            var lines = new List<string>();
             try
             {
-                var shown = Screen("tmproreq", list =>
+                var shown = Screen("tmmycreatetask", list =>
+                {
+                    Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                    {
+                        Ui.Find<Control>(w, "txttitle").Text = "PT-物料任务";
+                        AddLine(w, "PT-PT-P5", "6", null, "PT-急用");
+                        AddLine(w, "PT-PT-P6", "2", null);
+                        Ui.Call(w, "btn_save_Click");
+                    });
+                    var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                    Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_title"].Value == "PT-物料任务")));
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
+                    Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { lines.AddRange(Lines(w, "item_remark")); w.Close(); });
+                });
+                shown.AddRange(Screen("tmproreq", list =>
                 {
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
-                    Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_code"].Value == "PT-T2")));
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_code"].Value == "PT-T2").Cells["task_title"];
+                    Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_title"].Value == "PT-物料任务")));
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
                     Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                     {
-                        listed = (string)Ui.Find<DataGridView>(w, "dv_grid").Rows[0].Cells["pro_name"].Value;
+                        lines.AddRange(Lines(w, "pro_stock"));
                         Ui.Call(w, "btn_yes_Click");
                     });
-                });
-                Assert.Equal(new[] { "操作成功!" }, shown);
-                Assert.Equal("PT-PT-P5", listed);
-                Assert.Equal(3, Ui.Sql("select task_proxqstate from x_task where task_code='PT-T2'"));
+                }));
+                shown.AddRange(Screen("tn_ly", list => Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
+                {
+                    if (w is task_selectFrm)
+                    {
+                        var tasks = Ui.Find<DataGridView>(w, "dv_grid");
+                        tasks.CurrentCell = tasks.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
+                        Ui.Call(w, "btn_ok_Click");
+                        return;
+                    }
+                    Ui.Call(w, "btn_task_Click");
+                    Ui.Find<Control>(w, "txtremark").Text = "PT-领料";
+                    AddLine(w, "PT-PT-P5", "6", "0");
+                    AddLine(w, "PT-PT-P6", "2", "0");
+                    Ui.Call(w, "btn_save_Click");
+                })));
+                Assert.Equal(new[] { "保存数据成功!", "操作成功!", "保存数据成功!" }, shown);
+                Assert.Equal(new[] { "PT-PT-P5 6.00 PT-急用", "PT-PT-P6 2.00 ", "PT-PT-P5 6.00 10.00", "PT-PT-P6 2.00 5.00" }, lines);
+                Assert.Equal(new object[] { 4m, 3m }, new[] { pro, other }.Select(id => Ui.Sql("select pro_stock from x_product where pro_id=@p0", id)));
             }
-            finally { Ui.Sql("delete from x_taskitem where item_task='PT-T2';delete from x_task where task_code='PT-T2'"); }
+            finally { Ui.Sql("delete from x_taskitem where item_task in (select task_code from x_task where task_title='PT-物料任务');delete from x_task where task_title='PT-物料任务'"); }
         }
 
-        /// <summary>Chooses the product in the editor's product box, adds its line and types its quantity and price.</summary>
-        internal static void AddLine(Form editor, string product, string amount, string price)
+        /// <summary>The material lines a window shows: product, quantity and the other column.</summary>
+        static IEnumerable<string> Lines(Form window, string column)
+        {
+            var grid = window.Controls.Find("dv_item", true).Concat(window.Controls.Find("dv_grid", true)).Cast<DataGridView>().First();
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pro_name"].Value + " " + string.Format("{0:0.00}", r.Cells["item_amount"].Value) + " " + r.Cells[column].Value);
+        }
+
+        /// <summary>Chooses the product in the editor's product box, adds its line and types its quantity and its price or remark.</summary>
+        internal static void AddLine(Form editor, string product, string amount, string price, string remark = null)
         {
             Field<ComboBox>(editor, "ddlpro").Text = product;
             Ui.Call(editor, "btn_addpro_Click");
             var items = Field<DataGridView>(editor, "dv_item");
             Type(items, items.RowCount - 1, "item_amount", amount);
-            Type(items, items.RowCount - 1, "item_price", price);
+            if (price != null) Type(items, items.RowCount - 1, "item_price", price);
+            if (remark != null) Type(items, items.RowCount - 1, "item_remark", remark);
         }
 
         /// <summary>Types the text into the grid's cell and leaves it, as a user does.</summary>
