@@ -183,7 +183,7 @@ from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id de
         {
             if (dv_grid.InvokeRequired)
             {
-                this.Invoke(new dgvDelegate(SetDgvDataSource), new object[] { table });
+                dv_grid.Invoke(new dgvDelegate(SetDgvDataSource), new object[] { table });
             }
             else
             {

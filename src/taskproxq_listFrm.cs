@@ -180,7 +180,7 @@ namespace SYVITOR
             {
                 // BindData runs on the loader thread, so the grid is bound through Invoke on the
                 // UI thread.
-                base.Invoke(new taskproxq_listFrm.dgvDelegate(this.SetDgvDataSource), new object[]
+                this.dv_grid.Invoke(new taskproxq_listFrm.dgvDelegate(this.SetDgvDataSource), new object[]
                 {
                     table
                 });

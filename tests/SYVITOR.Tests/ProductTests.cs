@@ -256,6 +256,8 @@ namespace SYVITOR.Tests
             {
                 var shown = Screen("tmmycreatetask", list =>
                 {
+                    var grid = Ui.Find<DataGridView>(list, "dv_grid");
+                    Assert.True(Ui.Wait(() => grid.DataSource != null));
                     Drive(() => Ui.Call(list, "lb_add_Clicked"), w =>
                     {
                         Ui.Find<Control>(w, "txttitle").Text = "PT-物料任务";
@@ -263,7 +265,6 @@ namespace SYVITOR.Tests
                         AddLine(w, "PT-PT-P6", "2", null);
                         Ui.Call(w, "btn_save_Click");
                     });
-                    var grid = Ui.Find<DataGridView>(list, "dv_grid");
                     Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_title"].Value == "PT-物料任务")));
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
                     Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { lines.AddRange(Lines(w, "item_remark")); w.Close(); });
