@@ -355,6 +355,7 @@ namespace SYVITOR
             this.kryptonLabel12.Location = new System.Drawing.Point(15, 320);
             this.kryptonLabel12.Name = "kryptonLabel12";
             this.kryptonLabel12.Size = new System.Drawing.Size(73, 21);
+            this.kryptonLabel12.StateCommon.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.kryptonLabel12.TabIndex = 931;
             this.kryptonLabel12.Values.Text = "物料需求：";
             // 
@@ -371,6 +372,7 @@ namespace SYVITOR
             this.btn_addpro.Location = new System.Drawing.Point(440, 318);
             this.btn_addpro.Name = "btn_addpro";
             this.btn_addpro.Size = new System.Drawing.Size(90, 25);
+            this.btn_addpro.StateCommon.Content.ShortText.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.btn_addpro.TabIndex = 933;
             this.btn_addpro.Values.Text = "添加商品";
             this.btn_addpro.Click += new System.EventHandler(this.btn_addpro_Click);
