@@ -83,22 +83,13 @@ namespace SYVITOR
            
             // Any sort names its own file; the list under the key that equals sort, whatever its case.
             DataTable dt = NewTable();
+            // co_yes is a bool, as the column's true and false values are, so each box shows the
+            // stored "true" or "false" and a click toggles it.
             dt.Columns["co_yes"].DataType = typeof(bool);
             foreach (JToken b in Read(sort))
             { dt.Rows.Add(new object[] { (string)b["co_name"], (string)b["co_dataname"], (string)b["co_yes"], (string)b["co_xh"], (string)b["co_weight"], (string)b["co_moren"] }); }
 
             dv_grid.DataSource = dt;
-
-            DataGridViewCheckBoxCell ch = null;
-
-            // Grid row i matches table row i because the grid adds no blank row and nothing is
-            // sorted yet. The table holds co_yes as a bool, as the column's true and false values
-            // are, so the box shows the stored "true" or "false" and a click toggles it.
-            for (int i = 0; i < dv_grid.Rows.Count; i++)
-            {
-                ch = (DataGridViewCheckBoxCell)dv_grid.Rows[i].Cells["co_yes"];
-                ch.Value = dt.Rows[i]["co_yes"].ToString();
-            }
               
               
          

@@ -267,7 +267,7 @@ namespace SYVITOR.Tests
                     });
                     Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_title"].Value == "PT-物料任务")));
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
-                    Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { lines.AddRange(Lines(w, "item_remark")); w.Close(); });
+                    Drive(() => Ui.Call(list, "lb_update_Clicked"), w => { lines.AddRange(Lines(Field<DataGridView>(w, "dv_item"), "item_remark")); w.Close(); });
                 });
                 shown.AddRange(Screen("tmproreq", list =>
                 {
@@ -276,7 +276,7 @@ namespace SYVITOR.Tests
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
                     Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                     {
-                        lines.AddRange(Lines(w, "pro_stock"));
+                        lines.AddRange(Lines(Ui.Find<DataGridView>(w, "dv_grid"), "pro_stock"));
                         Ui.Call(w, "btn_yes_Click");
                     });
                 }));
@@ -302,10 +302,9 @@ namespace SYVITOR.Tests
             finally { Ui.Sql("delete from x_taskitem where item_task in (select task_code from x_task where task_title='PT-物料任务');delete from x_task where task_title='PT-物料任务'"); }
         }
 
-        /// <summary>The material lines a window shows: product, quantity and the other column.</summary>
-        static IEnumerable<string> Lines(Form window, string column)
+        /// <summary>The material lines a grid shows: product, quantity and the other column.</summary>
+        static IEnumerable<string> Lines(DataGridView grid, string column)
         {
-            var grid = window.Controls.Find("dv_item", true).Concat(window.Controls.Find("dv_grid", true)).Cast<DataGridView>().First();
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pro_name"].Value + " " + string.Format("{0:0.00}", r.Cells["item_amount"].Value) + " " + r.Cells[column].Value);
         }
 
