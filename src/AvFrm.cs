@@ -554,7 +554,7 @@ namespace SYVITOR
             string sql = "declare @all decimal(18,2);select @all=count(b.chance_id) from x_chance b  where  1=1 " + where1 + "" +
                          "   and b.chance_addtime between '"+ txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '"+ txtendtime.Value.ToString("yyyy-MM-dd") + "';" +
                          "select  *,convert(varchar(50),bfb)+'%' as cc from " +
-                         "(select a.phase_id,a.phase_name,replace((select convert(decimal(18,2),isnull(count(b.chance_id),0)/(case when @all=0 then 1 else @all end)*100) from x_chance b where 1=1 and (b.chance_phase=convert(varchar(50),a.phase_id) or b.chance_phase=convert(varchar(50),a.phase_auto)) " + where1 + " and b.chance_addtime between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "'),'0.00','100') as bfb from x_phase a where 1=1" +
+                         "(select a.phase_id,a.phase_name,(select convert(decimal(18,2),isnull(count(b.chance_id),0)/(case when @all=0 then 1 else @all end)*100) from x_chance b where 1=1 and (b.chance_phase=convert(varchar(50),a.phase_id) or b.chance_phase=convert(varchar(50),a.phase_auto)) " + where1 + " and b.chance_addtime between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "') as bfb from x_phase a where 1=1" +
                          ")t " +
                          "order by phase_id desc";
             dt = con.getDT(sql);
@@ -757,7 +757,7 @@ namespace SYVITOR
             // 9999-12-31, so it never lapses.
             if (cb.Checked) //查看本人
             {
-                where = "and (a.kcorp_man='" + Login.MainUid + "' and datediff(day,getdate(),(SELECT CASE WHEN LEN(isnull(a.kcorp_allottime,'')) <8 then '9999-12-31' else a.kcorp_allottime end ))>=0) or (select count(sale_id) from x_sale where sale_kcorp=a.kcorp_id)>0";
+                where = "and ((a.kcorp_man='" + Login.MainUid + "' and datediff(day,getdate(),(SELECT CASE WHEN LEN(isnull(a.kcorp_allottime,'')) <8 then '9999-12-31' else a.kcorp_allottime end ))>=0) or (select count(sale_id) from x_sale where sale_kcorp=a.kcorp_id)>0)";
                 where2 = "and (b.kcorp_man='" + Login.MainUid + "')";
                 where3 = "and a.sale_man='" + Login.MainUid + "'";
                 where4 = "and a.quote_man='" + Login.MainUid + "'";
