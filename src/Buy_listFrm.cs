@@ -391,7 +391,7 @@ namespace SYVITOR
             BindData();
             // Cells[1] is the buy_code column throughout this form, so reordering the grid's
             // columns changes what is read here.
-            string Buy_code = Convert.ToString(dv_grid.CurrentRow.Cells[1].Value);
+            string Buy_code = dv_grid.CurrentRow == null ? "" : Convert.ToString(dv_grid.CurrentRow.Cells[1].Value);
 
             Binditem(Buy_code);
             dv_grid_CellClick(null, null);
@@ -609,6 +609,7 @@ namespace SYVITOR
             if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 dv_grid.ClearSelection();
+                dv_grid.CurrentCell = dv_grid.Rows[e.RowIndex].Cells[e.ColumnIndex >= 0 ? e.ColumnIndex : 1];
                 dv_grid.Rows[e.RowIndex].Selected = true;
                 dv_grid_CellClick(null, null);
             }
