@@ -77,7 +77,7 @@ namespace SYVITOR
             }
             else//修改数据
             {
-                strsql = "DECLARE @oldmoney decimal(18,2) select @oldmoney=cz_money from x_cz where cz_id=" + id + "; update x_kcorp set kcorp_ysmoney=kcorp_ysmoney - @oldmoney + convert(decimal(18,2),'" + money + "') where kcorp_id='" + corpId + "'";
+                strsql = "DECLARE @oldmoney decimal(18,2) select @oldmoney=cz_money from x_cz where cz_id=" + id + "; update x_kcorp set kcorp_ysmoney=kcorp_ysmoney - @oldmoney where kcorp_id=(select cz_corp from x_cz where cz_id=" + id + "); update x_kcorp set kcorp_ysmoney=kcorp_ysmoney + convert(decimal(18,2),'" + money + "') where kcorp_id='" + corpId + "'";
 
                 strsql2 = "update x_cz set cz_money='" + money + "',cz_time='" + txttime.Value.ToString("yyyy-MM-dd") + "',cz_remark='" + remark + "',cz_oper='" + oper + "',cz_corp='" + corpId + "',cz_corpsort='" + corpSort + "',cz_man='" + staffId + "' where cz_id=" + id + "";
 
