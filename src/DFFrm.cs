@@ -135,7 +135,7 @@ namespace SYVITOR
             {
                 yes = "0";
             }
-            string v = ddlsx.SelectedValue.ToString();
+            string v = Convert.ToString(ddlsx.SelectedValue);
             string name = txtname.Text.Trim().Replace("'", "''");
             string value = txtvalue.Text.Trim().Replace("'", "''");
             if (id == 0)
