@@ -191,10 +191,10 @@ namespace SYVITOR
                     txtendtime.Value = txtbegintime.Value.AddDays(6);
                     break;
                 case "4":
-                    // DayOfWeek counts Sunday as 0 here. On a Wednesday, begin is today - 10 days
-                    // (a Sunday) and end is today - 4 days (a Saturday).
-                    txtbegintime.Value = oDateTime.AddDays(-Convert.ToInt16(oDateTime.DayOfWeek) - 7);//上周一
-                    txtendtime.Value = oDateTime.AddDays(6 - Convert.ToInt16(oDateTime.DayOfWeek) - 7);//上周末
+                    // Monday of last week, counting Sunday as day 7 as in case 3. On a Wednesday,
+                    // begin is today - 9 days (a Monday) and end is today - 3 days (a Sunday).
+                    txtbegintime.Value = oDateTime.AddDays(1 - (oDateTime.DayOfWeek == DayOfWeek.Sunday ? 7 : Convert.ToInt32(oDateTime.DayOfWeek.ToString("d"))) - 7);//上周一
+                    txtendtime.Value = txtbegintime.Value.AddDays(6);//上周末
                     break;
                 case "5":
                     // On the 15th this subtracts 14 days. The end is one month later minus a day,
