@@ -937,7 +937,7 @@ namespace SYVITOR
             this.lbprintlinkman.Name = "lbprintlinkman";
             this.lbprintlinkman.Size = new System.Drawing.Size(43, 20);
             this.lbprintlinkman.Text = "打印";
-            this.lbprintlinkman.Click += new System.EventHandler(this.tm_printlink_Click);
+            this.lbprintlinkman.Click += new System.EventHandler(this.tm_printlinkman_Click);
             // 
             // pictureBox7
             // 
