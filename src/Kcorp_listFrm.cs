@@ -1386,6 +1386,10 @@ namespace SYVITOR
 					}
 					MessageBox.Show("删除数据出现错误!");
 				}
+				finally
+				{
+					objConn.Close();
+				}
 
 			}
 		}
