@@ -47,9 +47,9 @@ namespace SYVITOR
         }
         private void KcorpbirthFrm_Load(object sender, EventArgs e)
         {
-            // The next lines fill the grid from a background thread, which reads ddltime and
-            // writes dv_grid directly; this setting turns off the cross-thread check on those
-            // accesses.
+            // The next lines fill the grid from a background thread; BindData passes its reads
+            // of ddltime and txtkey and its write of dv_grid to the UI thread, and this setting
+            // turns off the cross-thread check.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             checkrole();
             // The list must be bound before the thread starts so that BindData finds a selected
@@ -92,8 +92,8 @@ namespace SYVITOR
         {
             // With no selection stime is "0", no case matches, and sql2 keeps whatever it held
             // from the previous call, initially "".
-            stime = ddltime.SelectedValue == null ? "0" : ddltime.SelectedValue.ToString();
-            skey = txtkey.Text.Trim();
+            stime = (string)this.Invoke(new Func<string>(() => ddltime.SelectedValue == null ? "0" : ddltime.SelectedValue.ToString()));
+            skey = (string)this.Invoke(new Func<string>(() => txtkey.Text.Trim()));
             DataTable dt = new DataTable();
             // sql3 is a field, so a role other than 2 or 3 leaves the earlier owner filter in
             // place; it is initially "".
@@ -114,17 +114,17 @@ namespace SYVITOR
                     // Birthdays are stored without a year, so a fixed year is prepended to make
                     // them castable, and only month and day are compared. Values of four
                     // characters or fewer are dropped by the main query.
-                    sql2 = "and (month(cast('2022-'+linkman_birth as datetime)) = month(getdate()) and day(cast('2022-'+linkman_birth as datetime)) = day(getdate()))";
+                    sql2 = "and " + BirthOn(0);
                     break;
 
                 case "2":
                     // On 10 June this matches birthdays on 11, 12 and 13 June; today itself is not
                     // included.
-                    sql2 = "and (month(cast('2022-'+linkman_birth as datetime)) = month(dateadd(dd,3,getdate())) and (day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,3,getdate())) or day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,2,getdate())) or day(cast('2022-'+linkman_birth as datetime))=day(dateadd(dd,1,getdate()))))";
+                    sql2 = "and (" + BirthOn(1) + " or " + BirthOn(2) + " or " + BirthOn(3) + ")";
                     break;
                 case "3":
                     // On 10 June this matches 11 through 17 June; today is not included.
-                    sql2 = "and (month(cast('2022-'+linkman_birth as datetime)) = month(dateadd(dd,7,getdate())) and(day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,7,getdate())) or day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,6,getdate()))or day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,5,getdate()))or day(cast('2022-'+linkman_birth as datetime)) =day(dateadd(dd,4,getdate())) or day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,3,getdate()))or day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,2,getdate())) or day(cast('2022-'+linkman_birth as datetime)) = day(dateadd(dd,1,getdate()))))";
+                    sql2 = "and (" + BirthOn(1) + " or " + BirthOn(2) + " or " + BirthOn(3) + " or " + BirthOn(4) + " or " + BirthOn(5) + " or " + BirthOn(6) + " or " + BirthOn(7) + ")";
                     break;
             }
             // The placeholder text counts as an empty search.
@@ -143,14 +143,21 @@ namespace SYVITOR
             // same. Newest contacts come first.
             string sql = string.Format(@"select a.*,b.kcorp_name from x_linkman a left join x_kcorp b on b.kcorp_id=a.linkman_kcorp where 1=1 and len(linkman_birth)>4 " + sql2 + sql3 + sql4 + "  order by a.linkman_id desc");
             dt = con.getDT(sql);
-            dv_grid.DataSource = dt;
+            SetDgvDataSource(dt);
+        }
+        private static string BirthOn(int days)
+        {
+            // A leap year is used so that 29 February can be cast.
+            string b = "cast('2020-'+linkman_birth as datetime)";
+            string d = "dateadd(dd," + days + ",getdate())";
+            return "(month(" + b + ") = month(" + d + ") and day(" + b + ") = day(" + d + "))";
         }
         private delegate void dgvDelegate(DataTable table);
         private void SetDgvDataSource(DataTable table)
         {
             if (dv_grid.InvokeRequired)
             {
-                this.Invoke(new dgvDelegate(SetDgvDataSource), new object[] { table });
+                dv_grid.Invoke(new dgvDelegate(SetDgvDataSource), new object[] { table });
             }
             else
             {
