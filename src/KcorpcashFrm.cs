@@ -191,6 +191,15 @@ namespace SYVITOR
                 // cash_time must parse as a date. New records supply it as yyyy-MM-dd.
                 this.txttime.Value = Convert.ToDateTime(table.Rows[0]["cash_time"].ToString());
                 this.txtremark.Text = table.Rows[0]["cash_remark"].ToString();
+                if (this.id != 0)
+                {
+                    DataTable inv = this.con.getDT("select cash_invoicesort,cash_invoicecode from x_cash where cash_id=" + this.id);
+                    if (inv.Rows.Count != 0)
+                    {
+                        this.ddlinvoicesort.SelectedValue = inv.Rows[0]["cash_invoicesort"];
+                        this.txtinvoicecode.Text = inv.Rows[0]["cash_invoicecode"].ToString();
+                    }
+                }
                 
                 // "2" marks the offset as on, the same encoding btn_save_Click writes.
                 if (table.Rows[0]["cash_cx"].ToString() == "2")
@@ -291,13 +300,13 @@ namespace SYVITOR
             if (this.id == 0)
             {
                 if (sort == "kcorp")
-                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_time,cash_money,cash_oper,cash_corp,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime)  values('1','kcorp','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + SqlEscape(corpid) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "');"; }
+                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_time,cash_money,cash_oper,cash_corp,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime,cash_remark)  values('1','kcorp','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + SqlEscape(corpid) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(txtremark.Text) + "');"; }
                 else if (sort == "corp")
-                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_time,cash_money,cash_oper,cash_corp,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime)  values('2','corp','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + SqlEscape(corpid) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "');"; }
+                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_time,cash_money,cash_oper,cash_corp,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime,cash_remark)  values('2','corp','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + SqlEscape(corpid) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(txtremark.Text) + "');"; }
                 else if (sort == "sale")
-                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_code,cash_time,cash_money,cash_oper,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime)  values('1','sale','" + SqlEscape(code) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "');"; }
+                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_code,cash_time,cash_money,cash_oper,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime,cash_remark)  values('1','sale','" + SqlEscape(code) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(txtremark.Text) + "');"; }
                 else if (sort == "buy")
-                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_code,cash_time,cash_money,cash_oper,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime)  values('2','buy','" + SqlEscape(code) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "');"; }
+                { this.strsql2 = "insert into x_cash(cash_anction,cash_sort,cash_code,cash_time,cash_money,cash_oper,cash_cx,cash_state,cash_invoicesort,cash_invoicecode,cash_invoicetime,cash_remark)  values('2','buy','" + SqlEscape(code) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(cashmoney) + "','" + SqlEscape(Login.MainUname) + "','" + cancelcredit + "','" + state + "','" + SqlEscape(invoicesort_id) + "','" + SqlEscape(txtinvoicecode.Text) + "','" + txttime.Value.ToString("yyyy-MM-dd") + "','" + SqlEscape(txtremark.Text) + "');"; }
                 // The prepaid balance changes only when the offset box is ticked and the state is
                 // approved ("2"). Otherwise strsql1 stays empty.
                 if (cbcx.Checked && state=="2")
@@ -320,20 +329,21 @@ namespace SYVITOR
             }
             else
             {
-                if (cbcx.Checked && state == "2")
+                if (cbcx.Checked)
                 {
                     if (sort == "kcorp" || sort == "sale")
                     {
                         // Edit with offset: the prepaid balance first gets back the amount stored
-                        // on this cash row, then loses the new amount. With an old amount of 300,
+                        // on this cash row if that row was approved, then loses the new amount if
+                        // the new state is approved. With both approved, an old amount of 300,
                         // a new one of 500 and a balance of 1000, the result is 1000 + 300 - 500 =
                         // 800. This relies on strsql1 running before strsql2 overwrites
                         // cash_money.
-                        strsql1 = "DECLARE @oldmoney decimal(18,2) select @oldmoney=cash_money from x_cash where cash_id=" + id + "; update x_kcorp set kcorp_ysmoney=kcorp_ysmoney + @oldmoney - convert(decimal(18,2),'" + SqlEscape(cashmoney) + "') where kcorp_id='" + SqlEscape(corpid) + "'";
+                        strsql1 = "DECLARE @oldmoney decimal(18,2) select @oldmoney=case when cash_state='2' then cash_money else 0 end from x_cash where cash_id=" + id + "; update x_kcorp set kcorp_ysmoney=kcorp_ysmoney + @oldmoney - convert(decimal(18,2),'" + SqlEscape(state == "2" ? cashmoney : "0") + "') where kcorp_id='" + SqlEscape(corpid) + "'";
                     }
                     else if (sort == "corp" || sort == "buy")
                     {
-                        strsql1 = "DECLARE @oldmoney decimal(18,2) select @oldmoney=cash_money from x_cash where cash_id=" + id + "; update x_corp set corp_ysmoney=corp_ysmoney + @oldmoney - convert(decimal(18,2),'" + SqlEscape(cashmoney) + "') where corp_id='" + SqlEscape(corpid) + "'";
+                        strsql1 = "DECLARE @oldmoney decimal(18,2) select @oldmoney=case when cash_state='2' then cash_money else 0 end from x_cash where cash_id=" + id + "; update x_corp set corp_ysmoney=corp_ysmoney + @oldmoney - convert(decimal(18,2),'" + SqlEscape(state == "2" ? cashmoney : "0") + "') where corp_id='" + SqlEscape(corpid) + "'";
                     }
                 }
                 else
