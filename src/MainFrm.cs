@@ -2396,11 +2396,12 @@ namespace SYVITOR
                 // The id is kept in Tag as text; news_Click parses it back to open the
                 // announcement.
                 news.Tag = newsreaddt.Rows[0]["news_id"].ToString();
-                // A Windows Forms timer ticks on the UI thread, so this pause holds the whole
-                // window for 3 seconds on every tick that finds an announcement, before the 更多
-                // text appears.
-                System.Threading.Thread.Sleep(3000);
-                newsmore.Text = "更多";
+                // The 更多 text appears 3 seconds after a tick that finds an announcement. A
+                // one-shot timer provides the wait, so the window keeps responding meanwhile.
+                System.Windows.Forms.Timer moreTimer = new System.Windows.Forms.Timer();
+                moreTimer.Interval = 3000;
+                moreTimer.Tick += (s, a) => { moreTimer.Stop(); moreTimer.Dispose(); newsmore.Text = "更多"; };
+                moreTimer.Start();
             }
 
         }
