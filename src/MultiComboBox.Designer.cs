@@ -92,6 +92,7 @@ namespace SYVITOR
         public void checkedlist(string xz)
         {
             ComboBox.Text = xz;
+            ComboBox.Tag = null;
             if (xz.Length > 0)
             {
                 string[] xyt = xz.Split(',');
