@@ -88,10 +88,9 @@ namespace SYVITOR
             }
             // Midnight on the first of the current month.
             this.txtbegintime.Value = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-01"));
-            // Last day of this month: go one month ahead, then back by today's day number. On 15
-            // March, 15 April minus 15 days is 31 March. The ToString/Convert round trip drops the
-            // time part.
-            this.txtendtime.Value = System.Convert.ToDateTime((System.DateTime.Now.AddMonths(1)).AddDays(-System.DateTime.Now.Day).ToString("yyyy-MM-dd"));
+            // Last day of this month: the first of next month minus one day. The ToString/Convert
+            // round trip drops the time part.
+            this.txtendtime.Value = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-01")).AddMonths(1).AddDays(-1);
             checkrole();
             Bindtime();
             Bindtally();
@@ -690,11 +689,11 @@ namespace SYVITOR
             string ssqlmans = Convert.ToString(dv_grid.CurrentRow.Cells["quote_mademan"].Value);
             approvemans = "";
             // Statuses 1 and 4 offer submit, 2 offers withdraw, and 3 offers neither. Delete stays
-            // enabled only for status 1 and for values outside 2 to 4.
+            // enabled, with the delete right, only for status 1 and for values outside 2 to 4.
             switch (tally)
             {
                 case "1":
-                    tm_del.Enabled = true;
+                    tm_del.Enabled = Login.s_delquote == "1";
                     tm_tally.Visible = true;
                     tm_tally.Text = "提交审批";
                     break;
@@ -713,7 +712,7 @@ namespace SYVITOR
                     tm_tally.Text = "提交审批";
                     break;
                 default:
-                    tm_del.Enabled = true;
+                    tm_del.Enabled = Login.s_delquote == "1";
                     break;
             }
             // This block overrides the caption set by the switch. Any status other than 0, 1, 2 or
@@ -766,7 +765,7 @@ namespace SYVITOR
                 con.getDT(sqlt);
                 MessageBox.Show("操作成功");
                 tm_tally.Text = "提交审批";
-                tm_del.Enabled = true;
+                tm_del.Enabled = Login.s_delquote == "1";
                 tm_update.Text = "修改(E)";
                 tm_tallyinfo.Visible = false;
             }
@@ -826,18 +825,17 @@ namespace SYVITOR
                         {
                             // Each logonrole list is wrapped so that every role sits between
                             // pipes. For example, "3,12" becomes "|3|,|12|", so a search for "|3|"
-                            // cannot match "13". The test is =1, so only a role at the start of
-                            // the list counts: "3,12" matches role 3, but "12,3" gives position 6
-                            // and does not.
-                            sqlp = "select staff_id,staff_name  from x_staff where CHARINDEX(convert(varchar(50),'|" + SqlText(role_idf) + "|'),'|'+REPLACE(logonrole,',','|,|')+'|')=1";
+                            // cannot match "13". The test is >0, so the role counts wherever it
+                            // sits in the list: "3,12" and "12,3" both match role 3.
+                            sqlp = "select staff_id,staff_name  from x_staff where CHARINDEX(convert(varchar(50),'|" + SqlText(role_idf) + "|'),'|'+REPLACE(logonrole,',','|,|')+'|')>0";
                         }
                         else if (role == "2")
                         {
-                            sqlp = "select staff_id,staff_name  from x_staff where CHARINDEX(convert(varchar(50),'|" + SqlText(role_idf) + "|'),'|'+REPLACE(logonrole,',','|,|')+'|')=1  and staff_dept='" + SqlText(ssqlman_dept) + "'";
+                            sqlp = "select staff_id,staff_name  from x_staff where CHARINDEX(convert(varchar(50),'|" + SqlText(role_idf) + "|'),'|'+REPLACE(logonrole,',','|,|')+'|')>0  and staff_dept='" + SqlText(ssqlman_dept) + "'";
                         }
                         else
                         {
-                            sqlp = "select staff_id,staff_name  from x_staff where CHARINDEX(convert(varchar(50),'|" + SqlText(role_idf) + "|'),'|'+REPLACE(logonrole,',','|,|')+'|')=1 and staff_id='" + SqlText(ssqlman) + "'";
+                            sqlp = "select staff_id,staff_name  from x_staff where CHARINDEX(convert(varchar(50),'|" + SqlText(role_idf) + "|'),'|'+REPLACE(logonrole,',','|,|')+'|')>0 and staff_id='" + SqlText(ssqlman) + "'";
                         }
                         System.Data.DataTable dtp = con.getDT(sqlp);
                         if (dtp.Rows.Count > 0)
@@ -899,6 +897,10 @@ namespace SYVITOR
             isok();
             if (roleok == "1")
             {
+                if (dv_grid.CurrentRow == null)
+                {
+                    return;
+                }
                 string ssqlid = Convert.ToString(dv_grid.CurrentRow.Cells["quote_tally"].Value);
                 string ssqlcode = Convert.ToString(dv_grid.CurrentRow.Cells["quote_code"].Value);
                 string dpt = Convert.ToString(dv_grid.CurrentRow.Cells["man_dept"].Value);
