@@ -50,7 +50,7 @@ namespace SYVITOR
             checkrole();
             getColumnsText();
             Bindtime();
-            System.Threading.Thread th = new System.Threading.Thread(BindData);
+            System.Threading.Thread th = new System.Threading.Thread(() => this.BeginInvoke(new MethodInvoker(BindData)));
 
             th.IsBackground = true;
             th.SetApartmentState(ApartmentState.STA);
