@@ -352,6 +352,10 @@ namespace SYVITOR
 
         private void lb_pd_LinkClicked(object sender, EventArgs e)
         {
+            if (!lb_pd.Enabled)
+            {
+                return;
+            }
             // The dispatch right is checked on every call rather than in checkrole.
             if (Login.s_task != "1")
             {
