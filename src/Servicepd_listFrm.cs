@@ -367,7 +367,7 @@ namespace SYVITOR
             {
                lb_fd_LinkClicked(null, null);
             }
-            else if (e.Control && e.KeyCode == Keys.J)
+            else if (e.Control && e.KeyCode == Keys.J && lb_pj.Enabled)
             {
                lb_pj_LinkClicked(null, null);
             }
