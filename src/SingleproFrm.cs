@@ -605,7 +605,17 @@ namespace SYVITOR
 
             if (strsql.Length > 1)
             {
-                ocmd1.ExecuteNonQuery();
+                try
+                {
+                    ocmd1.ExecuteNonQuery();
+                }
+                catch
+                {
+                    ocmd1.Transaction.Rollback();
+                    objConn.Close();
+                    MessageBox.Show("操作出现错误!");
+                    return;
+                }
             }
 
             // On a modal form, a DialogResult other than None ends ShowDialog once this handler
@@ -984,7 +994,9 @@ namespace SYVITOR
 
                     // Category rows are reloaded into data before the tree is rebuilt from them.
                     data = con.getDT(selsql1);
-                    BuildTree(ddlsort.TreeView.SelectedNode);
+                    string sortid = ddlsort.Name;
+                    BuildTree(null);
+                    ddlsort.Name = sortid;
                 }
             }
             catch
