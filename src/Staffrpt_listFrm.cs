@@ -30,7 +30,7 @@ namespace SYVITOR
         {
             //加载数据
             txtbegintime.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-01"));
-            txtendtime.Value = Convert.ToDateTime(DateTime.Now.AddMonths(1).AddDays(-DateTime.Now.Day).ToString("yyyy-MM-dd")); //当月的最后一天
+            txtendtime.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-01")).AddMonths(1).AddDays(-1); //当月的最后一天
             getColumnsText();
             Bindtime();
             BindData();
