@@ -370,7 +370,7 @@ namespace SYVITOR
                     {
                         e.Handled = true;
                     }
-                    if (total2 == 0 && txtkcorpbigamount.SelectionStart>txtkcorpbigamount.Text.IndexOf('.') && txtkcorpbigamount.SelectedText.Length == 0 && e.KeyChar != '.' && e.KeyChar != (char)8)
+                    if (total2 == 0 && txtkcorpbigamount.Text.IndexOf('.') != -1 && txtkcorpbigamount.SelectionStart>txtkcorpbigamount.Text.IndexOf('.') && txtkcorpbigamount.SelectedText.Length == 0 && e.KeyChar != '.' && e.KeyChar != (char)8)
                     {
                         e.Handled = true;
                     }
@@ -441,7 +441,7 @@ namespace SYVITOR
                     }
                     if (total >= 1 && e.KeyChar == '.')
                         e.Handled = true;
-                    if ((e.KeyChar < '0' || e.KeyChar > '9'))
+                    if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)8)
                     {
                         e.Handled = true;
                     }
