@@ -121,6 +121,11 @@ namespace SYVITOR
         }
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(BindData));
+                return;
+            }
             dv_grid.SummaryColumns = new string[] { };
             dv_grid.Rows.Clear();
 
