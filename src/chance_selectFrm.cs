@@ -152,12 +152,12 @@ namespace SYVITOR
                     txtendtime.Value = Convert.ToDateTime(DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"));
                     break;
                 case "3"://本周
-                    txtbegintime.Value = now.AddDays(1 - Convert.ToInt32(now.DayOfWeek.ToString("d")));
+                    txtbegintime.Value = now.AddDays(-((Convert.ToInt32(now.DayOfWeek.ToString("d")) + 6) % 7));
                     txtendtime.Value = txtbegintime.Value.AddDays(6);
                     break;
                 case "4"://上周
-                    txtbegintime.Value = now.AddDays(Convert.ToDouble(-Convert.ToInt16(now.DayOfWeek)) - 7);
-                    txtendtime.Value = now.AddDays(Convert.ToDouble(6 - Convert.ToInt16(now.DayOfWeek)) - 7);
+                    txtbegintime.Value = now.AddDays(-((Convert.ToInt32(now.DayOfWeek.ToString("d")) + 6) % 7) - 7);
+                    txtendtime.Value = txtbegintime.Value.AddDays(6);
                     break;
                 case "5"://本月
                     txtbegintime.Value = now.AddDays(1 - now.Day);
