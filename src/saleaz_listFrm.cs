@@ -364,7 +364,7 @@ namespace SYVITOR
             }
             strsql1 = "";
             strsql = "";
-            string code = Convert.ToString(dv_grid.CurrentRow.Cells[1].Value);
+            string code = Convert.ToString(dv_grid.CurrentRow.Cells["sale_code"].Value);
             if (code != "")
             {
                 if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("确认要删除此数据吗？", "确认删除", MessageBoxButtons.OKCancel))
