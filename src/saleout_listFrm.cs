@@ -383,7 +383,7 @@ namespace SYVITOR
         {
             BindData();
             // Column 1 is saleout_code, the key that Binditem matches against item_saleout.
-            string sn_id = Convert.ToString(dv_grid.CurrentRow.Cells[1].Value);
+            string sn_id = dv_grid.CurrentRow == null ? "" : Convert.ToString(dv_grid.CurrentRow.Cells[1].Value);
             Binditem(sn_id);
         }
         //删除
