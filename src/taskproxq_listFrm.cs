@@ -507,6 +507,7 @@ namespace SYVITOR
             this.txtkey.TabIndex = 101;
             this.txtkey.Text = "按标题/参与人/备注查询";
             this.txtkey.Enter += new EventHandler(this.txtkey_Enter);
+            this.txtkey.KeyPress += new KeyPressEventHandler(this.txtkey_KeyPress);
             this.ddlfinish.DropDownWidth = 121;
             this.ddlfinish.Location = new Point(1, 6);
             this.ddlfinish.Name = "ddlfinish";
@@ -568,6 +569,7 @@ namespace SYVITOR
             this.dv_grid.SummaryRowForeColor = Color.Black;
             this.dv_grid.SummaryRowVisible = true;
             this.dv_grid.TabIndex = 55;
+            this.dv_grid.CellDoubleClick += new DataGridViewCellEventHandler(this.dv_grid_CellDoubleClick);
             this.task_id.DataPropertyName = "task_id";
             this.task_id.HeaderText = "task_id";
             this.task_id.Name = "task_id";
@@ -632,6 +634,8 @@ namespace SYVITOR
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "物料需求";
             base.Load += new EventHandler(this.taskproxq_listFrm_Load);
+            base.KeyPreview = true;
+            base.KeyDown += new KeyEventHandler(this.Task_listFrm_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((ISupportInitialize)this.pictureBox3).EndInit();
