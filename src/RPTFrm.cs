@@ -262,10 +262,9 @@ namespace SYVITOR
             // The form opens on the current month, from its first day to its last, before any
             // preset is chosen.
             txtbegintime.Value = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-01"));
-            // The end date is found by moving forward one month and then back by today's day
-            // number, which lands on the last day of the current month. For example, 15 Jan gives
-            // 15 Feb and then 31 Jan.
-            txtendtime.Value = System.Convert.ToDateTime(System.DateTime.Now.AddMonths(1).AddDays(-System.DateTime.Now.Day).ToString("yyyy-MM-dd"));
+            // The end date is the first of next month minus one day, the last day of the current
+            // month.
+            txtendtime.Value = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-01")).AddMonths(1).AddDays(-1);
             // Custom column headers must be set before BindData_kcorp can fill that grid, and the
             // preset list is bound before the first load.
             getColumnsText();
