@@ -129,7 +129,7 @@ namespace SYVITOR
             {
                 sql4 = "";
             }
-            string sqlstr = string.Format(@"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_name,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,
+            string sqlstr = (@"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_name,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,
 (case a.service_state when 1 then '未处理' when 2 then '处理中' else '已完成'end) state_name,
 (case a.service_style when 2 then '派工'  else '直接处理完成'end) style_name,
 (case a.service_main when 2 then '优先'  else '一般'end) main_name,

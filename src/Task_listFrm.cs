@@ -163,7 +163,7 @@ namespace SYVITOR
 
             #endregion
             string sql =
-                string.Format(@"select top 1000 a.*,
+                (@"select top 1000 a.*,
 (case a.task_main when 2 then '优先'  else '一般'end) main_name,
 (case a.task_state when 2 then '已接受' when 3 then '已完成' when 4 then '验收并点评' else '未接受'end) state_name,
 (select staff_name from x_staff where staff_id=a.task_oper) as oper_name,
