@@ -146,6 +146,11 @@ namespace SYVITOR
 
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(BindData));
+                return;
+            }
             dv_grid.SummaryColumns = new string[0];
             skey = txtkey.Text.Trim();
             DataTable dataTable = new DataTable();

@@ -91,6 +91,11 @@ namespace SYVITOR
 
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(BindData));
+                return;
+            }
             dv_grid.SummaryColumns = new string[] { };//设置需要求和的列
             if (ddlstate.SelectedValue != null)
             {

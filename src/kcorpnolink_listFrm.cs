@@ -111,6 +111,11 @@ namespace SYVITOR
         //绑定数据
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(BindData));
+                return;
+            }
             // An empty array leaves this list without summary totals.
             dv_grid.SummaryColumns = new string[] { };
             skey = this.txtkey.Text.Trim();

@@ -114,8 +114,9 @@ namespace SYVITOR
                 this.lb_update.Text = "处理(E)";
             }
             this.Bindfinish();
-            // The first load runs off the UI thread. As a background thread, it does not keep the
-            // process alive after the form closes.
+            // The first load starts on a background thread, and BindData passes itself on to the
+            // UI thread. As a background thread, it does not keep the process alive after the
+            // form closes.
             System.Threading.Thread thread = new System.Threading.Thread(new ThreadStart(this.BindData));
             thread.IsBackground = true;
             thread.SetApartmentState(System.Threading.ApartmentState.STA);
@@ -136,6 +137,11 @@ namespace SYVITOR
 
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(this.BindData));
+                return;
+            }
             this.dv_grid.SummaryColumns = new string[0];
             // Only tasks with a material requirement (task_proxq 2) are listed. When no status has
             // been chosen yet, requirements in state 1 (未审批) are listed. "0" means every state
