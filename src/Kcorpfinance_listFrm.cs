@@ -212,11 +212,11 @@ namespace SYVITOR
             {
                 lb_cash_Clicked(null, null);
             }
-            else if (e.Control && e.KeyCode == Keys.I)
+            else if (e.Control && e.KeyCode == Keys.I && lb_export.Enabled)
             {
                 lb_export_Clicked(null, null);
             }
-            else if (e.Control && e.KeyCode == Keys.P)
+            else if (e.Control && e.KeyCode == Keys.P && lb_print.Enabled)
             {
                 lb_print_Clicked(null, null);
             }

@@ -280,11 +280,11 @@ namespace SYVITOR
 
         private void PactawokeFrm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Control && e.KeyCode == Keys.I)
+            if (e.Control && e.KeyCode == Keys.I && tm_export.Enabled)
             {
                 this.tm_export_Click(null, null);
             }
-            if (e.Control && e.KeyCode == Keys.P)
+            if (e.Control && e.KeyCode == Keys.P && tm_print.Enabled)
             {
                 this.tm_print_Click(null, null);
             }

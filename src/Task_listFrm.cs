@@ -396,7 +396,7 @@ from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id de
 
         private void Task_listFrm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Control && e.KeyCode == Keys.N)//ctrl+N
+            if (e.Control && e.KeyCode == Keys.N && lb_add.Enabled)//ctrl+N
             {
                 lb_add_Clicked(null, null);
             }
@@ -404,7 +404,7 @@ from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id de
             {
                 lb_update_Clicked(null, null);
             }
-            else if (e.Control && e.KeyCode == Keys.D)//ctrl+D
+            else if (e.Control && e.KeyCode == Keys.D && lb_del.Enabled)//ctrl+D
             {
                 lb_del_Clicked(null, null);
             }
