@@ -394,7 +394,8 @@ namespace SYVITOR.Tests
         {
             int id = Customer("CT-生日客户");
             string mobile = "139" + DateTime.Now.ToString("MMddHHmm");
-            Ui.Sql("insert into x_linkman(linkman_kcorp,linkman_name,linkman_mobile,linkman_birth) values(@p0,'CT-寿星',@p1,@p2);update x_sys set s_smsuid='ct-account' where s_id=1",
+            // A contact born on 29 February is stored too; the list is still read.
+            Ui.Sql("insert into x_linkman(linkman_kcorp,linkman_name,linkman_mobile,linkman_birth) values(@p0,'CT-寿星',@p1,@p2),(@p0,'CT-闰日',@p1,'02-29');update x_sys set s_smsuid='ct-account' where s_id=1",
                 id, mobile, DateTime.Today.ToString("MM-dd"));
             var log = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/sms/sent.log"));
             var shown = Screen("tn_kcorpbirth", list =>

@@ -32,9 +32,9 @@ namespace SYVITOR.Tests
         public void Dispose()
         {
             Ui.Sql("delete from x_cash where cash_code like 'FT-%' or cash_corp in (@p0,@p1);delete from x_finance where finance_chittycode like 'FT-%';"
-                + "delete from x_sale where sale_code like 'FT-%';delete from x_buy where buy_code like 'FT-%';delete from x_cz where cz_corp=@p0 or cz_remark like 'FT-%';"
+                + "delete from x_sale where sale_code like 'FT-%';delete from x_buy where buy_code like 'FT-%';delete from x_cz where cz_corp in (select kcorp_id from x_kcorp where kcorp_name like 'FT-%') or cz_remark like 'FT-%';"
                 + "delete from x_payout where payout_remark like 'FT-%';delete from x_income where income_remark like 'FT-%';"
-                + "delete from x_invoicesort where invoicesort_name like 'FT-%';delete from x_kcorp where kcorp_id=@p0;delete from x_corp where corp_id=@p1;"
+                + "delete from x_invoicesort where invoicesort_name like 'FT-%';delete from x_kcorp where kcorp_name like 'FT-%';delete from x_corp where corp_id=@p1;"
                 + "update x_company set c_version=@p2 where c_id=1", kcorp, corp, edition);
         }
 
@@ -49,7 +49,13 @@ namespace SYVITOR.Tests
                 messages.AddRange(Run(() => Ui.Call(list, "lb_cash_Clicked"), w => Settle(w, "400", "FT-普通发票")));
                 owe = Cell(grid, "finance_chittycode", "FT-S1", "owemoney");
             }));
-            messages.AddRange(Open("tmkcorpfinance", (list, grid) => listed = Cell(Search(list, grid, "FT-S1"), "cash_code", "FT-S1", "invoicesort_name")));
+            messages.AddRange(Open("tmkcorpfinance", (list, grid) =>
+            {
+                // Saved again unchanged, the receipt keeps its invoice type and its remark.
+                Pick(Search(list, grid, "FT-S1"), "cash_code", "FT-S1");
+                messages.AddRange(Run(() => Ui.Call(list, "lb_update_Clicked"), w => Ui.Find<Button>(w, "btn_save").PerformClick()));
+                listed = Cell(grid, "cash_code", "FT-S1", "invoicesort_name") + " " + Cell(grid, "cash_code", "FT-S1", "cash_remark");
+            }));
             messages.AddRange(Open("tmkcorplist", (list, grid) =>
             {
                 Search(list, grid, "FT-客户");
@@ -60,10 +66,42 @@ namespace SYVITOR.Tests
                 Ui.Call(list, "customTabControl1_Selected", tabs, new TabControlEventArgs(tabs.SelectedTab, tabs.SelectedIndex, TabControlAction.Selected));
                 Run(() => Ui.Call(list, "tm_cash_Click"), w => { record = Cell(Ui.Find<DataGridView>(w, "dv_grid"), "cash_code", "FT-S1", "cash_money"); w.Close(); });
             }));
-            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!" }, messages);
+            Assert.Equal(new[] { "保存数据成功!", "保存数据成功!", "保存数据成功!" }, messages);
             Assert.Equal("600.00", owe);
-            Assert.Equal("FT-普通发票", listed);
+            Assert.Equal("FT-普通发票 FT-首付款", listed);
             Assert.Equal("400.00", record);
+        }
+
+        [Fact]
+        public void AnOffsetReceiptDrawsOnThePrepaidBalanceOnlyWhileItIsApproved()
+        {
+            var balances = new List<object>();
+            Open("tmkcorpbill", (list, grid) =>
+            {
+                Pick(grid, "finance_chittycode", "FT-S1");
+                Run(() => Ui.Call(list, "lb_cash_Clicked"), w =>
+                {
+                    Ui.Find<Control>(w, "txtcashmoney").Text = "400";
+                    Ui.Find<CheckBox>(w, "cbcx").Checked = true;
+                    Ui.Find<RadioButton>(w, "rbno").Checked = true;
+                    Ui.Find<Button>(w, "btn_save").PerformClick();
+                });
+            });
+            balances.Add(Ui.Sql("select kcorp_ysmoney from x_kcorp where kcorp_id=@p0", kcorp));
+            foreach (var state in new[] { "rbyes", "rbno" })
+            {
+                Open("tmkcorpfinance", (list, grid) =>
+                {
+                    Pick(Search(list, grid, "FT-S1"), "cash_code", "FT-S1");
+                    Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                    {
+                        Ui.Find<RadioButton>(w, state).Checked = true;
+                        Ui.Find<Button>(w, "btn_save").PerformClick();
+                    });
+                });
+                balances.Add(Ui.Sql("select kcorp_ysmoney from x_kcorp where kcorp_id=@p0", kcorp));
+            }
+            Assert.Equal(new object[] { 0m, -400m, 0m }, balances);
         }
 
         [Fact]
@@ -138,9 +176,25 @@ namespace SYVITOR.Tests
                     Ui.Find<Button>(w, "btn_save").PerformClick();
                 }));
                 balances.Add(Cell(grid, "corp_name", "FT-客户", "kcorp_ysmoney"));
+                // Moved to another customer, the top-up leaves the first one's balance.
+                Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_ysmoney,kcorp_man,kcorp_addtime) values('FT-另一客户',0,0,@p0)", DateTime.Today);
+                Pick(grid, "corp_name", "FT-客户");
+                messages.AddRange(Run(() => Ui.Call(list, "lb_update_Clicked"), w =>
+                {
+                    if (w is Kcorp_selectFrm)
+                    {
+                        Search(w, Ui.Find<DataGridView>(w, "dv_grid"), "FT-另一客户");
+                        Ui.Find<Button>(w, "btn_ok").PerformClick();
+                        return;
+                    }
+                    Ui.Find<Button>(w, "btn_selectcorp").PerformClick();
+                    Ui.Find<Button>(w, "btn_save").PerformClick();
+                }));
+                balances.Add(Cell(grid, "corp_name", "FT-另一客户", "kcorp_ysmoney"));
             }));
-            Assert.Equal(new[] { "请填写金额!", "保存数据成功!", "保存数据成功!" }.OrderBy(x => x), messages.OrderBy(x => x));
-            Assert.Equal(new object[] { "300.00", "250.00" }, balances);
+            balances.Add(Ui.Sql("select kcorp_ysmoney from x_kcorp where kcorp_id=@p0", kcorp));
+            Assert.Equal(new[] { "请填写金额!", "保存数据成功!", "保存数据成功!", "保存数据成功!" }.OrderBy(x => x), messages.OrderBy(x => x));
+            Assert.Equal(new object[] { "300.00", "250.00", "250.00", 0m }, balances);
         }
 
         [Fact]
@@ -194,7 +248,7 @@ namespace SYVITOR.Tests
             }
         }
 
-        /// <summary>Fills the settlement window's amount, adds the invoice type through its 新增... entry and saves.</summary>
+        /// <summary>Fills the settlement window's amount and remark, adds the invoice type through its 新增... entry and saves.</summary>
         static void Settle(Form w, string money, string invoice)
         {
             if (w is InvoicesortFrm)
@@ -204,6 +258,7 @@ namespace SYVITOR.Tests
                 return;
             }
             Ui.Find<Control>(w, "txtcashmoney").Text = money;
+            Ui.Find<Control>(w, "txtremark").Text = "FT-首付款";
             var sorts = Ui.Find<ComboBox>(w, "ddlinvoicesort");
             sorts.SelectedIndex = sorts.Items.Count - 1;
             Ui.Call(w, "ddlinvoicesort_DropDownClosed");

@@ -409,6 +409,15 @@ namespace SYVITOR.Tests
             });
             Saw(shown, "保存数据成功!", "任务已接受!", "任务已提交完成!");
             Assert.Equal(3, Ui.Sql("select sale_azstate from x_sale where sale_code='ST-S'"));
+            shown = Open("tmsaleaz", (list, grid) =>
+            {
+                Ui.Find<ComboBox>(list, "ddltally").SelectedIndex = 0;
+                Assert.True(Ui.Wait(() => Column(grid, "sale_code").Contains("ST-S")));
+                grid.CurrentCell = grid[1, Array.IndexOf(Column(grid, "sale_code"), "ST-S")];
+                Ui.Call(list, "lb_del_Clicked");
+            });
+            Saw(shown, "确认要删除此数据吗？", "操作成功!");
+            Assert.Equal(0L, Ui.Sql("select count(*) from x_sale where sale_code='ST-S'"));
         }
 
         [Fact]
