@@ -141,7 +141,7 @@ namespace SYVITOR
             }
             // "1=1" lets every optional fragment start with "and"; any new fragment must do the
             // same. Newest contacts come first.
-            string sql = (@"select a.*,b.kcorp_name from x_linkman a left join x_kcorp b on b.kcorp_id=a.linkman_kcorp where 1=1 and len(linkman_birth)>4 " + sql2 + sql3 + sql4 + "  order by a.linkman_id desc");
+            string sql = @"select a.*,b.kcorp_name from x_linkman a left join x_kcorp b on b.kcorp_id=a.linkman_kcorp where 1=1 and len(linkman_birth)>4 " + sql2 + sql3 + sql4 + "  order by a.linkman_id desc";
             dt = con.getDT(sql);
             SetDgvDataSource(dt);
         }

@@ -169,8 +169,8 @@ namespace SYVITOR
             // Both bounds are sent as yyyy-MM-dd text, so the time of day in the pickers is
             // dropped. Aliases such as corp_name, state_name and main_name must match the grid's
             // DataPropertyName values, because columns are not generated.
-            strsql = ("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_name,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,(case a.service_state when 1 then '未处理' when 2 then '处理中' else '已完成'end) state_name,(case a.service_style when 2 then '派工'  else '直接处理完成'end) style_name,(case a.service_main when 2 then '优先'  else '一般'end) main_name from x_service a where 1=1 "
-            +sql2+sql3+sql4+"  and a.service_time between '"+txtbegintime.Value.ToString("yyyy-MM-dd")+"' and '"+txtendtime.Value.ToString("yyyy-MM-dd")+"' order by a.service_id desc");
+            strsql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_name,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,(case a.service_state when 1 then '未处理' when 2 then '处理中' else '已完成'end) state_name,(case a.service_style when 2 then '派工'  else '直接处理完成'end) style_name,(case a.service_main when 2 then '优先'  else '一般'end) main_name from x_service a where 1=1 "
+            +sql2+sql3+sql4+"  and a.service_time between '"+txtbegintime.Value.ToString("yyyy-MM-dd")+"' and '"+txtendtime.Value.ToString("yyyy-MM-dd")+"' order by a.service_id desc";
             dy = con.getDT(strsql);
             dv_grid.DataSource = dy;
         }

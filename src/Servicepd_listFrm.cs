@@ -129,13 +129,13 @@ namespace SYVITOR
             {
                 sql4 = "";
             }
-            string sqlstr = (@"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_name,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,
+            string sqlstr = @"select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.service_corp)as corp_name,(select servicesort_name from x_servicesort where servicesort_id=a.service_sort)as sort_name,
 (case a.service_state when 1 then '未处理' when 2 then '处理中' else '已完成'end) state_name,
 (case a.service_style when 2 then '派工'  else '直接处理完成'end) style_name,
 (case a.service_main when 2 then '优先'  else '一般'end) main_name,
 (case a.service_pjclass when 1 then '很不满意' when 2 then '不满意' when 3 then '一般' when 4 then '满意' when 5 then '非常满意'   else ''end) class_name,
 (select top 1 task_dptime from x_task where task_service=a.service_id order by task_id desc) as dptime
- from x_service a    where 1=1 " + sql2 + sql3 + sql4 + "  and a.service_time between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "' order by a.service_id desc");
+ from x_service a    where 1=1 " + sql2 + sql3 + sql4 + "  and a.service_time between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "' order by a.service_id desc";
 
 
             dt = con.getDT(sqlstr);

@@ -168,13 +168,13 @@ namespace SYVITOR
 
             #endregion
             string sql =
-                (@"select top 1000 a.*,
+                @"select top 1000 a.*,
 (case a.task_main when 2 then '优先'  else '一般'end) main_name,
 (case a.task_state when 2 then '已接受' when 3 then '已完成' when 4 then '验收并点评' else '未接受'end) state_name,
 (select staff_name from x_staff where staff_id=a.task_oper) as oper_name,
 (select staff_name from x_staff where staff_id=a.task_fzman) as fzman_name,
 (select pm_name from x_pm where pm_id=a.task_pm) as pm_name
-from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id desc");
+from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id desc";
             dt = con.getDT(sql);
             SetDgvDataSource(dt);
 

@@ -86,7 +86,7 @@ namespace SYVITOR
             {
                 sql2 = "";
             }
-            strsql = ("select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.chance_kcorp)as corp_name,(select source_name from x_source where source_id=a.chance_source)as source_name,(case a.chance_jl when 5 then '很高' when 4 then '较高' when 3 then '一般' when 2 then '较低' when 1 then '很低' else '一般' end) jl_name,(select staff_name from x_staff where staff_id=a.chance_man)as man_name from x_chance a where 1=1 " + sqlp + sql2 + " and a.chance_addtime between '"+ txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "'  order by a.chance_id desc");
+            strsql = "select a.*,(select kcorp_name from x_kcorp where kcorp_id=a.chance_kcorp)as corp_name,(select source_name from x_source where source_id=a.chance_source)as source_name,(case a.chance_jl when 5 then '很高' when 4 then '较高' when 3 then '一般' when 2 then '较低' when 1 then '很低' else '一般' end) jl_name,(select staff_name from x_staff where staff_id=a.chance_man)as man_name from x_chance a where 1=1 " + sqlp + sql2 + " and a.chance_addtime between '"+ txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "'  order by a.chance_id desc";
             dt = con.getDT(strsql);
             dv_grid.DataSource = dt;
         }

@@ -132,7 +132,7 @@ namespace SYVITOR
             {
                 this.sql3 = "";
             }
-            string sel = ("select top 1000 a.*,(select staff_name from x_staff where staff_id=a.ly_man)as man_name,(select task_title from x_task where task_code=a.ly_task)as task_name from x_ly a where 1=1 " + sql2 + sql3 + " and a.ly_time between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "'  order by a.ly_id DESC");
+            string sel = "select top 1000 a.*,(select staff_name from x_staff where staff_id=a.ly_man)as man_name,(select task_title from x_task where task_code=a.ly_task)as task_name from x_ly a where 1=1 " + sql2 + sql3 + " and a.ly_time between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "'  order by a.ly_id DESC";
             dt = con.getDT(sel);
 
             SetDgvDataSource(dt);

@@ -74,7 +74,7 @@ namespace SYVITOR
             }
             // Only the 1000 highest task_id rows come back. The filter fixes task_proxqstate at 3,
             // so state_name always takes that branch.
-            string sql = ("select top 1000 a.*,(case a.task_main when 2 then '优先'  else '一般'end) main_name,(case a.task_proxqstate when 3 then '已同意' when 2 then '已驳回'  else '未处理'end) state_name,(select staff_name from x_staff where staff_id=a.task_oper) as oper_name,(select staff_name from x_staff where staff_id=a.task_fzman) as fzman_name,(select pm_name from x_pm where pm_id=a.task_pm) as pm_name from x_task a where task_proxq=2 and task_proxqstate=3 " + sql2 + sql3 + sql4 + "  order by a.task_id desc");
+            string sql = "select top 1000 a.*,(case a.task_main when 2 then '优先'  else '一般'end) main_name,(case a.task_proxqstate when 3 then '已同意' when 2 then '已驳回'  else '未处理'end) state_name,(select staff_name from x_staff where staff_id=a.task_oper) as oper_name,(select staff_name from x_staff where staff_id=a.task_fzman) as fzman_name,(select pm_name from x_pm where pm_id=a.task_pm) as pm_name from x_task a where task_proxq=2 and task_proxqstate=3 " + sql2 + sql3 + sql4 + "  order by a.task_id desc";
             dt = con.getDT(sql);
             dv_grid.DataSource = dt;
         }
