@@ -28,7 +28,7 @@ namespace SYVITOR
             InitializeComponent();
         }
 
-        private void CorpForm_Load(object sender, EventArgs e)
+        private void CorpFrm_Load(object sender, EventArgs e)
         {
             // getcode runs first. getdata then overwrites the code with the stored one when the id
             // exists, so only new suppliers keep the generated code.
@@ -662,7 +662,7 @@ namespace SYVITOR
             this.Name = "CorpFrm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "供应商设置";
-            this.Load += new System.EventHandler(this.CorpForm_Load);
+            this.Load += new System.EventHandler(this.CorpFrm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.kryptonGroupBox1.Panel)).EndInit();
             this.kryptonGroupBox1.Panel.ResumeLayout(false);
             this.kryptonGroupBox1.Panel.PerformLayout();

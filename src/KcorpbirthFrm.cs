@@ -386,13 +386,13 @@ namespace SYVITOR
             }
         }
 
-        private void VIPbirthFrm_FormClosing(object sender, FormClosingEventArgs e)
+        private void KcorpbirthFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A caller using ShowDialog sees OK however the form is closed.
             DialogResult = DialogResult.OK;
         }
 
-        private void VIPbirthFrm_KeyDown(object sender, KeyEventArgs e)
+        private void KcorpbirthFrm_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+F sends, Ctrl+S opens settings, Ctrl+V opens history. The handlers do not read
             // sender or args, so null is passed.

@@ -322,7 +322,7 @@ namespace SYVITOR
             BindData();
         }
 
-        private void LinkawokeFrm_KeyDown(object sender, KeyEventArgs e)
+        private void KcorpfinanceawokeFrm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.I)
             {

@@ -144,7 +144,7 @@ namespace SYVITOR
         #region
         //窗体关闭时刷新父页面
         #endregion
-        private void chittydhFrm_FormClosing(object sender, FormClosingEventArgs e)
+        private void PacttallyFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.DialogResult = DialogResult.OK;
         }

@@ -524,7 +524,7 @@ namespace SYVITOR
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "合同续签提醒";
             this.Load += new System.EventHandler(this.SaleawokeFrm_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PactawokeFrm_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SaleawokeFrm_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.menuStrip1.ResumeLayout(false);

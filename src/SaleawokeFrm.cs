@@ -278,7 +278,7 @@ namespace SYVITOR
             }
         }
 
-        private void PactawokeFrm_KeyDown(object sender, KeyEventArgs e)
+        private void SaleawokeFrm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.I && tm_export.Enabled)
             {

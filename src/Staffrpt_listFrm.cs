@@ -244,7 +244,7 @@ namespace SYVITOR
             }
         }
 
-        private void Staffsale_listFrm_KeyDown(object sender, KeyEventArgs e)
+        private void Staffrpt_listFrm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.I)  //ctrl+i导出
             {

@@ -227,7 +227,7 @@ namespace SYVITOR
             }
         }
 
-        private void Link_listFrm_Leave(object sender, EventArgs e)
+        private void kcorpnolink_listFrm_Leave(object sender, EventArgs e)
         {
         }
 
@@ -295,7 +295,7 @@ namespace SYVITOR
         {
             BindData();
         }
-        private void LinkawokeFrm_KeyDown(object sender, KeyEventArgs e)
+        private void kcorpnolink_listFrm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.I)//功能键Ctrl+I
             {

@@ -351,7 +351,7 @@ namespace SYVITOR
             }
         }
 
-        private void Affair_listFrm_Leave(object sender, EventArgs e)
+        private void ly_listFrm_Leave(object sender, EventArgs e)
         {
         }
 
@@ -382,7 +382,7 @@ namespace SYVITOR
             }
         }
 
-        private void Affair_listFrm_KeyDown(object sender, KeyEventArgs e)
+        private void ly_listFrm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode == Keys.N)
             {

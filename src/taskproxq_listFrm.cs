@@ -329,7 +329,7 @@ namespace SYVITOR
             base.WndProc(ref m);
         }
 
-        private void Task_listFrm_Leave(object sender, EventArgs e)
+        private void taskproxq_listFrm_Leave(object sender, EventArgs e)
         {
         }
 
@@ -362,7 +362,7 @@ namespace SYVITOR
             }
         }
 
-        private void Task_listFrm_KeyDown(object sender, KeyEventArgs e)
+        private void taskproxq_listFrm_KeyDown(object sender, KeyEventArgs e)
         {
             // These shortcuts match the letters shown on the toolbar links.
             if (e.Control && e.KeyCode == Keys.E)
@@ -641,7 +641,7 @@ namespace SYVITOR
             this.Text = "物料需求";
             base.Load += new EventHandler(this.taskproxq_listFrm_Load);
             base.KeyPreview = true;
-            base.KeyDown += new KeyEventHandler(this.Task_listFrm_KeyDown);
+            base.KeyDown += new KeyEventHandler(this.taskproxq_listFrm_KeyDown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((ISupportInitialize)this.pictureBox3).EndInit();
