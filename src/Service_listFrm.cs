@@ -187,8 +187,8 @@ namespace SYVITOR
                 return;
             }
 
-            var muStudent = new ServiceFrm(0,"","");
-            DialogResult dr = muStudent.ShowDialog();
+            var serviceFrm = new ServiceFrm(0,"","");
+            DialogResult dr = serviceFrm.ShowDialog();
             // The list is reloaded only when the dialog returns OK.
             if (dr == DialogResult.OK)
             {
@@ -210,8 +210,8 @@ namespace SYVITOR
                 // Cells[0] is the hidden service_id column, so it must stay first in the grid.
                 // int.Parse throws if the cell does not hold an integer.
                 int dno = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value));
-                var muStudent = new ServiceFrm(dno,"","");
-                DialogResult dr = muStudent.ShowDialog();
+                var serviceFrm = new ServiceFrm(dno,"","");
+                DialogResult dr = serviceFrm.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
                     
@@ -369,8 +369,8 @@ namespace SYVITOR
                 string corpid = Convert.ToString(dv_grid.CurrentRow.Cells["service_corp"].Value);
                 string corpman = Convert.ToString(dv_grid.CurrentRow.Cells["service_linkman"].Value);
                 string corptel = Convert.ToString(dv_grid.CurrentRow.Cells["service_tel"].Value);
-                var muStudent = new Task_listFrm(1,id,corpid,corpman,corptel);
-                DialogResult dr = muStudent.ShowDialog();
+                var taskList = new Task_listFrm(1,id,corpid,corpman,corptel);
+                DialogResult dr = taskList.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
 

@@ -199,9 +199,9 @@ from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id de
         #endregion
         private void lb_add_Clicked(object sender, EventArgs e)
         {
-            TaskFrm revord = new TaskFrm(0, 0, "", "", 1, serviceid, corp, linkman, mobile);
-            revord.refreshData += new EventHandler(ff_refreshData2);
-            revord.ShowDialog();
+            TaskFrm taskFrm = new TaskFrm(0, 0, "", "", 1, serviceid, corp, linkman, mobile);
+            taskFrm.refreshData += new EventHandler(ff_refreshData2);
+            taskFrm.ShowDialog();
         }
         private void ff_refreshData2(object sender, EventArgs e)
         {
@@ -217,9 +217,9 @@ from x_task a where 1=1 " + sql2 + sql3 + sql4 + sql5 + "  order by a.task_id de
                 return;
             }
             int id = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells[0].Value));
-            TaskFrm revord = new TaskFrm(id, 0, "", "", anction, serviceid, corp, linkman, mobile);
-            revord.refreshData += new EventHandler(ff_refreshDataupdate);
-            revord.ShowDialog();
+            TaskFrm taskFrm = new TaskFrm(id, 0, "", "", anction, serviceid, corp, linkman, mobile);
+            taskFrm.refreshData += new EventHandler(ff_refreshDataupdate);
+            taskFrm.ShowDialog();
         }
         private void ff_refreshDataupdate(object sender, System.EventArgs e)
         {
