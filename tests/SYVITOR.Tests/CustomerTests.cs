@@ -84,7 +84,7 @@ namespace SYVITOR.Tests
         }
 
         /// <summary>The picker's handler: finds the customer by name and takes it.</summary>
-        static void PickCustomer(Form picker, string name)
+        internal static void PickCustomer(Form picker, string name)
         {
             Search(picker, name);
             Pick(picker, Ui.Find<DataGridView>(picker, "dv_grid"), "kcorp_name", name);

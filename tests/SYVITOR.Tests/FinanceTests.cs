@@ -159,8 +159,7 @@ namespace SYVITOR.Tests
                 {
                     if (w is Kcorp_selectFrm)
                     {
-                        Search(w, Ui.Find<DataGridView>(w, "dv_grid"), "FT-客户");
-                        Ui.Find<Button>(w, "btn_ok").PerformClick();
+                        CustomerTests.PickCustomer(w, "FT-客户");
                         return;
                     }
                     Ui.Find<Button>(w, "btn_selectcorp").PerformClick();
@@ -183,8 +182,7 @@ namespace SYVITOR.Tests
                 {
                     if (w is Kcorp_selectFrm)
                     {
-                        Search(w, Ui.Find<DataGridView>(w, "dv_grid"), "FT-另一客户");
-                        Ui.Find<Button>(w, "btn_ok").PerformClick();
+                        CustomerTests.PickCustomer(w, "FT-另一客户");
                         return;
                     }
                     Ui.Find<Button>(w, "btn_selectcorp").PerformClick();
