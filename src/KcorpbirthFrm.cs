@@ -47,9 +47,8 @@ namespace SYVITOR
         }
         private void KcorpbirthFrm_Load(object sender, EventArgs e)
         {
-            // The next lines fill the grid from a background thread; BindData passes its reads
-            // of ddltime and txtkey and its write of dv_grid to the UI thread, and this setting
-            // turns off the cross-thread check.
+            // The first load starts on a background thread, and BindData passes itself on to the
+            // UI thread; this setting turns off the cross-thread check.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             checkrole();
             // The list must be bound before the thread starts so that BindData finds a selected
@@ -90,10 +89,15 @@ namespace SYVITOR
 
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(BindData));
+                return;
+            }
             // With no selection stime is "0", no case matches, and sql2 keeps whatever it held
             // from the previous call, initially "".
-            stime = (string)this.Invoke(new Func<string>(() => ddltime.SelectedValue == null ? "0" : ddltime.SelectedValue.ToString()));
-            skey = (string)this.Invoke(new Func<string>(() => txtkey.Text.Trim()));
+            stime = ddltime.SelectedValue == null ? "0" : ddltime.SelectedValue.ToString();
+            skey = txtkey.Text.Trim();
             DataTable dt = new DataTable();
             // sql3 is a field, so a role other than 2 or 3 leaves the earlier owner filter in
             // place; it is initially "".
@@ -143,7 +147,7 @@ namespace SYVITOR
             // same. Newest contacts come first.
             string sql = @"select a.*,b.kcorp_name from x_linkman a left join x_kcorp b on b.kcorp_id=a.linkman_kcorp where 1=1 and len(linkman_birth)>4 " + sql2 + sql3 + sql4 + "  order by a.linkman_id desc";
             dt = con.getDT(sql);
-            SetDgvDataSource(dt);
+            dv_grid.DataSource = dt;
         }
         private static string BirthOn(int days)
         {
@@ -157,7 +161,7 @@ namespace SYVITOR
         {
             if (dv_grid.InvokeRequired)
             {
-                dv_grid.Invoke(new dgvDelegate(SetDgvDataSource), new object[] { table });
+                this.Invoke(new dgvDelegate(SetDgvDataSource), new object[] { table });
             }
             else
             {

@@ -50,7 +50,7 @@ namespace SYVITOR
             checkrole();
             getColumnsText();
             Bindtime();
-            System.Threading.Thread th = new System.Threading.Thread(() => this.BeginInvoke(new MethodInvoker(BindData)));
+            System.Threading.Thread th = new System.Threading.Thread(BindData);
 
             th.IsBackground = true;
             th.SetApartmentState(ApartmentState.STA);
@@ -89,6 +89,11 @@ namespace SYVITOR
         #region 数据查询方法
         private void BindData()
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(BindData));
+                return;
+            }
             dv_grid.SummaryColumns = new string[] { };
             dv_grid.Rows.Clear();
             skey = this.txtkey.Text.Trim();
