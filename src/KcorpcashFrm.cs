@@ -193,7 +193,7 @@ namespace SYVITOR
                 this.txtremark.Text = table.Rows[0]["cash_remark"].ToString();
                 if (this.id != 0)
                 {
-                    DataTable inv = this.con.getDT("select cash_invoicesort,cash_invoicecode from x_cash where cash_id=" + this.id);
+                    DataTable inv = this.con.getDT("select cash_invoicesort,cash_invoicecode from x_cash where cash_id=?", this.id);
                     if (inv.Rows.Count != 0)
                     {
                         this.ddlinvoicesort.SelectedValue = inv.Rows[0]["cash_invoicesort"];
