@@ -48,13 +48,13 @@ namespace SYVITOR
         {
             BindData();
         }
-        private static string SqlStr(string s)
+        private static string SqlText(string s)
         {
             return (s ?? "").Replace("'", "''");
         }
         private void BindData()
         {
-            string strsql_1 = "select top 1 apply_id from x_apply where apply_chitty='" + SqlStr(sort) + "' and apply_chittycode='" + SqlStr(code) + "';";
+            string strsql_1 = "select top 1 apply_id from x_apply where apply_chitty='" + SqlText(sort) + "' and apply_chittycode='" + SqlText(code) + "';";
             DataTable dt_1 = con.getDT(strsql_1);
             if (dt_1.Rows.Count > 0)
             {
@@ -86,7 +86,7 @@ namespace SYVITOR
         //添加
         private void lb_add_LinkClicked(object sender, EventArgs e)
         {
-            string strsql_1 = "select top 1 apply_id from x_apply where apply_chitty='" + SqlStr(sort) + "' and apply_chittycode='" + SqlStr(code) + "';";
+            string strsql_1 = "select top 1 apply_id from x_apply where apply_chitty='" + SqlText(sort) + "' and apply_chittycode='" + SqlText(code) + "';";
             DataTable dt_1 = con.getDT(strsql_1);
             if (dt_1.Rows.Count > 0)
             {
@@ -105,7 +105,7 @@ namespace SYVITOR
                     {
                         if (sortid == "2")
                         {
-                            string strsql_3 = "select top 1 sale_id from x_sale where sale_code='" + SqlStr(code) + "' and sale_tally=2";
+                            string strsql_3 = "select top 1 sale_id from x_sale where sale_code='" + SqlText(code) + "' and sale_tally=2";
                             DataTable dt_3 = con.getDT(strsql_3);
                             if (dt_3.Rows.Count <= 0)
                             {
@@ -115,7 +115,7 @@ namespace SYVITOR
                         }
                         else if (sortid == "1")
                         {
-                            string strsql_3 = "select top 1 quote_id from x_quote where quote_code='" + SqlStr(code) + "' and quote_tally=2";
+                            string strsql_3 = "select top 1 quote_id from x_quote where quote_code='" + SqlText(code) + "' and quote_tally=2";
                             DataTable dt_3 = con.getDT(strsql_3);
                             if (dt_3.Rows.Count <= 0)
                             {
@@ -123,7 +123,7 @@ namespace SYVITOR
                                 return;
                             }
                         }
-                        string strsql_2 = "select top 1 lc_id,lc_name,lc_role,lc_sort from x_lc where lc_sort='" + SqlStr(this.sortid) + "'";//没有中间步骤限制条件
+                        string strsql_2 = "select top 1 lc_id,lc_name,lc_role,lc_sort from x_lc where lc_sort='" + SqlText(this.sortid) + "'";//没有中间步骤限制条件
                         DataTable dt_b = con.getDT(strsql_2);
                         if (dt_b.Rows.Count > 0)
                         {
@@ -207,12 +207,12 @@ namespace SYVITOR
                     string strs1 = "";
                     if (sortid == "2")
                     {
-                        strs = "update x_sale set sale_tally= '2' where sale_code='" + SqlStr(code) + "';";
-                        strs1 = "update x_finance set finance_tally='1' where finance_sort='sale'  and finance_chittycode='" + SqlStr(code) + "';";
+                        strs = "update x_sale set sale_tally= '2' where sale_code='" + SqlText(code) + "';";
+                        strs1 = "update x_finance set finance_tally='1' where finance_sort='sale'  and finance_chittycode='" + SqlText(code) + "';";
                     }
                     else if (sortid == "1")
                     {
-                        strs = "update x_quote set quote_tally= '2' where quote_code='" + SqlStr(code) + "';";
+                        strs = "update x_quote set quote_tally= '2' where quote_code='" + SqlText(code) + "';";
                         strs1 = "";
                     }
 
