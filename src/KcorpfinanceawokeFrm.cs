@@ -160,11 +160,11 @@ namespace SYVITOR
                     break;
                 case "2":
                     {
-                        string.Concat("and (b.kcorp_man in(", Login.MainUids, ") or b.kcorp_man =0)");
+                        sql2 = string.Concat("and (b.kcorp_man in(", Login.MainUids, ") or b.kcorp_man =0)");
                         break;
                     }
                 case "3":
-                    string.Concat("and (b.kcorp_man='", Login.MainUid, "' or b.kcorp_man =0)");
+                    sql2 = string.Concat("and (b.kcorp_man='", Login.MainUid, "' or b.kcorp_man =0)");
                     break;
             }
             // The placeholder text is the initial content of txtkey, so it is treated like an
@@ -188,7 +188,7 @@ namespace SYVITOR
             // When 1000 has been received, billmoney < finance_money fails and the row is dropped.
             // Only finance_tally '2' and non-zero amounts qualify, and the newest finance_id comes
             // first.
-            text = ((ddltime.SelectedIndex != 4) ? ("select * from (select a.finance_id,CONVERT(varchar(100),finance_time,23) as finance_time,finance_tally,finance_sort,a.finance_remark,(case a.finance_sort when 'kcorp' then '期初应收'  when 'sale' then '销售收款'  else ''end) as sort_name,b.kcorp_name as corp_name,a.finance_chittycode,a.finance_corp,a.finance_money,isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as billmoney,a.finance_money - isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as owemoney,a.finance_billtime from x_finance a left join x_kcorp b on b.kcorp_id=a.finance_corp where 1=1 group by a.finance_id,a.finance_money,a.finance_chittycode,a.finance_sort,a.finance_corp,a.finance_time,a.finance_tally,a.finance_remark,a.finance_corp,a.finance_billtime,b.kcorp_name) t where 1=1" + sql3 + " and t.billmoney<t.finance_money and t.finance_tally='2' and (t.finance_sort='kcorp' or t.finance_sort='sale') and convert(decimal(18,2),t.finance_money)!=0.00 and finance_billtime between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "' order by finance_id desc") : ("select * from (select a.finance_id,CONVERT(varchar(100),finance_time,23) as finance_time,finance_tally,finance_sort,a.finance_remark,(case a.finance_sort when 'kcorp' then '期初应收'  when 'sale' then '销售收款'  else ''end) as sort_name,b.kcorp_name as corp_name,a.finance_chittycode,a.finance_corp,a.finance_money,isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as billmoney,a.finance_money - isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as owemoney,a.finance_billtime from x_finance a left join x_kcorp b on b.kcorp_id=a.finance_corp where 1=1 group by a.finance_id,a.finance_money,a.finance_chittycode,a.finance_sort,a.finance_corp,a.finance_time,a.finance_tally,a.finance_remark,a.finance_corp,a.finance_billtime,b.kcorp_name) t where 1=1" + sql3 + " and  t.billmoney<t.finance_money and t.finance_tally='2' and (t.finance_sort='kcorp' or t.finance_sort='sale') and convert(decimal(18,2),t.finance_money)!=0.00 and finance_billtime <  '" + DateTime.Now.ToString("yyyy-MM-dd") + "' order by finance_id desc"));
+            text = ((ddltime.SelectedIndex != 4) ? ("select * from (select a.finance_id,CONVERT(varchar(100),finance_time,23) as finance_time,finance_tally,finance_sort,a.finance_remark,(case a.finance_sort when 'kcorp' then '期初应收'  when 'sale' then '销售收款'  else ''end) as sort_name,b.kcorp_name as corp_name,a.finance_chittycode,a.finance_corp,a.finance_money,isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as billmoney,a.finance_money - isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as owemoney,a.finance_billtime from x_finance a left join x_kcorp b on b.kcorp_id=a.finance_corp where 1=1 " + sql2 + " group by a.finance_id,a.finance_money,a.finance_chittycode,a.finance_sort,a.finance_corp,a.finance_time,a.finance_tally,a.finance_remark,a.finance_corp,a.finance_billtime,b.kcorp_name) t where 1=1" + sql3 + " and t.billmoney<t.finance_money and t.finance_tally='2' and (t.finance_sort='kcorp' or t.finance_sort='sale') and convert(decimal(18,2),t.finance_money)!=0.00 and finance_billtime between '" + txtbegintime.Value.ToString("yyyy-MM-dd") + "' and '" + txtendtime.Value.ToString("yyyy-MM-dd") + "' order by finance_id desc") : ("select * from (select a.finance_id,CONVERT(varchar(100),finance_time,23) as finance_time,finance_tally,finance_sort,a.finance_remark,(case a.finance_sort when 'kcorp' then '期初应收'  when 'sale' then '销售收款'  else ''end) as sort_name,b.kcorp_name as corp_name,a.finance_chittycode,a.finance_corp,a.finance_money,isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as billmoney,a.finance_money - isnull((select sum(cash_money) from x_cash where cash_state=2 and (cash_sort='sale' or cash_sort='kcorp') and cash_code=a.finance_chittycode),0) as owemoney,a.finance_billtime from x_finance a left join x_kcorp b on b.kcorp_id=a.finance_corp where 1=1 " + sql2 + " group by a.finance_id,a.finance_money,a.finance_chittycode,a.finance_sort,a.finance_corp,a.finance_time,a.finance_tally,a.finance_remark,a.finance_corp,a.finance_billtime,b.kcorp_name) t where 1=1" + sql3 + " and  t.billmoney<t.finance_money and t.finance_tally='2' and (t.finance_sort='kcorp' or t.finance_sort='sale') and convert(decimal(18,2),t.finance_money)!=0.00 and finance_billtime <  '" + DateTime.Now.ToString("yyyy-MM-dd") + "' order by finance_id desc"));
             dataTable = con.getDT(text);
             SetDgvDataSource(dataTable);
             this.BeginInvoke(new MethodInvoker(() =>
@@ -379,7 +379,7 @@ namespace SYVITOR
                         MessageBox.Show("没有查看客户详细信息的权限!");
                         return;
                     }
-                    int num = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells["link_corp"].Value));
+                    int num = int.Parse(Convert.ToString(dv_grid.CurrentRow.Cells["finance_corp"].Value));
                     string sql = "select kcorp_code from x_kcorp where kcorp_id='" + num + "'";
                     DataTable dT = con.getDT(sql);
                     if (dT.Rows.Count > 0)
@@ -604,6 +604,7 @@ namespace SYVITOR
             this.txtkey.Text = "按单号/客户名称/备注查询";
             this.txtkey.TextChanged += new System.EventHandler(this.txtkey_TextChanged);
             this.txtkey.Enter += new System.EventHandler(this.txtkey_Enter);
+            this.txtkey.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtkey_KeyPress);
             // 
             // dv_grid
             // 
@@ -665,6 +666,8 @@ namespace SYVITOR
             this.dv_grid.SummaryRowVisible = true;
             this.dv_grid.TabIndex = 113;
             this.dv_grid.VirtualMode = true;
+            this.dv_grid.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dv_grid_CellMouseClick);
+            this.dv_grid.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dv_grid_CellMouseDown);
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.Format = "N2";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;

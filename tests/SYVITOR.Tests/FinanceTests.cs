@@ -201,6 +201,7 @@ namespace SYVITOR.Tests
             Ui.Sql("insert into x_cash(cash_anction,cash_sort,cash_code,cash_money,cash_state,cash_time) values(1,'sale','FT-S1',250,2,@p0)", DateTime.Today);
             string[] row = null;
             var found = new List<int>();
+            string opened = null;
             Ui.LogIn("admin", "123456", m =>
             {
                 MainWindowClick(m, "客户管理", "tn_kcorpfinanceawoke");
@@ -208,15 +209,42 @@ namespace SYVITOR.Tests
                 var grid = Ui.Find<DataGridView>(list, "dv_grid");
                 Ui.Wait(() => Column(grid, "finance_chittycode").Contains("FT-S1"));
                 row = new[] { "corp_name", "finance_money", "billmoney", "owemoney" }.Select(c => Cell(grid, "finance_chittycode", "FT-S1", c)).ToArray();
+                // A click on the customer's name opens the customer view.
+                int at = Array.IndexOf(Column(grid, "finance_chittycode"), "FT-S1");
+                Run(() => Ui.Click(grid, at, MouseButtons.Left, grid.Columns["corp_name"].Index), w => { opened = w.GetType().Name; w.Close(); });
                 foreach (var key in new[] { "FT-客户", "FT-别的客户" })
                 {
-                    Ui.Find<Control>(list, "txtkey").Text = key;
-                    Ui.Call(list, "btn_search_Click");
+                    var box = Ui.Find<Control>(list, "txtkey");
+                    box.Text = key;
+                    typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
                     found.Add(Column(grid, "finance_chittycode").Count(c => c == "FT-S1"));
                 }
             });
             Assert.Equal(new[] { "FT-客户", "1000.00", "250.00", "750.00" }, row);
+            Assert.Equal("Kcorp_listFrm", opened);
             Assert.Equal(new[] { 1, 0 }, found);
+        }
+
+        [Fact]
+        public void ReminderOfASalesmanLeavesOutTheBillsOfAnotherSalesmansCustomers()
+        {
+            int other = (int)Ui.Sql("insert into x_kcorp(kcorp_name,kcorp_man) values('FT-别人的客户',1) returning kcorp_id");
+            Ui.Sql("insert into x_finance(finance_corp,finance_sort,finance_chittycode,finance_money,finance_tally,finance_time,finance_billtime) values(@p0,'sale','FT-S2',800,2,@p1,@p2);"
+                + "insert into x_setrole(s_name,s_sort,s_viewcash) values('FT-收款员',3,1);"
+                + "insert into x_staff(staff_name,staff_dept,logonname,logonpwd,logonrole) select 'FT-收款员',1,'fttest','pw1',s_id from x_setrole where s_name='FT-收款员'", other, DateTime.Today, DateTime.Today.AddDays(2));
+            string[] codes = null;
+            try
+            {
+                Ui.LogIn("fttest", "pw1", m =>
+                {
+                    MainWindowClick(m, "客户管理", "tn_kcorpfinanceawoke");
+                    var grid = Ui.Find<DataGridView>((Form)Ui.Find<Control>(m, "Panelm").Controls[0], "dv_grid");
+                    Ui.Wait(() => Column(grid, "finance_chittycode").Contains("FT-S1"));
+                    codes = Column(grid, "finance_chittycode").Where(c => c.StartsWith("FT-")).ToArray();
+                }, role: "FT-收款员");
+            }
+            finally { Ui.Sql("delete from x_staff where logonname='fttest';delete from x_setrole where s_name='FT-收款员'"); }
+            Assert.Equal(new[] { "FT-S1" }, codes);
         }
 
         [Fact]
