@@ -420,14 +420,10 @@ namespace SYVITOR
 
             }
             BindData();
-            if (Login.s_viewkcorp == "1")
-            {
-                BindData_kcorp();
-            }
 
             // These loops empty the detail grids after a preset is chosen, so rows loaded for an
-            // earlier period are not shown under the new range. The kcorp grid is cleared right
-            // after BindData_kcorp runs, so it is left empty whatever that call loaded.
+            // earlier period are not shown under the new range. The kcorp grid is then loaded
+            // again for the new range.
             for (int i = dv_gridkcorp.Rows.Count; i > 0; i--)
             {
                 // Removal always takes the last row, so indexes of the rows still to be removed
@@ -457,6 +453,10 @@ namespace SYVITOR
             for (int i = dv_gridcashout.Rows.Count; i > 0; i--)
             {
                 dv_gridcashout.Rows.Remove(dv_gridcashout.Rows[dv_gridcashout.Rows.Count - 1]);
+            }
+            if (Login.s_viewkcorp == "1")
+            {
+                BindData_kcorp();
             }
         }
         private void tm_exportmain_Click(object sender, EventArgs e)

@@ -309,9 +309,13 @@ namespace SYVITOR.Tests
                     var name = list.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName.EndsWith("_code") || c.DataPropertyName == "link_title");
                     tabs.Add(page.Name + ":" + string.Join(",", Rows(list, name.DataPropertyName)));
                 }
+                // A period chosen in the list reloads the customers' tab.
+                control.SelectedTab = control.TabPages["tab_kcorp"];
+                Ui.Find<ComboBox>(frm, "ddltime").SelectedIndex = 8; // 显示所有
+                tabs.Add("显示所有:" + Rows(Ui.Find<DataGridView>(frm, "dv_gridkcorp"), "kcorp_code").Count(c => c.StartsWith("RT-K")));
             }));
             Assert.Equal(new[] { "2|1|800|1000|1000|300|400" }, totals);
-            Assert.Equal(new[] { "tab_kcorp:RT-K2,RT-K1", "tab_link:RT跟进", "tab_quote:RT-Q1", "tab_sale:RT-S1", "tab_buy:RT-B1", "tab_cashin:RT-S1", "tab_cashout:RT-B1" }, tabs);
+            Assert.Equal(new[] { "tab_kcorp:RT-K2,RT-K1", "tab_link:RT跟进", "tab_quote:RT-Q1", "tab_sale:RT-S1", "tab_buy:RT-B1", "tab_cashin:RT-S1", "tab_cashout:RT-B1", "显示所有:2" }, tabs);
         }
 
         [Fact]
