@@ -172,7 +172,7 @@ namespace SYVITOR
             // Returns at most the 1000 newest records (highest task_id first). The fragments are
             // appended directly after the where condition, so each non-empty one must start with an "and"
             // condition. sql2 is empty unless a caller sets it.
-            string cmdText = "select top 1000 a.*,(case a.task_main when 2 then '优先'  else '一般'end) main_name,(case a.task_state when 2 then '已接受' when 3 then '已完成' when 4 then '验收并点评' else '未接受'end) state_name,(select staff_name from x_staff where staff_id=a.task_oper) as oper_name,(select staff_name from x_staff where staff_id=a.task_fzman) as fzman_name,(select pm_name from x_pm where pm_id=a.task_pm) as pm_name from x_task a where a.task_proxq=2 " + this.sql2 + this.sql3 + this.sql4 + "  order by a.task_id desc";
+            string cmdText = "select top 1000 a.*,(case a.task_main when 2 then '优先'  else '一般'end) main_name,(case a.task_proxqstate when 3 then '已同意' when 2 then '已驳回' else '未审批'end) state_name,(select staff_name from x_staff where staff_id=a.task_oper) as oper_name,(select staff_name from x_staff where staff_id=a.task_fzman) as fzman_name,(select pm_name from x_pm where pm_id=a.task_pm) as pm_name from x_task a where a.task_proxq=2 " + this.sql2 + this.sql3 + this.sql4 + "  order by a.task_id desc";
             DataTable dataSource = this.con.getDT(cmdText);
             this.SetDgvDataSource(dataSource);
             base.BeginInvoke(new MethodInvoker(delegate

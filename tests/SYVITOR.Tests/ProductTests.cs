@@ -274,6 +274,7 @@ namespace SYVITOR.Tests
                     var grid = Ui.Find<DataGridView>(list, "dv_grid");
                     Assert.True(Ui.Wait(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells["task_title"].Value == "PT-物料任务")));
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["task_title"].Value == "PT-物料任务").Cells["task_title"];
+                    lines.Add((string)grid.CurrentRow.Cells["state_name"].Value); // the status the filter chose
                     Drive(() => Ui.Call(list, "lb_update_Clicked"), w =>
                     {
                         lines.AddRange(Lines(Ui.Find<DataGridView>(w, "dv_grid"), "pro_stock"));
@@ -296,7 +297,7 @@ namespace SYVITOR.Tests
                     Ui.Call(w, "btn_save_Click");
                 })));
                 Assert.Equal(new[] { "保存数据成功!", "操作成功!", "保存数据成功!" }, shown);
-                Assert.Equal(new[] { "PT-PT-P5 6.00 PT-急用", "PT-PT-P6 2.00 ", "PT-PT-P5 6.00 10.00", "PT-PT-P6 2.00 5.00" }, lines);
+                Assert.Equal(new[] { "PT-PT-P5 6.00 PT-急用", "PT-PT-P6 2.00 ", "未审批", "PT-PT-P5 6.00 10.00", "PT-PT-P6 2.00 5.00" }, lines);
                 Assert.Equal(new object[] { 4m, 3m }, new[] { pro, other }.Select(id => Ui.Sql("select pro_stock from x_product where pro_id=@p0", id)));
             }
             finally { Ui.Sql("delete from x_taskitem where item_task in (select task_code from x_task where task_title='PT-物料任务');delete from x_task where task_title='PT-物料任务'"); }
