@@ -73,7 +73,7 @@ namespace SYVITOR
                     {
                         sql = "";
                         // All statements are joined with ';' into one batch and sent in a single
-                        // getExec call. The date is inserted as a quoted literal in the yyyy-MM-dd
+                        // call. The date is inserted as a quoted literal in the yyyy-MM-dd
                         // form built above.
                         // Item rows are matched to their header through the code column and
                         // filtered by the header's time, because no item-level timestamp is used;
@@ -94,8 +94,11 @@ namespace SYVITOR
                         sql += "delete x_saleout where saleout_addtime<'" + endtime + "';";
                         sql += "delete x_service where service_time<'" + endtime + "';";
                         sql += "delete x_unusual where unusual_time<'" + endtime + "';";
-                        // The batch goes through con.getExec, not through myCmd.
-                        con.getExec(sql);
+                        // The batch runs in myCmd's transaction, so a failing statement undoes the
+                        // others.
+                        myCmd.CommandText = sql;
+                        myCmd.ExecuteNonQuery();
+                        myCmd.Transaction.Commit();
                         MessageBox.Show("操作成功!");
 
                     }
@@ -179,7 +182,9 @@ namespace SYVITOR
                         sql += "delete x_unusual;";
                         sql += "delete x_saleoutitem;";
                         sql += "delete x_saleout;";
-                        con.getExec(sql);
+                        myCmd.CommandText = sql;
+                        myCmd.ExecuteNonQuery();
+                        myCmd.Transaction.Commit();
                         MessageBox.Show("操作成功!");
 
                     }
@@ -298,7 +303,9 @@ namespace SYVITOR
                         // This is the last statement in the batch, so it needs no trailing ';'.
                         sql += "delete x_unusualsort";
 
-                        con.getExec(sql);
+                        myCmd.CommandText = sql;
+                        myCmd.ExecuteNonQuery();
+                        myCmd.Transaction.Commit();
                         MessageBox.Show("操作成功!");
 
                     }
