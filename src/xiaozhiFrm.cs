@@ -70,7 +70,7 @@ namespace SYVITOR
         }
         private void BindData()
         {
-            DateTime time1 = DateTime.Now;
+            DateTime time1 = DateTime.Today;
             DateTime dateTime1 = DateTime.Now;
             DateTime dateTime2 = DateTime.Now;
             DateTime dateTime3 = DateTime.Now;
@@ -95,12 +95,13 @@ namespace SYVITOR
             }
             else if (this.time == "本周")
             {
-                // DayOfWeek runs from Sunday = 0 to Saturday = 6. On a Wednesday (3) this adds 1 -
-                // 3 = -2 days, giving Monday. Adding 6 more days gives Sunday.
-                dateTime1 = time1.AddDays((double)(1 - Convert.ToInt32(((Enum)time1.DayOfWeek).ToString("d"))));
+                // DayOfWeek runs from Sunday = 0 to Saturday = 6, so a Sunday counts as day 7. On a
+                // Wednesday (3) this goes back 2 days, giving Monday. Adding 6 more days gives
+                // Sunday, and the previous period is the Monday to Sunday before.
+                dateTime1 = time1.AddDays(-(((int)time1.DayOfWeek + 6) % 7));
                 dateTime2 = dateTime1.AddDays(6.0);
-                dateTime3 = time1.AddDays((double)-Convert.ToInt16((object)time1.DayOfWeek) - 7.0);
-                dateTime4 = time1.AddDays(6.0 - (double)Convert.ToInt16((object)time1.DayOfWeek) - 7.0);
+                dateTime3 = dateTime1.AddDays(-7.0);
+                dateTime4 = dateTime1.AddDays(-1.0);
             }
             else if (this.time == "本月")
             {
@@ -154,7 +155,7 @@ namespace SYVITOR
                     break;
             }
 
-            this.sql = "COUNT(kcorp_id)as kcorpsum from x_kcorp a  where 1=1 and a.kcorp_addtime between '" + dateTime1 + "' and '" + dateTime2 + "' " + roleStr + " union all COUNT(chance_id)as linksum from x_link a where 1=1 and b.link_time between '" + dateTime1 + "' and '" + dateTime2 + "' " + linkroleStr + "  union all COUNT(sale_id)as salesum from x_sale a  where 1=1  c.sale_addtime between '" + dateTime1 + "' and '" + dateTime2 + "' " + kcorproleStr + " union all isnull(sum(sale_money),0.00)as salemoney from x_sale c  where 1=1 and c.sale_addtime between '" + dateTime1 + "' and '" + dateTime2 + "' " + kcorproleStr + " union allCOUNT(kcorp_id)as kcorpsum from x_kcorp a  where 1=1 and a.kcorp_addtime between '" + dateTime3 + "' and '" + dateTime4 + "' " + roleStr + " union all COUNT(chance_id)as linksum from x_link a where 1=1 and b.link_time between '" + dateTime3 + "' and '" + dateTime4 + "' " + linkroleStr + "  union all COUNT(sale_id)as salesum from x_sale a  where 1=1  c.sale_addtime between '" + dateTime3 + "' and '" + dateTime4 + "' " + kcorproleStr + " union all isnull(sum(sale_money),0.00)as salemoney from x_sale c  where 1=1 and c.sale_addtime between '" + dateTime3 + "' and '" + dateTime4 + "' " + kcorproleStr + "";
+            this.sql = "select COUNT(kcorp_id)as kcorpsum from x_kcorp a  where 1=1 and a.kcorp_addtime between '" + dateTime1 + "' and '" + dateTime2 + "' " + roleStr + " union all select COUNT(link_id)as linksum from x_link b where 1=1 and b.link_time between '" + dateTime1 + "' and '" + dateTime2 + "' " + linkroleStr + "  union all select COUNT(sale_id)as salesum from x_sale c  where 1=1 and c.sale_addtime between '" + dateTime1 + "' and '" + dateTime2 + "' " + kcorproleStr + " union all select isnull(sum(sale_money),0.00)as salemoney from x_sale c  where 1=1 and c.sale_addtime between '" + dateTime1 + "' and '" + dateTime2 + "' " + kcorproleStr + " union all select COUNT(kcorp_id)as kcorpsum from x_kcorp a  where 1=1 and a.kcorp_addtime between '" + dateTime3 + "' and '" + dateTime4 + "' " + roleStr + " union all select COUNT(link_id)as linksum from x_link b where 1=1 and b.link_time between '" + dateTime3 + "' and '" + dateTime4 + "' " + linkroleStr + "  union all select COUNT(sale_id)as salesum from x_sale c  where 1=1 and c.sale_addtime between '" + dateTime3 + "' and '" + dateTime4 + "' " + kcorproleStr + " union all select isnull(sum(sale_money),0.00)as salemoney from x_sale c  where 1=1 and c.sale_addtime between '" + dateTime3 + "' and '" + dateTime4 + "' " + kcorproleStr + "";
 
             DataTable dataTable = this.con.getDT(this.sql);
         }
