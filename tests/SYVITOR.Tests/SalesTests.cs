@@ -488,9 +488,10 @@ namespace SYVITOR.Tests
             return all;
         }
 
+        /// <summary>Ui.Run, leaving alone the popup of a new internal message (an approval's notice), which may open at any time.</summary>
         void Run(Action action, Action<Form> onWindow)
         {
-            said.AddRange(Ui.Run(action, onWindow));
+            said.AddRange(Ui.Run(action, w => { if (!(w is API.MsgFrm)) onWindow(w); }));
         }
 
         /// <summary>The messages are those expected, in any order.</summary>
