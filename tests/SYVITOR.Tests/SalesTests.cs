@@ -488,10 +488,10 @@ namespace SYVITOR.Tests
             return all;
         }
 
-        /// <summary>Ui.Run, leaving alone the popup of a new internal message (an approval's notice), which may open at any time.</summary>
+        /// <summary>Runs the action as FinanceTests.Run does, past the popup of a new internal message (an approval's notice).</summary>
         void Run(Action action, Action<Form> onWindow)
         {
-            said.AddRange(Ui.Run(action, w => { if (!(w is API.MsgFrm)) onWindow(w); }));
+            said.AddRange(FinanceTests.Run(action, onWindow));
         }
 
         /// <summary>The messages are those expected, in any order.</summary>
